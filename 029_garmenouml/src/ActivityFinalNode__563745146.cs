@@ -1,0 +1,11 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Serialization;
+using garmeno.uml;
+
+namespace garmeno.uml {
+    /// <summary>
+    /// ActivityFinalNode
+    /// </summary>
+    public class ActivityFinalNode__563745146 : global::garmeno.uml.FinalNode__1587814179, global::garmeno.uml.IActivityFinalNode {    
+    }
+}

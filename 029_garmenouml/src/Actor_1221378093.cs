@@ -1,0 +1,11 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Serialization;
+using garmeno.uml;
+
+namespace garmeno.uml {
+    /// <summary>
+    /// Actor
+    /// </summary>
+    public class Actor_1221378093 : global::garmeno.uml.BehavioredClassifier_1315953667, global::garmeno.uml.IActor {    
+    }
+}

@@ -1,0 +1,11 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Serialization;
+using garmeno.uml;
+
+namespace garmeno.uml {
+    /// <summary>
+    /// AnyReceiveEvent
+    /// </summary>
+    public class AnyReceiveEvent__1184561527 : global::garmeno.uml.MessageEvent_869861239, global::garmeno.uml.IAnyReceiveEvent {    
+    }
+}

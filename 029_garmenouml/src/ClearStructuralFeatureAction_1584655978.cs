@@ -1,0 +1,13 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Runtime.Mapping;
+
+namespace garmeno.uml
+{
+	/// <summary>
+	/// Adds no members of its own; every attribute is reached through the inherited structural
+	/// feature action accessors.
+	/// </summary>
+	public class ClearStructuralFeatureAction_1584655978 : StructuralFeatureAction_189125826, IClearStructuralFeatureAction
+	{
+	}
+}

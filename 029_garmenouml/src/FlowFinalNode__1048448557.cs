@@ -1,0 +1,11 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Serialization;
+using garmeno.uml;
+
+namespace garmeno.uml {
+    /// <summary>
+    /// FlowFinalNode
+    /// </summary>
+    public class FlowFinalNode__1048448557 : global::garmeno.uml.FinalNode__1587814179, global::garmeno.uml.IFlowFinalNode {    
+    }
+}

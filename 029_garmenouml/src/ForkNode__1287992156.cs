@@ -1,0 +1,11 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Serialization;
+using garmeno.uml;
+
+namespace garmeno.uml {
+    /// <summary>
+    /// ForkNode
+    /// </summary>
+    public class ForkNode__1287992156 : global::garmeno.uml.ControlNode__1651771602, global::garmeno.uml.IForkNode {    
+    }
+}

@@ -1,0 +1,12 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Runtime.Mapping;
+
+namespace garmeno.uml
+{
+	/// <summary>
+	/// Declares no members; time and duration constraints build on it.
+	/// </summary>
+	public class IntervalConstraint__1694470948 : Constraint__560557429, IIntervalConstraint
+	{
+	}
+}

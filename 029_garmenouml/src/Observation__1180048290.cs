@@ -1,0 +1,12 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Runtime.Mapping;
+
+namespace garmeno.uml
+{
+	/// <summary>
+	/// Base for time and duration observations; adds no members itself.
+	/// </summary>
+	public class Observation__1180048290 : PackageableElement__888638561, IObservation
+	{
+	}
+}

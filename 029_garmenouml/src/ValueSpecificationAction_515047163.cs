@@ -1,0 +1,12 @@
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Runtime.Mapping;
+
+namespace garmeno.uml
+{
+	/// <summary>
+	/// Declares no members; everything comes from the action base.
+	/// </summary>
+	public class ValueSpecificationAction_515047163 : Action__1929068494, IValueSpecificationAction
+	{
+	}
+}

@@ -1,0 +1,5 @@
+using Sybase.Modeling.NMap.Runtime;
+using garmeno.ecore;
+
+namespace garmeno.uml {
+}

@@ -1,0 +1,83 @@
+namespace pd15.PdEAM
+{
+    /// <summary>
+    /// Diagram view. Every member is read-write, so an implementation must accept writes to all of
+    /// them, including ClassName and ObjectType.
+    /// </summary>
+    public interface IApplicationArchitectureDiagram
+    {
+        string ObjectID { get; set; }
+        
+        string Name { get; set; }
+        
+        string Code { get; set; }
+        
+        string DisplayName { get; set; }
+        
+        string ObjectType { get; set; }
+        
+        /// <summary>
+        /// Dates are plain strings, so nothing at this level parses or checks their format.
+        /// </summary>
+        string CreationDate { get; set; }
+        
+        string Creator { get; set; }
+        
+        string ModificationDate { get; set; }
+        
+        string Modifier { get; set; }
+        
+        string OverallModificationDate { get; set; }
+        
+        string ClassName { get; set; }
+        
+        string ShortDescription { get; set; }
+        
+        string ClassKind { get; set; }
+        
+        string ObjectLocation { get; set; }
+        
+        string UOL { get; set; }
+        
+        string IconPicture { get; set; }
+        
+        string Comment { get; set; }
+        
+        string History { get; set; }
+        
+        string Stereotype { get; set; }
+        
+        bool SetAsDefault { get; set; }
+        
+        string DisplayPreferences { get; set; }
+        
+        int Scale { get; set; }
+        
+        int PageOrientation { get; set; }
+        
+        int PaperSource { get; set; }
+        
+        /// <summary>
+        /// Flags is a string, unlike the int page settings around it.
+        /// </summary>
+        string Flags { get; set; }
+        
+        string PageFooterTemplate { get; set; }
+        
+        string PageHeaderTemplate { get; set; }
+        
+        string PageNumberTemplate { get; set; }
+        
+        int PageFormat { get; set; }
+        
+        string Description { get; set; }
+        
+        string Annotation { get; set; }
+        
+        bool Annotated { get; set; }
+        
+        bool Replica { get; set; }
+        
+        string ExtendedAttributesText { get; set; }
+    }
+}

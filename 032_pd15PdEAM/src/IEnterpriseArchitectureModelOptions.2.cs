@@ -1,0 +1,4 @@
+namespace pd15.PdEAM {
+	public partial interface IEnterpriseArchitectureModelOptions {
+	}
+}

@@ -1,0 +1,154 @@
+using System;
+
+namespace pd15.PdOOM
+{
+    /// <summary>
+    /// Base interface for ICollaborationMessageSymbol
+    /// </summary>
+    public interface ICollaborationMessageSymbol
+    {
+        string Name
+        {
+            get; set;
+        }
+
+        string Code
+        {
+            get; set;
+        }
+
+        string DisplayName
+        {
+            get; set;
+        }
+
+        string ObjectType
+        {
+            get; set;
+        }
+
+        string CreationDate
+        {
+            get; set;
+        }
+
+        string ModificationDate
+        {
+            get; set;
+        }
+
+        string ClassName
+        {
+            get; set;
+        }
+
+        string ShortDescription
+        {
+            get; set;
+        }
+
+        string ClassKind
+        {
+            get; set;
+        }
+
+        string ObjectLocation
+        {
+            get; set;
+        }
+
+        string UOL
+        {
+            get; set;
+        }
+
+        string IconPicture
+        {
+            get; set;
+        }
+
+        int Height
+        {
+            get; set;
+        }
+
+        int Width
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// The message placement is two ints, a distance and a percentage. The type does not limit
+        /// the percentage to 0–100.
+        /// </summary>
+        int DistanceFromILink
+        {
+            get; set;
+        }
+
+        int PercentOfLinkLength
+        {
+            get; set;
+        }
+
+        bool Shadow
+        {
+            get; set;
+        }
+
+        int CornerStyle
+        {
+            get; set;
+        }
+
+        int ArrowStyle
+        {
+            get; set;
+        }
+
+        string Flags
+        {
+            get; set;
+        }
+
+        bool Hidden
+        {
+            get; set;
+        }
+
+        bool Protected
+        {
+            get; set;
+        }
+
+        int ShadowStyle
+        {
+            get; set;
+        }
+
+        int LineColor
+        {
+            get; set;
+        }
+
+        int DashStyle
+        {
+            get; set;
+        }
+
+        int LineWidth
+        {
+            get; set;
+        }
+
+        int ShadowColor
+        {
+            get; set;
+        }
+
+        string FontList
+        {
+            get; set;
+        }
+    };
+}

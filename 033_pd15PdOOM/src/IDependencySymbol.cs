@@ -1,0 +1,37 @@
+namespace pd15.PdOOM {
+    /// <summary>
+    /// Drawing contract for a dependency, with the same members as IConnectorSymbol. Colours and
+    /// widths are ints.
+    /// </summary>
+    public interface IDependencySymbol {
+        string Name { get;set; }
+        string Code { get;set; }
+        string DisplayName { get;set; }
+        string ObjectType { get;set; }
+        string CreationDate { get;set; }
+        string ModificationDate { get;set; }
+        string ClassName { get;set; }
+        string ShortDescription { get;set; }
+        string ClassKind { get;set; }
+        string ObjectLocation { get;set; }
+        string UOL { get;set; }
+        string IconPicture { get;set; }
+        /// <summary>
+        /// Height and Width are ints and are kept even though this is a line symbol.
+        /// </summary>
+        int Height { get;set; }
+        int Width { get;set; }
+        bool Shadow { get;set; }
+        int CornerStyle { get;set; }
+        int ArrowStyle { get;set; }
+        string Flags { get;set; }
+        bool Hidden { get;set; }
+        bool Protected { get;set; }
+        int ShadowStyle { get;set; }
+        int LineColor { get;set; }
+        int DashStyle { get;set; }
+        int LineWidth { get;set; }
+        int ShadowColor { get;set; }
+        string FontList { get;set; }
+    }
+}

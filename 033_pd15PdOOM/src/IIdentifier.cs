@@ -1,0 +1,35 @@
+namespace pd15.PdOOM {
+    /// <summary>
+    /// Identifier contract whose one specific member is Primary. Nothing here limits how many
+    /// identifiers are marked primary.
+    /// </summary>
+    public interface IIdentifier {
+        string ObjectID { get;set; }
+        string Name { get;set; }
+        string Code { get;set; }
+        string DisplayName { get;set; }
+        string ObjectType { get;set; }
+        string CreationDate { get;set; }
+        string Creator { get;set; }
+        string ModificationDate { get;set; }
+        string Modifier { get;set; }
+        string OverallModificationDate { get;set; }
+        string ClassName { get;set; }
+        string ShortDescription { get;set; }
+        string ClassKind { get;set; }
+        string ObjectLocation { get;set; }
+        string UOL { get;set; }
+        string IconPicture { get;set; }
+        string Preview { get;set; }
+        string Comment { get;set; }
+        string History { get;set; }
+        string Stereotype { get;set; }
+        string MetaClassStereotype { get;set; }
+        bool Primary { get;set; }
+        string Description { get;set; }
+        string Annotation { get;set; }
+        bool Annotated { get;set; }
+        bool Replica { get;set; }
+        string ExtendedAttributesText { get;set; }
+    }
+}

@@ -1,0 +1,10 @@
+using Sybase.Core.Util;
+
+namespace Sybase.Modeling.NMap.Runtime.Reflection {
+  /// <summary>
+  /// Checks whether a value fits the type.
+  /// </summary>
+  public interface IType {
+    bool IsValidValue(object value);
+  }
+}

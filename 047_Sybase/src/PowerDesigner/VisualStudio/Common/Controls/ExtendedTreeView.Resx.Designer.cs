@@ -1,0 +1,54 @@
+namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
+{
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0" )]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	internal class ExtendedTreeView_Resources
+	{
+
+		private static global::System.Resources.ResourceManager resourceMan;
+
+		private static global::System.Globalization.CultureInfo resourceCulture;
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute( "Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode" )]
+		internal ExtendedTreeView_Resources()
+		{
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute( global::System.ComponentModel.EditorBrowsableState.Advanced )]
+		internal static global::System.Resources.ResourceManager ResourceManager
+		{
+			get
+			{
+				if ( object.ReferenceEquals( resourceMan, null ) )
+				{
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager( "Sybase.PowerDesigner.VisualStudio.Common.Controls.ExtendedTreeView.Resources", typeof( ExtendedTreeView_Resources ).Assembly );
+					resourceMan = temp;
+				}
+				return resourceMan;
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute( global::System.ComponentModel.EditorBrowsableState.Advanced )]
+		internal static global::System.Globalization.CultureInfo Culture
+		{
+			get
+			{
+				return resourceCulture;
+			}
+			set
+			{
+				resourceCulture = value;
+			}
+		}
+
+		internal static System.Drawing.Bitmap TreeViewStates
+		{
+			get
+			{
+				object obj = ResourceManager.GetObject( "TreeViewStates", resourceCulture );
+				return ( (global::System.Drawing.Bitmap)( obj ) );
+			}
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Sybase.Modeling.NMap;
+using Sybase.Modeling.NMap.Design;
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.NMap.Drawings;
+using Sybase.Modeling.NMap.Extending;
+using Sybase.Modeling.NMap.Data;
+using Sybase.Modeling.NMap.Serialization;
+using Sybase.Modeling.NMap.Utilities;
+using conv = global::Sybase.Modeling.NMap.Runtime.ModelConvert;
+namespace visio2.DATFLO_M {
+#line 33 "Set DATFLO_M Loop_on_center__517858464"
+/// <summary>
+/// Adds no members to Link_408850744, so the ILoop_on_center contract relies wholly on what the
+/// base link provides.
+/// </summary>
+public class Loop_on_center__517858464 : visio2.BaseLibrary.Link_408850744, visio2.DATFLO_M.ILoop_on_center {
+}
+}
