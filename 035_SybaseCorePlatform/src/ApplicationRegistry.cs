@@ -149,8 +149,8 @@ namespace Sybase.Core.Platform {
         {
             // Roots are the folder of the running executable and the current working directory;
             // when they are the same path the module registry keeps only one copy.
-            moduleRegistry = new ModuleRegistry(Path.GetDirectoryName(
-                    Process.GetCurrentProcess().MainModule.FileName),
+            moduleRegistry = new ModuleRegistry(Path.GetFullPath(
+                    AppDomain.CurrentDomain.BaseDirectory).TrimEnd(Path.DirectorySeparatorChar),
                                         Environment.CurrentDirectory);
         }
 

@@ -63,6 +63,7 @@ namespace Sybase.Core.Platform
                 }
             }
             //specified switch is empty or unknown
+            ShowUsage();
             Environment.Exit(-1);
         }
 
@@ -90,7 +91,7 @@ namespace Sybase.Core.Platform
                 usage.AppendLine(((AssemblyCopyrightAttribute)attr[0]).Copyright);
             }
             usage.AppendLine();
-            usage.AppendLine("usage: " + System.IO.Path.GetFileNameWithoutExtension(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName) + " [-switches]");
+            usage.AppendLine("usage: " + System.IO.Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().Location) + " [-switches]");
             usage.AppendLine();
             //specific switch usage
             usage.AppendLine("switches:");

@@ -138,7 +138,7 @@ namespace Sybase.Core.Platform
                         // Stays empty when the two paths have different roots, so the assembly is
                         // then located through CodeBase.
                         relativePath = String.Empty;
-                        assemblyPath = new Uri(assemblyPath).AbsolutePath;
+                        assemblyPath = new Uri(assemblyPath).LocalPath;
                         assemblyPath = assemblyPath.Replace('/', Path.DirectorySeparatorChar);
                         //handle only relative to the same root path
                         if (Path.GetPathRoot(assemblyPath).Equals(Path.GetPathRoot(tmpPath), StringComparison.CurrentCultureIgnoreCase))
@@ -174,7 +174,7 @@ namespace Sybase.Core.Platform
                 }
                 if (!String.IsNullOrEmpty(CodeBase))
                 {
-                    return new Uri(CodeBase).AbsolutePath;
+                    return new Uri(CodeBase).LocalPath;
                 }
                 return String.Empty;
             }
@@ -218,11 +218,14 @@ namespace Sybase.Core.Platform
             //instantiate module's extension points
             foreach (ExtensionPoint extensionPoint in extensionRegistry.GetRegistry<ExtensionPoint>().Descriptors)
             {
+                // A point the provider already lists had its components registered above.
+                if (Collections.Enumerable.Contains(portProvider.ExtensionPoints, extensionPoint.ExtensionType)) continue;
                 RegisterPluggableComponents<ExtensionDescriptor>(assembly, extensionRegistry, extensionMethod, extensionPoint.ExtensionType);
             }
             //instantiate module's configuration points
             foreach (ConfigurationPoint configurationPoint in extensionRegistry.GetRegistry<ConfigurationPoint>().Descriptors)
             {
+                if (Collections.Enumerable.Contains(portProvider.ConfigurationPoints, configurationPoint.ExtensionType)) continue;
                 RegisterPluggableComponents<Configuration>(assembly, configurationRegistry, configurationMethod, configurationPoint.ExtensionType);
             }
 

@@ -248,7 +248,7 @@ namespace Sybase.Core.Platform {
         {
             // Duplicates are removed with exact string comparison, so the same folder spelled
             // differently is still scanned twice.
-            ISet<string> set = new Set<string>();
+            Sybase.Core.Collections.ISet<string> set = new Set<string>();
             foreach(string root in roots)
                 set.Add(root);
             this.roots = new List<string>(set).ToArray();
@@ -280,8 +280,9 @@ namespace Sybase.Core.Platform {
                 ///
                 Assembly asm = Assembly.GetEntryAssembly();
                 // GetEntryAssembly is null when hosted from unmanaged code, in which case only the
-                // platform module and scanned descriptors are used.
-                if (asm != null) {
+                // platform module and scanned descriptors are used. When the platform itself is
+                // the program it is already listed.
+                if (asm != null && asm != Assembly.GetExecutingAssembly()) {
                     module = Module.CreateFromAssembly(asm, this);
                     if (module != null)
                         modules.Add(module);
@@ -289,8 +290,8 @@ namespace Sybase.Core.Platform {
                 ///
                 /// Define the visitor used during a tree traversal.
                 ///
-                ISet<string> descriptorPaths = new Set<string>();
-                ISet<string> configurationPaths = new Set<string>();
+                Sybase.Core.Collections.ISet<string> descriptorPaths = new Set<string>();
+                Sybase.Core.Collections.ISet<string> configurationPaths = new Set<string>();
                 FileSystem.Visitor visitor = null;
                 foreach (string root in roots) {
                     if (visitor == null) {

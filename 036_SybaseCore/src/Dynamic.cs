@@ -54,7 +54,7 @@ namespace Sybase.Core {
                 throw new ArgumentNullException("propertyInfo");
             }
             // Fails when the property has no accessor of the requested kind.
-            if(accessor == PropertyAccessor.Getter) {
+            if(accessor == PropertyAccessor.Get) {
                 if(!propertyInfo.CanRead) {
                     throw new ArgumentNullException("accessor");
                 }

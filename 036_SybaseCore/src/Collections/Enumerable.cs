@@ -12,11 +12,11 @@ namespace Sybase.Core.Collections
   /// </summary>
   public static class Enumerable
   {
-    public static TAccumulate Aggregate<T, TAccumulate>(IEnumerable<T> e, TAccumulate seed, Func<TAccumulate, T, TAccumulate> func) {
+    public static TAccumulate Aggregate<T, TAccumulate>(this IEnumerable<T> e, TAccumulate seed, Func<TAccumulate, T, TAccumulate> func) {
       return new SimpleEnumerable<T>(e).Aggregate(seed, func);
     }
 
-    public static void Apply<T>(IEnumerable<T> e, Action<T> func) {
+    public static void Apply<T>(this IEnumerable<T> e, Action<T> func) {
       foreach (T t in e) {
         func(t);
       }
@@ -26,27 +26,27 @@ namespace Sybase.Core.Collections
       return new BreadthFirstSearchEnumerable<T>(t, children);
     }
 
-    public static IEnumerable2<T> Cache<T>(IEnumerable<T> e) {
+    public static IEnumerable2<T> Cache<T>(this IEnumerable<T> e) {
       return new CachedEnumerable<T>(e);
     }
 
-    public static IEnumerable2<T> Cache<T,H>(IEnumerable<T> e, Func<H> h) {
+    public static IEnumerable2<T> Cache<T,H>(this IEnumerable<T> e, Func<H> h) {
       return new CachedEnumerable<T,H>(e, h);
     }
 
-    public static IEnumerable2<S> Cast<T,S>(IEnumerable<T> e) where S : class {
+    public static IEnumerable2<S> Cast<T,S>(this IEnumerable<T> e) where S : class {
       return new CastEnumerable<T,S>(e);
     }
 
-    public static IEnumerable2<T> Concat<T>(IEnumerable<T> e1, IEnumerable<T> e2) {
+    public static IEnumerable2<T> Concat<T>(this IEnumerable<T> e1, IEnumerable<T> e2) {
       return new CombinedEnumerable<T>(e1, e2);
     }
 
-    public static IEnumerable2<T> Concat<T>(IEnumerable<T> e, T t) {
+    public static IEnumerable2<T> Concat<T>(this IEnumerable<T> e, T t) {
       return new SingleValueCombinedEnumerable<T>(e, t);
     }
 
-    public static bool Contains<T>(IEnumerable<T> e, T t) {
+    public static bool Contains<T>(this IEnumerable<T> e, T t) {
       foreach (T i in e) {
         if (EqualityComparer<T>.Default.Equals(t,i)) {
           return true;
@@ -55,7 +55,7 @@ namespace Sybase.Core.Collections
       return false;
     }
 
-    public static int Count<T>(IEnumerable<T> e) {
+    public static int Count<T>(this IEnumerable<T> e) {
       int count = 0;
       foreach (T t in e) {
         count++;
@@ -63,7 +63,7 @@ namespace Sybase.Core.Collections
       return count;
     }
 
-    public static IEnumerable2<T> Create<T>(IEnumerable<T> e) {
+    public static IEnumerable2<T> Create<T>(this IEnumerable<T> e) {
       return new SimpleEnumerable<T>(e);
     }
 
@@ -75,19 +75,19 @@ namespace Sybase.Core.Collections
       return new DepthFirstSearchEnumerable<T>(t, children);
     }
 
-    public static IEnumerable2<T> Distinct<T>(IEnumerable<T> e) {
+    public static IEnumerable2<T> Distinct<T>(this IEnumerable<T> e) {
       return new DistinctEnumerable<T>(e);
     }
 
-    public static T FirstOrDefault<T>(IEnumerable<T> e) {
+    public static T FirstOrDefault<T>(this IEnumerable<T> e) {
       return new SimpleEnumerable<T>(e).FirstOrDefault();
     }
 
-    public static T FirstOrDefault<T>(IEnumerable<T> e, Predicate<T> p) {
+    public static T FirstOrDefault<T>(this IEnumerable<T> e, Predicate<T> p) {
       return new SimpleEnumerable<T>(e).FirstOrDefault(p);
     }
 
-    public static IEnumerable2<R> Flatten<T,R>(IEnumerable<T> e) {
+    public static IEnumerable2<R> Flatten<T,R>(this IEnumerable<T> e) {
       return new FlatEnumerable<R>(e);
     }
 
@@ -95,91 +95,91 @@ namespace Sybase.Core.Collections
       return new SingleValueEnumerable<T>(t);
     }
 
-    public static T GetAt<T>(IEnumerable<T> e, int index) {
+    public static T GetAt<T>(this IEnumerable<T> e, int index) {
       return new SimpleEnumerable<T>(e).GetAt(index);
     }
 
-    public static IEnumerable2<T> Insert<T>(IEnumerable<T> e1, int index, IEnumerable<T> e2) {
+    public static IEnumerable2<T> Insert<T>(this IEnumerable<T> e1, int index, IEnumerable<T> e2) {
       return new MergedEnumerable<T>(e1, index, e2);
     }
 
-    public static IEnumerable2<T> Insert<T>(IEnumerable<T> e, int index, T t) {
+    public static IEnumerable2<T> Insert<T>(this IEnumerable<T> e, int index, T t) {
       return new SingleValueMergedEnumerable<T>(e, index, t);
     }
 
-    public static bool IsEmpty<T>(IEnumerable<T> e) {
+    public static bool IsEmpty<T>(this IEnumerable<T> e) {
       foreach (T t in e) {
         return false;
       }
       return true;
     }
 
-    public static bool IsTrueForAll<T>(IEnumerable<T> e, Predicate<T> p) {
+    public static bool IsTrueForAll<T>(this IEnumerable<T> e, Predicate<T> p) {
       return new SimpleEnumerable<T>(e).IsTrueForAll(p);
     }
 
-    public static bool IsTrueForAny<T>(IEnumerable<T> e, Predicate<T> p) {
+    public static bool IsTrueForAny<T>(this IEnumerable<T> e, Predicate<T> p) {
       return new SimpleEnumerable<T>(e).IsTrueForAny(p);
     }
 
-    public static T LastOrDefault<T>(IEnumerable<T> e) {
+    public static T LastOrDefault<T>(this IEnumerable<T> e) {
       return new SimpleEnumerable<T>(e).LastOrDefault();
     }
 
-    public static IEnumerable2<R> Map<T,R>(IEnumerable<T> e, Func<T, R> map) {
+    public static IEnumerable2<R> Map<T,R>(this IEnumerable<T> e, Func<T, R> map) {
       return new MappedEnumerable<T,R>(e, map);
     }
 
-    public static R Min<T,R>(IEnumerable<T> e, Func<T, R> selector) where R : IComparable {
+    public static R Min<T,R>(this IEnumerable<T> e, Func<T, R> selector) where R : IComparable {
       return new SimpleEnumerable<T>(e).Min<R>(selector);
     }
 
-    public static R Max<T,R>(IEnumerable<T> e, Func<T, R> selector) where R : IComparable {
+    public static R Max<T,R>(this IEnumerable<T> e, Func<T, R> selector) where R : IComparable {
       return new SimpleEnumerable<T>(e).Max<R>(selector);
     }
 
-    public static IEnumerable2<R> MapMany<T,R>(IEnumerable<T> e, Func<T, IEnumerable<R>> map) {
+    public static IEnumerable2<R> MapMany<T,R>(this IEnumerable<T> e, Func<T, IEnumerable<R>> map) {
       return Flatten<IEnumerable<R>,R>(new MappedEnumerable<T,IEnumerable<R>>(e, map));
     }
 
-    public static IEnumerable2<T> OrderBy<T, R>(IEnumerable<T> e, Func<T, R> keySelector) where R : IComparable {
+    public static IEnumerable2<T> OrderBy<T, R>(this IEnumerable<T> e, Func<T, R> keySelector) where R : IComparable {
       // keySelector is called twice per comparison, once for each item.
       return Sort(e, delegate(T x, T y) { return keySelector(x).CompareTo(keySelector(y)); });
     }
     
-    public static IEnumerable2<T> ReplaceAt<T>(IEnumerable<T> e, int index, T t) {
+    public static IEnumerable2<T> ReplaceAt<T>(this IEnumerable<T> e, int index, T t) {
       return new SingleValueSubstitutedEnumerable<T>(e, index, t);
     }
 
-    public static IEnumerable2<T> Reverse<T>(IEnumerable<T> e) {
+    public static IEnumerable2<T> Reverse<T>(this IEnumerable<T> e) {
       return new ReversedEnumerable<T>(e);
     }
 
-    public static IEnumerable2<T> Reverse<T>(IEnumerable<T> e, int index, int count) {
+    public static IEnumerable2<T> Reverse<T>(this IEnumerable<T> e, int index, int count) {
       return new ReversedRangeEnumerable<T>(e, index, count);
     }
 
-    public static IEnumerable2<T> Select<T>(IEnumerable<T> e, Predicate<T> p) {
+    public static IEnumerable2<T> Select<T>(this IEnumerable<T> e, Predicate<T> p) {
       return new EnumerableWithSelector<T>(e, p);
     }
 
-    public static IEnumerable2<R> SelectInstanceOf<T,R>(IEnumerable<T> e) where R : class {
+    public static IEnumerable2<R> SelectInstanceOf<T,R>(this IEnumerable<T> e) where R : class {
       return new InstanceOfEnumerable<T,R>(e);
     }
 
-    public static IEnumerable2<R> SelectKindOf<T,R>(IEnumerable<T> e) where R : class {
+    public static IEnumerable2<R> SelectKindOf<T,R>(this IEnumerable<T> e) where R : class {
       return new KindOfEnumerable<T,R>(e);
     }
 
-    public static IEnumerable2<T> Skip<T>(IEnumerable<T> e, T t) {
+    public static IEnumerable2<T> Skip<T>(this IEnumerable<T> e, T t) {
       return new SingleValueFilteredEnumerable<T>(e, t);
     }
 
-    public static IEnumerable2<T> SkipAt<T>(IEnumerable<T> e, int index) {
+    public static IEnumerable2<T> SkipAt<T>(this IEnumerable<T> e, int index) {
       return new SinglePositionFilteredEnumerable<T>(e, index);
     }
 
-    public static IEnumerable2<T> Skip<T>(IEnumerable<T> e, int count) {
+    public static IEnumerable2<T> Skip<T>(this IEnumerable<T> e, int count) {
       return new FilteredRangeEnumerable<T>(e, 0, count);
     }
 
@@ -187,49 +187,49 @@ namespace Sybase.Core.Collections
     /// The arguments are passed on in the order (index, count), the reverse of this method's own
     /// parameter order.
     /// </summary>
-    public static IEnumerable2<T> Skip<T>(IEnumerable<T> e, int count, int index) {
+    public static IEnumerable2<T> Skip<T>(this IEnumerable<T> e, int count, int index) {
       return new FilteredRangeEnumerable<T>(e, index, count);
     }
 
-    public static IEnumerable2<T> Sort<T>(IEnumerable<T> e) {
+    public static IEnumerable2<T> Sort<T>(this IEnumerable<T> e) {
       return new SortedEnumerable<T>(e);
     }
 
-    public static IEnumerable2<T> Sort<T>(IEnumerable<T> e, Comparison<T> comparison) {
+    public static IEnumerable2<T> Sort<T>(this IEnumerable<T> e, Comparison<T> comparison) {
       return new SortedEnumerableWithComparison<T>(e, comparison);
     }
 
-    public static IEnumerable2<T> Sort<T>(IEnumerable<T> e, IComparer<T> comparer) {
+    public static IEnumerable2<T> Sort<T>(this IEnumerable<T> e, IComparer<T> comparer) {
       return new SortedEnumerableWithComparer<T>(e, comparer);
     }
 
-    public static IEnumerable2<T> Sort<T>(IEnumerable<T> e, int index, int count, IComparer<T> comparer) {
+    public static IEnumerable2<T> Sort<T>(this IEnumerable<T> e, int index, int count, IComparer<T> comparer) {
       return new SortedRangeEnumerableWithComparer<T>(e, index, count, comparer);
     }
 
-    public static int Sum<T>(IEnumerable<T> e, Func<T, int> selector) {
+    public static int Sum<T>(this IEnumerable<T> e, Func<T, int> selector) {
       return new SimpleEnumerable<T>(e).Sum(selector);
     }
 
-    public static IEnumerable2<T> Take<T>(IEnumerable<T> e, int count) {
+    public static IEnumerable2<T> Take<T>(this IEnumerable<T> e, int count) {
       // Take drops everything from position count onward by using a window of int.MaxValue. For
       // example, Take(2) over 0..4 yields 0, 1.
       return new FilteredRangeEnumerable<T>(e, count, int.MaxValue);
     }
 
-    public static IEnumerable2<T> TakeWhile<T>(IEnumerable<T> e, Predicate<T> p) {
+    public static IEnumerable2<T> TakeWhile<T>(this IEnumerable<T> e, Predicate<T> p) {
       return new EnumerableWithSelector<T>(e, p, true);
     }
 
-    public static T[] ToArray<T>(IEnumerable<T> e) {
+    public static T[] ToArray<T>(this IEnumerable<T> e) {
       return ToList<T>(e).ToArray();
     }
 
-    public static Dictionary<K, T> ToDictionary<T,K>(IEnumerable<T> e, Func<T, K> keySelector) {
+    public static Dictionary<K, T> ToDictionary<T,K>(this IEnumerable<T> e, Func<T, K> keySelector) {
       return new SimpleEnumerable<T>(e).ToDictionary<K>(keySelector);
     }
 
-    public static List<T> ToList<T>(IEnumerable<T> e) {
+    public static List<T> ToList<T>(this IEnumerable<T> e) {
       return new List<T>(e);
     }
 

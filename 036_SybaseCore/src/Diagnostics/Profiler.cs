@@ -111,8 +111,8 @@ namespace Sybase.Core.Diagnostics
         }
 
         /// <summary>
-        /// Accumulated totals per task instance. The key is the ProfiledTask object, so two tasks
-        /// with the same Id are stored as separate entries.
+        /// Accumulated totals per task. ProfiledTask equals by Id, so runs of tasks with the same Id
+        /// add up in one entry.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<ProfiledTask, TaskProfilerInfo> Measures
