@@ -7,7 +7,6 @@ using org.eclipse.emf.ecore;
 using org.eclipse.emf.ecore.resource;
 
 using Sybase.Core.Platform;
-using Sybase.Modeling.Garmeno.Runtime;
 
 namespace Sybase.Modeling.Garmeno.Emf
 {

@@ -84,7 +84,7 @@ namespace Sybase.Modeling.Garmeno.Emf
             {
                 externalModelTypes = new List<EmfModelType>();
 
-                Sybase.Core.Platform.IConfigurationRegistry serviceRegistry = Registry.Instance.ConfigurationRegistry;
+                Sybase.Core.Platform.IConfigurationRegistry serviceRegistry = Sybase.Core.Platform.ApplicationRegistry.Instance.ConfigurationRegistry;
                 if (serviceRegistry != null)
                 {
                     IEnumerable<ModelTypeDeclaration> configurations = serviceRegistry.GetConfigurations<ModelTypeDeclaration>();

@@ -34,9 +34,102 @@ namespace Sybase.Modeling.Garmeno.Emf
             EmfSession.resourceSetToEmfSession.Add(this.resourceSet, this);
         }
 
+        /// <summary>
+        /// A new model holds one root element: an instance of the metamodel's concrete class that can
+        /// hold the most other classes through containment (the most derived one on a tie), such as
+        /// EPackage for Ecore or Model for UML. Until it is saved to a path, its resource has a
+        /// placeholder URI with the model type's extension.
+        /// </summary>
         public override EmfModel CreateModel(EmfModelType modelType)
         {
-            throw new NotImplementedException();
+            this.InitForModelType(modelType);
+            string extension = "xmi";
+            foreach (string fileExtension in modelType.FileExtensions)
+            {
+                if (!String.IsNullOrEmpty(fileExtension))
+                {
+                    extension = fileExtension.TrimStart('.');
+                    break;
+                }
+            }
+            Resource resource = this.resourceSet.createResource(URI.createURI("model" + (this.emfModels.Count + 1) + "." + extension));
+            org.eclipse.emf.ecore.EClass rootClass = GetRootClass(modelType);
+            if (rootClass != null)
+            {
+                org.eclipse.emf.ecore.EPackage ePackage = rootClass.getEPackage();
+                if (!this.resourceSet.getPackageRegistry().containsKey(ePackage.getNsURI()))
+                {
+                    this.resourceSet.getPackageRegistry().put(ePackage.getNsURI(), ePackage);
+                }
+                resource.getContents().add(ePackage.getEFactoryInstance().create(rootClass));
+            }
+            EmfModel emfModel;
+            if (EmfFacility.Instance.EcoreModelType.Equals(modelType))
+            {
+                emfModel = new ResourceBasedEcoreModel(resource, this, modelType);
+            }
+            else
+            {
+                emfModel = new EmfModel(resource, this, modelType);
+            }
+            this.emfModels.Add(emfModel);
+            return emfModel;
+        }
+
+        private static org.eclipse.emf.ecore.EClass GetRootClass(EmfModelType modelType)
+        {
+            Ecore.Package package = modelType.Metamodel is RuntimeEcoreModel ? ((RuntimeEcoreModel)modelType.Metamodel).Package
+                : modelType.Metamodel is ResourceBasedEcoreModel ? ((ResourceBasedEcoreModel)modelType.Metamodel).Package : null;
+            if (package == null)
+            {
+                return null;
+            }
+            org.eclipse.emf.ecore.EClass best = null;
+            int bestCount = -1;
+            foreach (Ecore.Class c in package.Classes)
+            {
+                org.eclipse.emf.ecore.EClass eClass = c.EClass;
+                if (eClass.isAbstract())
+                {
+                    continue;
+                }
+                int count = CountContainable(package.EPackage, eClass);
+                if (count > bestCount || (count == bestCount && best.isSuperTypeOf(eClass)))
+                {
+                    best = eClass;
+                    bestCount = count;
+                }
+            }
+            return best;
+        }
+
+        /// <summary>How many classes of the package an instance of the class can hold, directly or deeper.</summary>
+        private static int CountContainable(org.eclipse.emf.ecore.EPackage ePackage, org.eclipse.emf.ecore.EClass eClass)
+        {
+            List<org.eclipse.emf.ecore.EClass> reached = new List<org.eclipse.emf.ecore.EClass>();
+            Queue<org.eclipse.emf.ecore.EClass> pending = new Queue<org.eclipse.emf.ecore.EClass>();
+            pending.Enqueue(eClass);
+            while (pending.Count > 0)
+            {
+                org.eclipse.emf.ecore.EClass holder = pending.Dequeue();
+                foreach (org.eclipse.emf.ecore.EReference eReference in holder.getEAllReferences())
+                {
+                    if (!eReference.isContainment())
+                    {
+                        continue;
+                    }
+                    foreach (object o in ePackage.getEClassifiers())
+                    {
+                        org.eclipse.emf.ecore.EClass candidate = o as org.eclipse.emf.ecore.EClass;
+                        if (candidate != null && !reached.Contains(candidate) && eReference.getEReferenceType().isSuperTypeOf(candidate))
+                        {
+                            reached.Add(candidate);
+                            pending.Enqueue(candidate);
+                        }
+                    }
+                }
+            }
+            return reached.Count;
         }
 
         public override EmfModel LoadModel(string path, EmfModelType modelType)

@@ -29,7 +29,7 @@ namespace Sybase.Modeling.Garmeno
 
 		public static IEnumerable<Moniker> GetFacilityMonikers()
 		{
-			foreach (MetaObjectFacility facilityDescriptor in Registry.Instance.ExtensionRegistry.GetDescriptors<MetaObjectFacility>())
+			foreach (MetaObjectFacility facilityDescriptor in ApplicationRegistry.Instance.ExtensionRegistry.GetDescriptors<MetaObjectFacility>())
 				yield return facilityDescriptor.Moniker;
 		}
 
@@ -185,7 +185,7 @@ namespace Sybase.Modeling.Garmeno
 			{
 				IDictionary<Moniker, Facility> loaded = new Dictionary<Moniker, Facility>();
 
-				foreach (MetaObjectFacility facilityDescriptor in Registry.Instance.ExtensionRegistry.GetDescriptors<MetaObjectFacility>())
+				foreach (MetaObjectFacility facilityDescriptor in ApplicationRegistry.Instance.ExtensionRegistry.GetDescriptors<MetaObjectFacility>())
 				{
 					Facility facility = null;
 					if (loaded.TryGetValue(facilityDescriptor.Moniker, out facility))

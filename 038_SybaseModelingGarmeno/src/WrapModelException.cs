@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Sybase.Collections;
 using Sybase.Core;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.ServiceProvider;
@@ -12,7 +11,7 @@ namespace Sybase.Modeling.Garmeno {
         /// Appends each facility followed by "; ", for example "A; B; ". The trailing separator is
         /// kept.
         /// </summary>
-        static Func<StringBuilder, Facility, StringBuilder> CreateRegisteredFacilityString = (builder, facility) => {
+        static Sybase.Core.Func<StringBuilder, Facility, StringBuilder> CreateRegisteredFacilityString = (builder, facility) => {
             builder.Append(facility.ToString());
             builder.Append("; ");
 

@@ -248,7 +248,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                 // Only the solution file itself matches: a special document whose hierarchy is the
                 // solution and whose item is the root. Saving it removes the temporary projects
                 // first.
-                if ((flags & (uint)_VSRDTFLAGS.RDT_SpecialDocument) == (uint)_VSRDTFLAGS.RDT_SpecialDocument &&
+                if ((flags & (uint)_VSRDTFLAGS.RDT_ProjSlnDocument) == (uint)_VSRDTFLAGS.RDT_ProjSlnDocument &&
                     hierarchy is IVsSolution && itemId == VSConstants.VSITEMID_ROOT)
                 {
                     this.CleanupCodeModelProjects();

@@ -50,7 +50,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                     targetCodeModel.CodeElements.Count == 0)
                 {
                     // Create the file directly if the target code model is empty
-                    this.WriteFile(targetProjectItem.FileNames[1], sourceFileContent, null);
+                    this.base_WriteFile(targetProjectItem.FileNames[1], sourceFileContent, System.Text.Encoding.Default);
 
                     return true;
                 }
@@ -68,7 +68,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                         {
                             string content = this.ReadFile(temporaryProjectItem.FileNames[1]);
 
-                            WriteFile(targetProjectItem.FileNames[1], content, null);
+                            base_WriteFile(targetProjectItem.FileNames[1], content, System.Text.Encoding.Default);
                         }
                     }
 

@@ -414,6 +414,9 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
         /// <param name="targetCodeElement">The target's code element that will be removed.</param>
         protected virtual void RemoveCodeElement(CodeElement targetCodeElement)
         {
+            // The doc comment, which holds the id, lies outside the element's text; left behind,
+            // it would pass the id on to the element that follows.
+            CodeModelHelpers.SetDocComment(targetCodeElement, String.Empty);
             TextPoint start = targetCodeElement.StartPoint;
             TextPoint end = targetCodeElement.EndPoint;
             EditPoint editPoint = start.CreateEditPoint();
@@ -874,7 +877,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                 case vsCMElement.vsCMElementEnum:
                 case vsCMElement.vsCMElementStruct:
                 case vsCMElement.vsCMElementModule:
-                case vsCMElement.vsCMElementAttributeArgument:
+                case (vsCMElement)vsCMElement2.vsCMElementAttributeArgument:
                     // An element of an id-bearing kind that matched only by name has no id of its
                     // own, so it is taken as hand-written and kept unchanged. Namespaces and
                     // parameters matched by name are updated.
@@ -920,7 +923,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                 case vsCMElement.vsCMElementEnum:
                 case vsCMElement.vsCMElementStruct:
                 case vsCMElement.vsCMElementModule:
-                case vsCMElement.vsCMElementAttributeArgument:
+                case (vsCMElement)vsCMElement2.vsCMElementAttributeArgument:
                     return true;
                 default:
                     return false;

@@ -39,7 +39,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
             }
             else
             {
-                string content = this.In.GenerateContent(out relativeFilePath);
+                string content = ((Genlet)this.In).GenerateContent(out relativeFilePath);
                 fileCodeModel = this.codeModelHelper.GetCodeModel(content, Path.GetExtension(relativeFilePath));
             }
 

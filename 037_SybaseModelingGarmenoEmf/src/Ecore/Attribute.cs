@@ -1,4 +1,3 @@
-using java = global::java;
 using System;
 
 using org.eclipse.emf.ecore;

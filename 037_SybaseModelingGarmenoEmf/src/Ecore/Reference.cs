@@ -19,7 +19,7 @@ namespace Sybase.Modeling.Garmeno.Emf.Ecore
     /// the IReflectionEventController world.
     /// 
     /// </summary>
-    public sealed class Reference : EmfModelElement, IReference
+    public sealed class Reference : EmfModelElement, IReference, IRelationshipRole
     {
         /// <summary>
         /// The class this end is anchored on: the containing class for the source end, the
@@ -44,6 +44,21 @@ namespace Sybase.Modeling.Garmeno.Emf.Ecore
             {
                 this.baseStructure = eReference.getEReferenceType();
             }
+        }
+
+        /// <summary>
+        /// Both ends of one EReference wrap the same object, so they are told apart by end; otherwise
+        /// a target end would equal its source end and be its own opposite role.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            Reference other = obj as Reference;
+            return other != null && other.isSource == this.isSource && base.Equals(obj);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
         }
 
         public EReference EReference

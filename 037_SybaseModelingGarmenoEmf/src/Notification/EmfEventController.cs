@@ -1,6 +1,5 @@
 using java = global::java;
 using org.eclipse.emf.common.util;
-using org.eclipse.emf.common.notify;
 
 using System;
 

@@ -3,7 +3,6 @@ using org.eclipse.emf.ecore;
 using org.eclipse.emf.ecore.resource;
 using org.eclipse.emf.ecore.util;
 using org.eclipse.emf.ecore.impl;
-using org.eclipse.emf.ecore.change.util;
 using Sybase.Core.Collections;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 

@@ -1,7 +1,6 @@
 using java = global::java;
 using System;
 
-using org.eclipse.emf.common.notify;
 using org.eclipse.emf.common.util;
 using org.eclipse.emf.ecore;
 using org.eclipse.emf.ecore.resource;
@@ -10,7 +9,6 @@ using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 
 using EObject = org.eclipse.emf.ecore.EObject;
-using Notification = org.eclipse.emf.common.notify.Notification;
 
 namespace Sybase.Modeling.Garmeno.Emf.Transaction
 {

@@ -5,7 +5,6 @@ namespace Sybase.Modeling.Garmeno.Internal {
     using System.IO;
     using System.Security.Permissions;
 
-    using Sybase.Collections;
     using Sybase.Core;
     using Sybase.Modeling.Garmeno.Common;
     using Sybase.Modeling.Garmeno.Reflection;
@@ -27,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
     /// Fronts several provider sessions, grouped by facility moniker, as one ISession, and hands
     /// out proxies in place of provider objects.
     /// </summary>
-    internal class CompoundSession : ISession {
+    internal class CompoundSession : ISession, IEnumerable<Session> {
         internal event EventHandler<SessionEventArgs> SessionAdded;
         internal event EventHandler<SessionEventArgs> SessionRemoved;
 

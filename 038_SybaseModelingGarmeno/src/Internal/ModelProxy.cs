@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
 		}
 
 		public IModelType ModelType {
-			get { return ProxyFactory.Create<IModelType>(this.InnerObject.ModelType); }
+			get { return ProxyFactory.Create(this.InnerObject.ModelType, this.InnerObject.Session.Facility); }
 		}
 
 		public IModelElement RootElement {

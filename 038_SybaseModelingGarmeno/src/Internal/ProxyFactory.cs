@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
@@ -46,7 +45,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
                 if (ProxyFactory.modelElementProxyDictionary == null) {
                     ProxyFactory.modelElementProxyDictionary = new Dictionary<string, Func<ModelElement, ModelElementProxy>>();
 
-                    foreach (ExternalProxyFactory externalProxyFactory in Registry.Instance.ExtensionRegistry.GetDescriptors<ExternalProxyFactory>()) {
+                    foreach (ExternalProxyFactory externalProxyFactory in ApplicationRegistry.Instance.ExtensionRegistry.GetDescriptors<ExternalProxyFactory>()) {
                         IExternalProxyFactory createdExternalProxyFactory = externalProxyFactory.CreateInstance<IExternalProxyFactory>();
                         foreach (KeyValuePair<string, Func<ModelElement, ModelElementProxy>> keyValuePair in createdExternalProxyFactory.ModelElementProxyDictionary) {
                             ProxyFactory.modelElementProxyDictionary.Add(keyValuePair.Key, keyValuePair.Value);

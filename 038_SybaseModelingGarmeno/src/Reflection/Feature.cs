@@ -68,7 +68,7 @@ namespace Sybase.Modeling.Garmeno.Reflection {
 		}
 
 		/// <summary>
-		/// Containment means the target is owned by the source; Reference links two elements
+		/// Composite means the target is owned by the source; Association links two elements
 		/// without ownership.
 		/// </summary>
 		RelationshipKind Kind {
@@ -88,8 +88,8 @@ namespace Sybase.Modeling.Garmeno.Reflection {
 	}
 
 	public enum RelationshipKind {
-		Containment,
-		Reference
+		Composite,
+		Association
 	}
 
 	/// <summary>

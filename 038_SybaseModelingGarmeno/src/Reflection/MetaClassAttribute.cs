@@ -1,7 +1,6 @@
 namespace Sybase.Modeling.Garmeno.Reflection {
     using System;
 
-    using Sybase.Collections;
 
     /// <summary>
     /// One per class and not inherited, so each element class must declare its own id.

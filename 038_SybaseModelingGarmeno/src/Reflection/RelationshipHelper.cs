@@ -17,19 +17,19 @@ namespace Sybase.Modeling.Garmeno.Reflection {
 		}
 
 		/// <summary>
-		/// In a Crosscutting relationship, the reference whose role is the target points to the
+		/// In a Composite relationship, the reference whose role is the target points to the
 		/// container, and the source role points to the contained elements.
 		/// </summary>
 		public static bool IsContainerReference(this IReference @this) {
 			var role = @this.Role;
 			var rls = role.Container;
-			return rls.Kind == RelationshipKind.Crosscutting && role.Equals(rls.Target);
+			return rls.Kind == RelationshipKind.Composite && role.Equals(rls.Target);
 		}
 
 		public static bool IsContainmentReference(this IReference @this) {
 			var role = @this.Role;
 			var rls = role.Container;
-			return rls.Kind == RelationshipKind.Crosscutting && role.Equals(rls.Source);
+			return rls.Kind == RelationshipKind.Composite && role.Equals(rls.Source);
 		}
 
 	}

@@ -1,5 +1,4 @@
 using System;
-using Sybase.Core.Text;
 
 namespace Sybase.Modeling.Garmeno.Reflection {
 	public struct RoleCardinality {

@@ -1,10 +1,6 @@
 namespace Sybase.Modeling.Garmeno.ServiceProvider {
-    using Sybase.Collections;
-    using Sybase.EventHandling;
-    using Sybase.Modeling.Garmeno.Collections;
     using Sybase.Modeling.Garmeno.Common;
     using Sybase.Modeling.Garmeno.Reflection;
-    using Sybase.Modeling.Garmeno.ServiceProvider.Metamodel;
 
     /// <summary>
     /// Untyped base for models. Session, ModelType and RootElement go through IModel_, so typed

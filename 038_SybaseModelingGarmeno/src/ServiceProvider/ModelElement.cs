@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider {
 		#region IModelElement_ Members. Explicitly implemented.
 
 		public ModelElement Create(int embeddingReferenceId,
-				Reflection.IClass metaClass) {
+				global::Sybase.Modeling.Garmeno.Reflection.IClass metaClass) {
 			return ((IModelElement_)this).Create(embeddingReferenceId, metaClass);
 		}
 
@@ -44,7 +44,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider {
 			get { return ((IModelElement_)this).RootElement; }
 		}
 
-		public Reflection.IClass MetaClass {
+		public global::Sybase.Modeling.Garmeno.Reflection.IClass MetaClass {
 			get { return ((IModelElement_)this).MetaClass; }
 		}
 
@@ -56,12 +56,12 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider {
 			get { return this.MetaClass.UniqueId; }
 		}
 
-		public Reflection.IFeature GetFeature(int id) {
-			return (this.GetFeature<Reflection.IFeature>(id));
+		public global::Sybase.Modeling.Garmeno.Reflection.IFeature GetFeature(int id) {
+			return (this.GetFeature<global::Sybase.Modeling.Garmeno.Reflection.IFeature>(id));
 		}
 
-		public Reflection.IFeature GetFeature(string name) {
-			return (this.GetFeature<Reflection.IFeature>(name));
+		public global::Sybase.Modeling.Garmeno.Reflection.IFeature GetFeature(string name) {
+			return (this.GetFeature<global::Sybase.Modeling.Garmeno.Reflection.IFeature>(name));
 		}
 
 		public T Get<T>(int featureId) {
@@ -167,12 +167,12 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider {
 		public virtual TModelElement ContainerElement {
 			get {
 				TModelElement containerElement = default(TModelElement);
-				Reflection.IClass theMetaClass = this.MetaClass as Reflection.IClass;
+				global::Sybase.Modeling.Garmeno.Reflection.IClass theMetaClass = this.MetaClass as global::Sybase.Modeling.Garmeno.Reflection.IClass;
 				if (theMetaClass != null) {
-					foreach (Reflection.IReference r in ((
-							Reflection.IStructure)theMetaClass).GetAllFeatures<Reflection.IReference>()) {
+					foreach (global::Sybase.Modeling.Garmeno.Reflection.IReference r in ((
+							global::Sybase.Modeling.Garmeno.Reflection.IStructure)theMetaClass).GetAllFeatures<global::Sybase.Modeling.Garmeno.Reflection.IReference>()) {
 						if (r.IsContainerReference()) {
-							containerElement = this.Get((Reflection.IStructuralFeature)r) as TModelElement;
+							containerElement = this.Get((global::Sybase.Modeling.Garmeno.Reflection.IStructuralFeature)r) as TModelElement;
 							if (containerElement != null)
 								break;
 						}
@@ -248,12 +248,12 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider {
 			get { return this.RootElement as ModelElement; }
 		}
 
-		Reflection.IClass IModelElement_.MetaClass {
-			get { return this.MetaClass as Reflection.IClass; }
+		global::Sybase.Modeling.Garmeno.Reflection.IClass IModelElement_.MetaClass {
+			get { return this.MetaClass as global::Sybase.Modeling.Garmeno.Reflection.IClass; }
 		}
 
 		ModelElement IModelElement_.Create(int embeddingReferenceId,
-				Reflection.IClass metaClass) {
+				global::Sybase.Modeling.Garmeno.Reflection.IClass metaClass) {
 			return this.Create(embeddingReferenceId, metaClass) as ModelElement;
 		}
 

@@ -1,7 +1,6 @@
 namespace Sybase.Modeling.Garmeno.ServiceProvider {
     using System;
 
-    using Sybase.Collections;
     using Sybase.Core;
     using Sybase.Modeling.Garmeno.Reflection;
 

@@ -1,10 +1,6 @@
 namespace Sybase.Modeling.Garmeno.ServiceProvider {
-    using Sybase.Collections;
-    using Sybase.EventHandling;
-    using Sybase.Modeling.Garmeno.Collections;
     using Sybase.Modeling.Garmeno.Common;
     using Sybase.Modeling.Garmeno.Reflection;
-    using Sybase.Modeling.Garmeno.ServiceProvider.Metamodel;
 
     // Two layers of abstraction are put in place in order to deal with session agnostic scenarios.
     // Model (the non-generic abstract class) implements IModel_ while ommitting the types.

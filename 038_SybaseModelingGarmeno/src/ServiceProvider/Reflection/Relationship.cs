@@ -2,8 +2,6 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection {
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
 
-    using Sybase.Collections;
-    using Sybase.Modeling.Garmeno.Collections;
     using Sybase.Modeling.Garmeno.Common;
     using Sybase.Modeling.Garmeno.Reflection;
 
