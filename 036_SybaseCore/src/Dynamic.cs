@@ -37,8 +37,9 @@ namespace Sybase.Core {
                 il.Emit(OpCodes.Ldloc, locals[i]);
             }
             // A plain call is used rather than a virtual one, so the exact method given is invoked
-            // even when the target overrides it.
-            il.EmitCall(OpCodes.Call, methodInfo, null);
+            // even when the target overrides it; an abstract (or interface) method has no body to
+            // call, so it is called virtually.
+            il.EmitCall(methodInfo.IsAbstract ? OpCodes.Callvirt : OpCodes.Call, methodInfo, null);
             if(methodInfo.ReturnType == typeof(void)) {
                 il.Emit(OpCodes.Ldnull);
             }

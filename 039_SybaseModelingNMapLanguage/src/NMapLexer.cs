@@ -8,7 +8,7 @@ namespace Sybase.Modeling.NMap.Language
 /// channel so the parser never sees them. Each rule method consumes the characters of one token and
 /// sets this.type. The mTokens method picks which rule to run by looking ahead at the input.
 /// </summary>
-public class NMapLexer : Antlr.Runtime.Lexer {
+public class NMapLexer : Util.Antlr.LegacyLexer {
     /// <summary>
     /// These token type values are shared with the parser, which compares against the same numbers.
     /// Renumbering one here without changing the parser's values makes tokens mismatch.

@@ -3,7 +3,6 @@ namespace  Sybase.Modeling.NMap.Language
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -231,9 +230,10 @@ public partial class NMapParser : Parser
 	        	    int alt16 = 2;
 	        	    int LA16_0 = input.LA(1);
 
-	        	    // These are the tokens that can open a rule; anything else, including
-	        	    // RightBrace, ends the loop, and the brace is then matched below.
-	        	    if ( (LA16_0 == KeywordMap || (LA16_0 >= KeywordSwitch && LA16_0 <= KeywordMatchOnce) || LA16_0 == OldTypeMap || LA16_0 == Identifier || LA16_0 == Underscore || (LA16_0 >= Star && LA16_0 <= CharSequence)) )
+	        	    // These are the tokens that can open a rule (the first set of rule());
+	        	    // anything else, including RightBrace, ends the loop, and the brace is
+	        	    // then matched below.
+	        	    if ( ((LA16_0 >= KeywordSwitch && LA16_0 <= KeywordMatchOnce) || LA16_0 == KeywordInvoke || LA16_0 == KeywordDeclare || LA16_0 == Identifier || LA16_0 == Underscore || (LA16_0 >= Star && LA16_0 <= CharSequence)) )
 	        	    {
 	        	        alt16 = 1;
 	        	    }
@@ -1122,10 +1122,6 @@ public partial class NMapParser : Parser
 	}
 	// $ANTLR end "object_moniker"
 
-	public class moniker_return : ParserRuleReturnScope
-	{
-	};
-
 	// $ANTLR start "moniker"
 	// D:\\installs\\ws-pkg\\Sybase.Modeling.NMap\\data\\Import\\Language\\NMap.g:508:1: moniker : ( Identifier | CharSequence );
 	public NMapParser.moniker_return moniker()
@@ -1175,10 +1171,6 @@ public partial class NMapParser : Parser
 	    return retval;
 	}
 	// $ANTLR end "moniker"
-
-	public class object_hash_return : ParserRuleReturnScope
-	{
-	};
 
 	// $ANTLR start "object_hash"
 	// D:\\installs\\ws-pkg\\Sybase.Modeling.NMap\\data\\Import\\Language\\NMap.g:515:1: object_hash : SquareBracketBlock ;

@@ -1,6 +1,5 @@
 using System;
 using Antlr.Runtime;
-using Antlr.Runtime.Collections;
 using Sybase.Modeling.NMap.Language.Util.Antlr;
 
 namespace Sybase.Modeling.NMap.Language
@@ -181,10 +180,10 @@ public partial class NMapParser : Parser
 	    // The stream is null when the parser was built from a ready ITokenStream. Line rules then
 	    // run on that stream unchanged, with newlines treated as that stream treats them.
 	    if (lineRuleTokenStream != null) {
-            // TokenStream.Index() is taken from the default stream before input is reassigned. It
+            // TokenStream.Index is taken from the default stream before input is reassigned. It
             // is the position at which the line rule starts. Swapping the two statements would
             // seek the line-rule stream to its own old position.
-            lineRuleTokenStream.Seek(TokenStream.Index());
+            lineRuleTokenStream.Seek(TokenStream.Index);
 		    this.input = lineRuleTokenStream;
         }
 	}
@@ -194,10 +193,10 @@ public partial class NMapParser : Parser
 	    // it is already active. Calling it twice, for example from Recover and again from the
 	    // rule, is therefore harmless.
 	    if (defaultTokenStream != null && defaultTokenStream != this.Input) {
-		    // TokenStream.Index() is read here while input is still the line-rule stream, so the
+		    // TokenStream.Index is read here while input is still the line-rule stream, so the
 		    // default stream picks up exactly where the line rule stopped. Reassigning input
 		    // before this call would seek the default stream to its own stale position.
-		    defaultTokenStream.Seek(TokenStream.Index());
+		    defaultTokenStream.Seek(TokenStream.Index);
 		    // The index just taken may point at a newline or other token that is off channel in
 		    // the default stream. This moves past it so the next lookahead sees a token the
 		    // default rules can match.

@@ -52,10 +52,9 @@ namespace Sybase.Modeling.NMap.Language
                 {
                     using (StreamReader sr = new StreamReader(includeFile))
                     {
-                        // Nested includes are resolved through the single-argument overload, that
-                        // is against the current directory rather than the including file's
-                        // folder, and there is no guard against cyclic includes.
-                        sb.Append(Run(sr.ReadToEnd()));
+                        // Nested includes are resolved against the including file's folder;
+                        // there is no guard against cyclic includes.
+                        sb.Append(Run(sr.ReadToEnd(), Path.GetDirectoryName(includeFile)));
                     }
                 }
 

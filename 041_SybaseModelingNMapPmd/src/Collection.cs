@@ -1,6 +1,5 @@
 using System;
 using Sybase.Core;
-using Sybase.Core.Util;
 using Sybase.Modeling.NMap.Runtime;
 using PdCommon;
 
@@ -10,7 +9,7 @@ namespace Sybase.Modeling.NMap.Pmd {
     /// Element collection over a tool object bag.
     /// </summary>
     class Collection : ElementCollection<ObjectBag> {
-        public Collection(ObjectBag wrappedCollection, Func<Object, IModelElement> createFromHandle)
+        public Collection(ObjectBag wrappedCollection, Sybase.Core.Func<Object, IModelElement> createFromHandle)
             : base(wrappedCollection, createFromHandle) {
         }
 

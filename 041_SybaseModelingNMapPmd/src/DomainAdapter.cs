@@ -15,7 +15,7 @@ namespace Sybase.Modeling.NMap.Pmd {
     /// Adapter for the tool's metamodel. Model kind, modules and libraries are looked up on first
     /// use and cached.
     /// </summary>
-    [DomainAdapter(Code = "pd15")]
+    [Runtime.DomainAdapter(Code = "pd15")]
     public class DomainAdapter : AbstractDomainAdapter<DomainAdapter>, IDomainAdapter2 {
 
         private const String CommonModuleCode = "OBJ";
@@ -97,7 +97,7 @@ namespace Sybase.Modeling.NMap.Pmd {
             return new ModelReader(this, model as BaseModel);
         }
 
-        public override IAbstractModelWriter CreateModelWriter(string modelFilePath, Func<String, String> argument) {
+        public override IAbstractModelWriter CreateModelWriter(string modelFilePath, Sybase.Core.Func<String, String> argument) {
             return new ModelWriter(this, modelFilePath, argument);
         }
         public override IAbstractModelWriter CreateModelWriter(Object model) {

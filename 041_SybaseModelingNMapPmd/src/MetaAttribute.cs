@@ -1,6 +1,7 @@
 using System;
 using PdCommon;
 using Sybase.Modeling.NMap.Runtime;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace Sybase.Modeling.NMap.Pmd {
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Sybase.Modeling.NMap.Runtime;
 using Sybase.Core.Collections;
-using Sybase.Core.Util;
 
 using PdCommon;
 

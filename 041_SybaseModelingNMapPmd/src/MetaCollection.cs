@@ -1,7 +1,6 @@
 using System;
 
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Core.Util;
 
 using PdCommon;
 

@@ -10,7 +10,7 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// A collection is a many-reference only when it is not a composition and the self flag bit
 		/// is clear.
 		/// </summary>
-		public static bool IsManyReference(this MetaCollection @this)
+		public static bool IsManyReference(this PdCommon.MetaCollection @this)
 		{
 			return !@this.Composition && (@this.flags & SelfFlag) == 0;
 		}

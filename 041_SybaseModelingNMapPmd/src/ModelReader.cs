@@ -5,7 +5,7 @@ using Sybase.Modeling.NMap.Runtime;
 
 namespace Sybase.Modeling.NMap.Pmd
 {
-	public class ModelReader : AbstractModelReader
+	public class ModelReader : AbstractModelReader, IAbstractModelReader2
 	{
 		const int OpenForAutomationFlag = 1;
 		const int ExtendedAttributeTargetItemKind = 1482472205;

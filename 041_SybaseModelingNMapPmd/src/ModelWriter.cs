@@ -7,17 +7,13 @@ using System.Text;
 using PdCommon;
 using Sybase.Core;
 using Sybase.Core.Collections;
-using Sybase.Core.Extensibility.Search;
-using Sybase.Core.Extensibility.Visitors;
-using Sybase.Core.Reflection.Emit;
-using Sybase.Core.Util;
 using Sybase.Modeling.NMap.Runtime;
 using STrace = System.Diagnostics.Trace;
-using XTrace = Sybase.Modeling.NMap.Runtime.Trace;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace Sybase.Modeling.NMap.Pmd
 {
-	public class ModelWriter : AbstractModelWriter
+	public class ModelWriter : AbstractModelWriter, IAbstractModelWriter2, IAbstractModelReader
 	{
 		internal static class Properties
 		{
@@ -46,7 +42,7 @@ namespace Sybase.Modeling.NMap.Pmd
 		private Set<PackageDiagram> diagrams = new Set<PackageDiagram>();
 
 		public ModelWriter(DomainAdapter domainAdapter,
-		                   String modelFilePath, Func<String, String> argument) :
+		                   String modelFilePath, Sybase.Core.Func<String, String> argument) :
 			base(domainAdapter, modelFilePath)
 		{
 			options = ReadOptions(argument);
@@ -338,7 +334,7 @@ namespace Sybase.Modeling.NMap.Pmd
                             Tuple tuple = value as Tuple;
                             Object pdValue = null;
 
-                            MetaAttribute a = (MetaAttribute)@object.GetMetaClass().GetMetaMemberByPublicName(property);
+                            PdCommon.MetaAttribute a = (PdCommon.MetaAttribute)@object.GetMetaClass().GetMetaMemberByPublicName(property);
                             switch ((FieldTypeEnum) a.Type)
                             {
                                 case FieldTypeEnum.AbstractPoint:
@@ -388,7 +384,7 @@ namespace Sybase.Modeling.NMap.Pmd
                         	// a null value becomes the empty string.
                         	String stringValue = value == null ? String.Empty : value as String;
                         	
-                        	MetaAttribute a = (MetaAttribute)@object.GetMetaClass().GetMetaMemberByPublicName(property);
+                        	PdCommon.MetaAttribute a = (PdCommon.MetaAttribute)@object.GetMetaClass().GetMetaMemberByPublicName(property);
                         	// A read-only attribute can only take values from its custom value
                         	// map. The value is appended as a "value=value" line, unless a
                         	// "value=" entry is already there, so that the set below can succeed.
@@ -459,7 +455,7 @@ namespace Sybase.Modeling.NMap.Pmd
 								attributes = info.GetCustomAttributes(typeof (DescriptionAttribute), false);
 								label = (attributes != null && attributes.Length == 1) ? ((DescriptionAttribute)attributes[0]).Text : String.Empty;
 								if (!SetExtendedProperty(element, info.Name, ((UInt32)value & val) == val,
-								                        flags | SetMemberFlags.SetLabel, label) && (flags & SetMemberFlags.Validate) == SetMemberFlags.Validate)
+								                        flags | SetMemberFlags.Label, label) && (flags & SetMemberFlags.Validate) == SetMemberFlags.Validate)
 								{
 									return false;
 								}
@@ -480,13 +476,13 @@ namespace Sybase.Modeling.NMap.Pmd
 						return true;
 					}
 
-					if ((flags & SetMemberFlags.Define) == SetMemberFlags.Define)
+					if ((flags & SetMemberFlags.Create) == SetMemberFlags.Create)
 					{
 						using (new Transaction(DomainAdapter.Application))
 						{
 							ExtendedAttributeTargetItem item = DefineExtension<ExtendedAttributeTargetItem>(@object);
 							item.name = property;
-							if ((flags & SetMemberFlags.SetLabel) == SetMemberFlags.SetLabel)
+							if ((flags & SetMemberFlags.Label) == SetMemberFlags.Label)
 							{
 								item.Comment = label ?? String.Empty;
 							}
@@ -558,6 +554,46 @@ namespace Sybase.Modeling.NMap.Pmd
 				{
 					@object.SetExtendedAttribute(xemPath, value.ToString());
 				}
+			}
+
+			return true;
+		}
+
+		/// <summary>
+		/// Adds the value's object to the extended collection of that name, defining the
+		/// collection on the object's class, or on its stereotype, the first time it is needed.
+		/// </summary>
+		public Boolean AddExtendedReference(IModelElement element, String reference, Object obj,
+		                                   SetMemberFlags flags, String label)
+		{
+			using (new Validation(DomainAdapter.Application, Validation.State.Off))
+			{
+				ExtensibleObject xObject = element.GetHandle() as ExtensibleObject;
+				BaseObject target = obj is IModelElement ? ((IModelElement)obj).GetHandle() as BaseObject : obj as BaseObject;
+				if (xObject == null || target == null)
+				{
+					return false;
+				}
+
+				ObjectBag objectBag = xObject.GetCollectionByName(reference);
+				if (objectBag == null)
+				{
+					if ((flags & SetMemberFlags.Create) != SetMemberFlags.Create)
+					{
+						return false;
+					}
+
+					using (new Transaction(DomainAdapter.Application))
+					{
+						ExtendedCollectionTargetItem item = DefineExtension<ExtendedCollectionTargetItem>(xObject);
+						item.name = reference;
+						item.DestinationClassKind = target.ClassKind;
+					}
+
+					objectBag = xObject.GetCollectionByName(reference);
+				}
+
+				objectBag.Add(target.CreateShortcutAsNeeded(xObject));
 			}
 
 			return true;
@@ -669,7 +705,7 @@ namespace Sybase.Modeling.NMap.Pmd
 			}
 		}
 
-		private ModelWriter.Options ReadOptions(Func<String, String> argument)
+		private ModelWriter.Options ReadOptions(Sybase.Core.Func<String, String> argument)
 		{
 			ModelWriter.Options options = ModelWriter.Options.None;
 			
@@ -805,8 +841,8 @@ namespace Sybase.Modeling.NMap.Pmd
 				// alongside any new ones.
 				stereotypes.Add(classKind, (classStereotypes = new Dictionary<String, StereotypeTargetItem>()));
 
-				MetaClass mClass = (MetaClass) extensibleObject.MetaClass;
-				MetaAttribute stereotypeMA = (MetaAttribute) mClass.GetMetaMemberByPublicName("Stereotype");
+				PdCommon.MetaClass mClass = (PdCommon.MetaClass) extensibleObject.MetaClass;
+				PdCommon.MetaAttribute stereotypeMA = (PdCommon.MetaAttribute) mClass.GetMetaMemberByPublicName("Stereotype");
 				if (stereotypeMA.HasListOfValues)
 				{
 					String listOfValues = stereotypeMA.GetListOfValues(extensibleObject);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Sybase.Modeling.NMap.Runtime;
 using PdCommon;
 using Sybase.Core;
-using Sybase.Core.Util;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 using Sybase.Core.Collections;
 
 namespace Sybase.Modeling.NMap.Pmd

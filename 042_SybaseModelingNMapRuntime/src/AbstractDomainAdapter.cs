@@ -12,13 +12,14 @@ using Microsoft.CSharp;
 using Microsoft.Win32;
 using Sybase.Modeling.NMap.Runtime.Reflection;
 
-using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.Graph;
 using Sybase.Core.IO;
 
 namespace Sybase.Modeling.NMap.Runtime
 {
+    using Sybase.Core;
+
     /// <summary>
     /// DomainAdapter is the base class for all domain adapters.
     /// </summary>
@@ -453,7 +454,8 @@ namespace Sybase.Modeling.NMap.Runtime
                 string cachePath = string.Empty;
 
                 // The cache folder is taken from the first of these registry values that is set.
-                // The fallback is "NMap\cache" under the common application data folder.
+                // The fallback is "NMap/cache" under the user's local application data folder, which is
+                // writable on every platform.
                 using (RegistryKey registry = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Sybase\PowerDesigner 15\Paths"))
                 {
                     if (registry != null)
@@ -473,7 +475,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 }
                 if (string.IsNullOrEmpty(cachePath))
                 {
-                    cachePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"NMap\cache");
+                    cachePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NMap", "cache");
                 }
 
                 return cachePath;

@@ -10,16 +10,16 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.CodeDom.Compiler;
-using Sybase.Modeling.NMap.Language.Ast.Moniker;
-using Sybase.Core;
+using static Sybase.Modeling.NMap.Language.Ast.Moniker;
 using Sybase.Core.Collections;
-using Sybase.Modeling.NMap.Language.Ast.Import;
 using Microsoft.CSharp;
 
 #endregion
 
 namespace Sybase.Modeling.NMap.Runtime
 {
+    using Sybase.Core;
+
     public abstract class AbstractInterpreter<TContext> : IInterpreter, IDomainExtensionProvider, IDisposable
         where TContext : IInterpreterContext
     {
@@ -315,7 +315,7 @@ namespace Sybase.Modeling.NMap.Runtime
                     {
                         BasicIdentity basicIdentity = identity as BasicIdentity;
                         if (basicIdentity != null 
-                            && basicIdentity.Kind == IdentityKind.None
+                            && basicIdentity.Kind == IdentityKind.Equals
                             && !(basicIdentity.Expression is ObjectExpression)
                             && !(basicIdentity.Expression is ReferenceExpression))
                             // Now, we are not supporting procedure objects in RHS, all parameters
@@ -687,6 +687,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 // successful assembly is cached.
                 if (this.staticExtensionsAssembly == null)
                 {
+                    this.ProcessXData();
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine("using System;");
                     sb.AppendLine("using System.Collections.Generic;");

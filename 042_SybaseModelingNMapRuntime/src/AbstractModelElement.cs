@@ -195,7 +195,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 // Other names are translated to the concept class property name before looking up
                 // a public getter.
                 property = ((AbstractDomainAdapter)Reader.DomainAdapter).GetConceptClassPropertyName(property);
-                accessor = GetAccessorDelegate(property, PropertyAccessor.Reader);
+                accessor = GetAccessorDelegate(property, PropertyAccessor.Get);
 
                 if (accessor != null)
                 {
@@ -266,7 +266,7 @@ namespace Sybase.Modeling.NMap.Runtime
             else
             {
                 property = ((AbstractDomainAdapter)Writer.DomainAdapter).GetConceptClassPropertyName(property);
-                DynamicDelegate accessor = GetAccessorDelegate(property, PropertyAccessor.Writer);
+                DynamicDelegate accessor = GetAccessorDelegate(property, PropertyAccessor.Set);
 
                 if (accessor == null)
                 {
@@ -275,7 +275,7 @@ namespace Sybase.Modeling.NMap.Runtime
 
                 // The setter found by reflection takes the value and the validate flag, and its
                 // result must be a bool.
-                ret = (bool)accessor(this, value, validate);
+                ret = (bool)accessor(this, new object[] { value, validate });
             }
 
             // Without validation the result is always true, whatever the writer reported.
@@ -380,7 +380,7 @@ namespace Sybase.Modeling.NMap.Runtime
         {
             DynamicDelegate accessorDelegate = null;
 
-            string accessorName = (accessor == PropertyAccessor.Reader ? "get_" : "set_") + name;
+            string accessorName = (accessor == PropertyAccessor.Get ? "get_" : "set_") + name;
             if (typeToAccessorNameToDelegate == null)
             {
                 typeToAccessorNameToDelegate = new Dictionary<Type,Dictionary<string, DynamicDelegate>>();
@@ -394,12 +394,12 @@ namespace Sybase.Modeling.NMap.Runtime
 
             if (!nameToDelegates.TryGetValue(accessorName, out accessorDelegate))
             {
-                if (accessor == PropertyAccessor.Reader)
+                if (accessor == PropertyAccessor.Get)
                 {
                     PropertyInfo prop = GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.FlattenHierarchy);
                     if (prop != null)
                     {
-                        accessorDelegate = Dynamic.CreateDelegate(prop, PropertyAccessor.Reader);
+                        accessorDelegate = Dynamic.CreateDelegate(prop, PropertyAccessor.Get);
                     }
                 }
                 else

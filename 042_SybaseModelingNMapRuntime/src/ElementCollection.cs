@@ -1,10 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Sybase.Core;
 
 namespace Sybase.Modeling.NMap.Runtime
 {
+    using Sybase.Core;
+
     /// <summary>
     /// Exposes a native collection of handles as model elements; only adding and enumerating are
     /// supported, the other members throw.

@@ -3,17 +3,18 @@ using System.IO;
 using System.Collections.Generic;
 using System.Text;
 
-using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.Diagnostics;
 
 using Sybase.Modeling.NMap.Language;
 using Sybase.Modeling.NMap.Language.Ast;
-using Sybase.Modeling.NMap.Language.Ast.Moniker;
+using static Sybase.Modeling.NMap.Language.Ast.Moniker;
 using Sybase.Modeling.NMap.Runtime;
 
 namespace Sybase.Modeling.NMap.Runtime
 {
+    using Sybase.Core;
+
     public class Generator : AbstractInterpreter<GeneratorContext>
     {
         public const string Task_ProcessModels = "Generator.ProcessModels";
@@ -842,12 +843,12 @@ namespace Sybase.Modeling.NMap.Runtime
                             Func<object> rvalueFunc = (Func<object>)rvalue;
                             switch (basicIdentity.Kind)
                             {
-                                case IdentityKind.Basic:
+                                case IdentityKind.Equals:
                                     context.DelayedIdentities.Add(element, new IdentityExpression(
                                         rvalueFunc,
                                         delegate(object rvalue_, bool validate_) { return element.SetProperty(lvalue, rvalue_, validate_); }));
                                     break;
-                                case IdentityKind.Addition:
+                                case IdentityKind.Contains:
                                     context.DelayedIdentities.Add(element, new IdentityExpression(
                                         rvalueFunc,
                                         delegate(object rvalue_, bool validate_) {
@@ -870,10 +871,10 @@ namespace Sybase.Modeling.NMap.Runtime
                         {
                             switch (basicIdentity.Kind)
                             {
-                                case IdentityKind.Basic:
+                                case IdentityKind.Equals:
                                     isValid = element.SetProperty(lvalue, rvalue, isTry);
                                     break;
-                                case IdentityKind.Addition:
+                                case IdentityKind.Contains:
                                     // Addition concatenates strings and adds ints and floats to
                                     // the current value. For IModelElement values it adds a
                                     // reference; other types are silently ignored and keep isValid

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Sybase.Core.Util;
 
 namespace Sybase.Modeling.NMap.Runtime
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Sybase.Core.Util;
 using Sybase.Modeling.NMap.Runtime.Reflection;
 
 namespace Sybase.Modeling.NMap.Runtime

@@ -1,9 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Sybase.Core;
 
 namespace Sybase.Modeling.NMap.Runtime
 {
+    using Sybase.Core;
+
     /// <summary>
     /// Runs queued actions in order; actions may queue more work, which runs in the same call.
     /// </summary>

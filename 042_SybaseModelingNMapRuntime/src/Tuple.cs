@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Sybase.Core.Collections;
-using Sybase.Core.Util;
 
 namespace Sybase.Modeling.NMap.Runtime {
   /// <summary>

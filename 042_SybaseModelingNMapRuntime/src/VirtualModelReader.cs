@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Sybase.Core.Collections;
-using Sybase.Core.Util;
 
 namespace Sybase.Modeling.NMap.Runtime {
   /// <summary>

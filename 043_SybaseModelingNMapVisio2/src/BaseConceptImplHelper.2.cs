@@ -6,7 +6,6 @@ using Microsoft.Office.Interop.Visio;
 using Runtime = Sybase.Modeling.NMap.Runtime;
 
 namespace Sybase.Modeling.NMap.Visio2 {
-	using IModelElement_ExtensionMethods = global::Sybase.Modeling.NMap.Runtime.IModelElement_ExtensionMethods;
 
 	/// <summary>
 	/// Exposes the readable public properties of the interop type T as "vso_"-prefixed domain
@@ -55,6 +54,9 @@ namespace Sybase.Modeling.NMap.Visio2 {
 			Core.DynamicDelegate dg = null;
 			if ( propertyNameToDelegateMap.TryGetValue( propertyName, out dg ) ) {
 				value = dg( obj, null );
+				// short values are widened to int, as the property map declares them.
+				if ( value is short )
+					value = ( int )( short )value;
 				return true;
 			} else {
 				return base.CoreGetPropertyValue( reader, element, propertyName, out value );

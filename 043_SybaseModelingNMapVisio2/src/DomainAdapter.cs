@@ -9,10 +9,12 @@ using Sybase.Core.Collections;
 using Sybase.Core.IO;
 using Sybase.Modeling.NMap.Runtime;
 using Sybase.Modeling.NMap.Runtime.Reflection;
+using Path = System.IO.Path;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace Sybase.Modeling.NMap.Visio2
 {
-    [DomainAdapter("visio2", IsConst = false)]
+    [Runtime.DomainAdapter("visio2", IsConst = false)]
     public class DomainAdapter :
         AbstractDomainAdapter<DomainAdapter>, IDomainAdapter2
     {
@@ -168,6 +170,7 @@ namespace Sybase.Modeling.NMap.Visio2
                                 foreach (var def in vssx.MasterDefinitions)
                                 {
                                     def.Document = vssx;
+                                    MasterDefinition.Register(def);
                                 }
                             }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using IDomainAdapter_ExtensionMethods = global::Sybase.Modeling.NMap.Runtime.IDomainAdapter_ExtensionMethods;
-using IModelElement_ExtensionMethods = global::Sybase.Modeling.NMap.Runtime.IModelElement_ExtensionMethods;
 using Sybase.Core.Collections;
 using Microsoft.Office.Interop.Visio;
 

@@ -172,7 +172,7 @@ namespace Sybase.Modeling.NMap.Visio2
                 }
 
                 value = shape.ReadCustomProperty(property);
-                if ((flags & GetMemberFlags.WithLabel) == GetMemberFlags.WithLabel)
+                if ((flags & GetMemberFlags.Label) == GetMemberFlags.Label)
                 {			 
                     throw new NotImplementedException();
                 }

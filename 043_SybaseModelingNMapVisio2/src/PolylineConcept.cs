@@ -4,7 +4,6 @@ using System.Reflection;
 using Microsoft.Office.Interop.Visio;
 
 using Runtime = Sybase.Modeling.NMap.Runtime;
-using IModelElement_ExtensionMethods = global::Sybase.Modeling.NMap.Runtime.IModelElement_ExtensionMethods;
 
 namespace Sybase.Modeling.NMap.Visio2 {
 	internal sealed class PolylineConcept : BaseConceptImplHelper {

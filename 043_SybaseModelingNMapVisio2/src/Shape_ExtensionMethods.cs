@@ -4,6 +4,7 @@ using System.IO;
 using Sybase.Core.Collections;
 using Sybase.Modeling.NMap.Runtime;
 using Visio = Microsoft.Office.Interop.Visio;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace Sybase.Modeling.NMap.Visio2 {
 	internal static class Shape_ExtensionMethods {
@@ -206,6 +207,23 @@ namespace Sybase.Modeling.NMap.Visio2 {
 			return shapeFrom;
 		}
 
+		/// <summary>
+		/// The points of a path of the shape, mapped to the page and scaled like GetSymbolRect, each as
+		/// an (x, y) tuple.
+		/// </summary>
+		public static Tuple GetPoints(this Visio.Path @this, Visio.Shape shape) {
+			Array xy;
+			@this.Points(0.0, out xy);
+			List<Tuple> points = new List<Tuple>();
+			for (int i = 0; i + 1 < xy.Length; i += 2) {
+				double[] point = { (double)xy.GetValue(i), (double)xy.GetValue(i + 1) };
+				shape.XYToPage(point[0], point[1], out point[0], out point[1]);
+				VisioUtil.Scale(point);
+				points.Add(new Tuple(new int[] { (int)point[0], (int)point[1] }));
+			}
+			return new Tuple(points);
+		}
+
 		public static Tuple GetVertices(this Visio.Shape @this) {
 			List<Tuple> vertices = new List<Tuple>();
 			// Reads Geometry1.X1/Y1, X2/Y2 and so on until a pair is missing; a shape without
@@ -369,12 +387,12 @@ namespace Sybase.Modeling.NMap.Visio2 {
 			return null;
 		}
 
-		public static bool HasBeginArrow(Visio.Shape @this) {
+		public static bool HasBeginArrow(this Visio.Shape @this) {
 			int arrow = (int)ReadProperty(@this, SymbolProperty.BeginArrow.ToString(), Visio.VisUnitCodes.visUnitsString);
 			return arrow != 0;
 		}
 
-		public static bool HasEndArrow(Visio.Shape @this) {
+		public static bool HasEndArrow(this Visio.Shape @this) {
 			int arrow = (int)ReadProperty(@this, SymbolProperty.EndArrow.ToString(), Visio.VisUnitCodes.visUnitsString);
 			return arrow != 0;
 		}
@@ -482,9 +500,9 @@ namespace Sybase.Modeling.NMap.Visio2 {
 		/// (line,fill, gradient, text .etc see VisE562 or VisE1013)
 		/// </param>
 		/// <returns>Color</returns>
-		public static int GetStyleProperty(Visio.Shape @this, StyleProperty property) {
+		public static int GetStyleProperty(this Visio.Shape @this, StyleProperty property) {
 			switch (property) {
-				case StyleProperty.BeginTrans:
+				case StyleProperty.LineColor:
 				case StyleProperty.FillForegnd
 				:
 					return GetColorProperty(@this, property.ToString());

@@ -7,6 +7,7 @@ using System.IO;
 using System.Reflection;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
+using Path = System.IO.Path;
 
 namespace Sybase.Modeling.NMap.Visio2
 {

@@ -3,6 +3,7 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Microsoft.Office.Interop.Visio;
+using Path = System.IO.Path;
 
 namespace Sybase.Modeling.NMap.Visio2
 {
@@ -79,6 +80,15 @@ namespace Sybase.Modeling.NMap.Visio2
             }
 
             return def;
+        }
+
+        /// <summary>
+        /// Registers a definition read back from a stencil cache under its BaseID, so that drawing
+        /// masters with that BaseID resolve to it, and through its Document to their stencil.
+        /// </summary>
+        internal static void Register(MasterDefinition def)
+        {
+            BaseIdToMasterDefinition[def.BaseID] = def;
         }
 
         #endregion
@@ -216,6 +226,7 @@ namespace Sybase.Modeling.NMap.Visio2
                     foreach (var def in stencil.MasterDefinitions)
                     {
                         def.Document = stencil;
+                        MasterDefinition.Register(def);
                     }
                 }
             }

@@ -1,5 +1,6 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace Sybase.Modeling.NMap.Visio2
 {

@@ -4,6 +4,7 @@ using Sybase.Modeling.NMap.Runtime;
 using Microsoft.Office.Interop.Visio;
 using Sybase.Core.Collections;
 using System.IO;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace Sybase.Modeling.NMap.Visio2
 { 

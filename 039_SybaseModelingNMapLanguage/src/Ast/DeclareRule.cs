@@ -28,5 +28,10 @@ namespace Sybase.Modeling.NMap.Language.Ast
                 return signature; 
             }
         }
+
+        public override string ToFormattedString()
+        {
+            return "declare " + Name + "(" + string.Join(", ", new List<string>(Signature).ToArray()) + ") " + SubRules.ToFormattedString();
+        }
     }
 }

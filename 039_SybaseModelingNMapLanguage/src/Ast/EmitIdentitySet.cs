@@ -9,5 +9,10 @@ namespace Sybase.Modeling.NMap.Language.Ast
         /// Gets or sets the transformation stage.
         /// </summary>
         public Transform Transform { get; set; }
+
+        public override string ToFormattedString()
+        {
+            return "emit " + (Transform != null ? Transform.ToFormattedString() : "");
+        }
     }
 }

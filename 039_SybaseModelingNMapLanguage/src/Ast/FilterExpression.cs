@@ -24,5 +24,10 @@ namespace Sybase.Modeling.NMap.Language.Ast
         /// Indicates if the filter is applied in an inverted fashion.
         /// </summary>
         public bool IsInverted;
+
+        public override string ToFormattedString()
+        {
+            return "?" + (IsInverted ? "!" : "") + Expression + "?";
+        }
     }
 }

@@ -12,5 +12,10 @@ namespace Sybase.Modeling.NMap.Language.Ast
         }
 
         public OperationCall OperationCall { get; set; }
+
+        public override string ToFormattedString()
+        {
+            return "invoke " + (OperationCall != null ? OperationCall.ToFormattedString() : "") + ";";
+        }
     }
 }

@@ -27,6 +27,14 @@ namespace Sybase.Modeling.NMap.Language.Ast
         public string MonikerString { get; set; }
 
         /// <summary>
+        /// "id:Ns::Moniker", each absent part left out.
+        /// </summary>
+        public override string ToFormattedString()
+        {
+            return (Identifier != null ? Identifier + ":" : "") + (Namespace != null ? Namespace + "::" : "") + MonikerString;
+        }
+
+        /// <summary>
         /// Represents a special moniker referencing the element from the parent rule.
         /// </summary>
         public class ParentRuleElementRef : Moniker

@@ -46,5 +46,12 @@ namespace Sybase.Modeling.NMap.Language.Ast
         /// </summary>
         /// <value>The condition.</value>
         public ConditionExpression Condition { get; set; }
+
+        public override string ToFormattedString()
+        {
+            return (Moniker != null ? Moniker.ToFormattedString() : "")
+                + (Filter != null ? Filter.ToFormattedString() : "")
+                + (Condition != null ? ".Where(" + Condition + ")" : "");
+        }
     }
 }

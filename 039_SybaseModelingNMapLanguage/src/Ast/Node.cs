@@ -1,8 +1,9 @@
+using Sybase.Core;
+
 namespace Sybase.Modeling.NMap.Language.Ast
 {
     using System;
     using System.Collections.Generic;
-    using Sybase.Core;
     using Sybase.Core.Collections;
     using Sybase.Modeling.NMap.Language.Ast.Util;
     using Sybase.Modeling.NMap.Language.Util.Antlr;

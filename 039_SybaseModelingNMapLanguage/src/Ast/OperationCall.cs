@@ -33,5 +33,10 @@ namespace Sybase.Modeling.NMap.Language.Ast
             get { return arguments; }
             set { arguments = value; }
         }
+
+        public override string ToFormattedString()
+        {
+            return Name + "(" + (arguments != null ? arguments.ToFormattedString() : "") + ")";
+        }
     }
 }

@@ -1,6 +1,7 @@
 namespace Sybase.Modeling.NMap.Language.Ast
 {
     using System.Collections.Generic;
+    using System.Text;
     using Sybase.Core;
     using Sybase.Core.Collections;
 
@@ -29,5 +30,23 @@ namespace Sybase.Modeling.NMap.Language.Ast
         /// </summary>
         /// <value>The name of the reference.</value>
         public string Reference { get; set; }
+
+        /// <summary>
+        /// "A.B.Name:Op(args)", the scope steps before the name and the transforms after it.
+        /// </summary>
+        public override string ToString()
+        {
+            StringBuilder builder = new StringBuilder();
+            foreach (string step in scope)
+            {
+                builder.Append(step).Append(".");
+            }
+            builder.Append(Reference);
+            foreach (Transform transform in Transforms)
+            {
+                builder.Append(":").Append(transform.ToFormattedString());
+            }
+            return builder.ToString();
+        }
     }
 }

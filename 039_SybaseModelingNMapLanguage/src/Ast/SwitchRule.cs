@@ -9,5 +9,10 @@ namespace Sybase.Modeling.NMap.Language.Ast
         /// A plain flag, not a child node, so visitors and position lookup do not see it.
         /// </summary>
         public bool Break;
+
+        public override string ToFormattedString()
+        {
+            return (Break ? "matchonce " : "switch ") + SubRules.ToFormattedString();
+        }
     }
 }

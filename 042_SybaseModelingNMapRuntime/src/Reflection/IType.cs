@@ -1,4 +1,3 @@
-using Sybase.Core.Util;
 
 namespace Sybase.Modeling.NMap.Runtime.Reflection {
   /// <summary>

@@ -1,7 +1,6 @@
 namespace Sybase.Modeling.NMap.Language.Ast.Util
 {
     using System;
-    using Sybase.Core;
 
     /// <summary>
     /// A visitor that delegates visiting and leaving to the given callbacks.

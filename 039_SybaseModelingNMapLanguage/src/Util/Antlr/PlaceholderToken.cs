@@ -11,7 +11,7 @@ namespace Sybase.Modeling.NMap.Language.Util.Antlr
 
         public PlaceholderToken(ICharStream input, IToken precedingToken, IToken followingToken) : base(0)
         {
-            this.input = input;
+            InputStream = input;
 
             // The placeholder sits right after the preceding token on the same channel;
             // precedingToken must not be null.
@@ -29,10 +29,11 @@ namespace Sybase.Modeling.NMap.Language.Util.Antlr
             }
             else
             {
-                // This takes the text between the two tokens. ANTLR's Substring uses an inclusive
-                // stop index, so the gap is exactly from after the preceding token to before the
-                // following one.
-                Text = input.Substring((precedingToken as GlobalAntlrRuntime.CommonToken).StopIndex + 1, (followingToken as GlobalAntlrRuntime.CommonToken).StartIndex - 1);
+                // This takes the text between the two tokens. ANTLR's Substring takes a start
+                // index and a length, so the gap is exactly from after the preceding token to
+                // before the following one.
+                int start = (precedingToken as GlobalAntlrRuntime.CommonToken).StopIndex + 1;
+                Text = input.Substring(start, (followingToken as GlobalAntlrRuntime.CommonToken).StartIndex - start);
             }
         }
     }

@@ -1,0 +1,9 @@
+namespace Sybase.Modeling.NMap.Runtime
+{
+    /// <summary>
+    /// An interpreter of mapping rules, as handed to the running context.
+    /// </summary>
+    public interface IInterpreter
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Sybase.Modeling.NMap.Runtime
+{
+    /// <summary>
+    /// Marks an object whose properties are read and written by name.
+    /// </summary>
+    public interface IPropertyProvider
+    {
+    }
+}
