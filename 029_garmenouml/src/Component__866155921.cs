@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Collections;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Serialization;
 using garmeno.uml;
 using System.Collections.Generic;
 

@@ -8,7 +8,6 @@ namespace garmeno.uml
 	/// <para>A ConnectableElementTemplateParameter exposes a
 	/// ConnectableElement as a formal template parameter.</para>
 	/// </summary>
-	[ExtentType("garmeno.uml.UmlRepository")]
 	[Guid("51f45bc7-d85e-4537-9b38-f9fb48c056c9")]
 	public class ConnectableElementTemplateParameter__449673586 : TemplateParameter__630694603, IConnectableElementTemplateParameter
 	{

@@ -13,7 +13,6 @@ namespace garmeno.uml
 	/// and restricts it to have its composite parts as described by the contained relationships of the classifier. The
 	/// ConnectableElementTemplateParameter metaclass enables the ConnectableElement metaclass to act as a template parameter.</para>
 	/// </summary>
-	[ExtentType("garmeno.uml.UmlRepository")]
 	[Guid("6c0e0d16-510d-4bad-8268-bd68567fe753")]
 	public class ConnectableElement__1362114034 : TypedElement_2007323702, IConnectableElement
 	{
@@ -31,7 +30,7 @@ namespace garmeno.uml
 				if (this.Reader == null) throw new NotSupportedException();
 				// The collection comes straight from the reader under the name "end"; this
 				// property has no setter, so changes go through the returned collection.
-				return this.Reader.GetCollection<IModelElement>(this, "end");
+				return this.Reader.GetCollection(this, "end");
 			}
 		}
 		/// <summary>

@@ -7,7 +7,6 @@ namespace garmeno.uml
 	/// <summary>
 	/// <para>A ConnectorEnd is an endpoint of a Connector, which attaches the Connector to a ConnectableElement.</para>
 	/// </summary>
-	[ExtentType("garmeno.uml.UmlRepository")]
 	[Guid("4fdd3bdb-b48f-44b1-833b-8e13604eba8d")]
 	public class ConnectorEnd__1939616020 : MultiplicityElement__1668128218, IConnectorEnd
 	{

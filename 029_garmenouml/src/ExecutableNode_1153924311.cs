@@ -1,4 +1,3 @@
-using Sybase.Modeling.MetaStore;
 using garmeno.ecore;
 
 namespace garmeno.uml

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using Sybase.Modeling.NMap.Runtime;
+using IReader3 = Sybase.Modeling.NMap.Runtime.IAbstractModelReader;
+using IWriter3 = Sybase.Modeling.NMap.Runtime.IAbstractModelWriter;
 
 namespace garmeno.uml
 {

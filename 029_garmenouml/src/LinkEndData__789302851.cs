@@ -1,6 +1,5 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Mapping;
 
 namespace garmeno.uml
 {

@@ -9,7 +9,6 @@ namespace garmeno.uml
 	/// cardinalities that an instantiation of this element may legally represent. A multiplicity element may also specify
 	/// whether elements in a collection of values are unique and ordered.</para>
 	/// </summary>
-	[ExtentType("garmeno.uml.UmlRepository")]
 	[Guid("d36bb5c4-14cc-4d81-9d73-5434a9d091a3")]
 	public class MultiplicityElement__1668128218 : Element__235426119, IMultiplicityElement
 	{

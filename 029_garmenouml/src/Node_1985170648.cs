@@ -1,6 +1,5 @@
 using System.Collections;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Serialization;
 using garmeno.uml;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Mapping;
 
 namespace garmeno.uml
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Sybase.Modeling.MetaStore;
 using garmeno.ecore;
 
 namespace garmeno.uml

@@ -9,7 +9,6 @@ namespace garmeno.uml
 	/// <para>A parameter is an unbound variable that can be used to pass values to and from invocations of behavioral features such as
 	/// operations.</para>
 	/// </summary>
-	[ExtentType("garmeno.uml.UmlRepository")]
 	[Guid("3b80ad11-499f-468f-ac6b-e5e1f64be542")]
 	public class Parameter__929818086 : ConnectableElement__1362114034, IParameter
 	{
@@ -161,7 +160,7 @@ namespace garmeno.uml
 				if (this.Reader == null) throw new NotSupportedException();
 				// Read only; membership in parameter sets is changed through the returned
 				// collection.
-				return this.Reader.GetCollection<IModelElement>(this, "parameterSet");
+				return this.Reader.GetCollection(this, "parameterSet");
 			}
 		}
 		/// <summary>

@@ -7,7 +7,6 @@ namespace garmeno.uml
 	/// <summary>
 	/// <para>A structural feature is a typed feature of a classifier that specifies the structure of instances of the classifier.</para>
 	/// </summary>
-	[ExtentType("garmeno.uml.UmlRepository")]
 	[Guid("88e70e69-3d6d-4c9b-85bc-d5d2dc857e1d")]
 	public class StructuralFeature__1717081075 : Feature_321418335, IStructuralFeature
 	{

@@ -1,5 +1,4 @@
 using System;
-using Sybase.Modeling.MetaStore;
 using garmeno.ecore;
 
 namespace garmeno.uml

@@ -1,6 +1,8 @@
 using System;
 using System.Reflection;
 using Sybase.Modeling.NMap.Runtime;
+using IReader3 = Sybase.Modeling.NMap.Runtime.IAbstractModelReader;
+using IWriter3 = Sybase.Modeling.NMap.Runtime.IAbstractModelWriter;
 
 namespace garmeno.uml
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Mapping;
 
 namespace garmeno.uml
 {

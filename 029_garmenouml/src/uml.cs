@@ -114,10 +114,6 @@ namespace garmeno.uml {
      string @alias { get; set;}
    }
 
-   public interface IExpansionRegion : IStructuredActivityNode, IAction, IExecutableNode, IActivityNode, IRedefinableElement, INamespace, INamedElement, IActivityGroup, IElement {
-     string mode { get; set;}
-   }
-
    public interface IExpression : IValueSpecification, IPackageableElement, IParameterableElement, ITypedElement, INamedElement, IElement {
      string symbol { get; set;}
    }
@@ -175,10 +171,6 @@ namespace garmeno.uml {
      /// is not fixed here.
      /// </summary>
      int value { get; set;}
-   }
-
-   public interface ILoopNode : IStructuredActivityNode, IAction, IExecutableNode, IActivityNode, IRedefinableElement, INamespace, INamedElement, IActivityGroup, IElement {
-     bool isTestedFirst { get; set;}
    }
 
    public interface IMessage : INamedElement, IElement {

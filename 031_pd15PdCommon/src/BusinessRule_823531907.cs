@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Attributes;
-using Sybase.Modeling.NMap.Runtime.Metamodel;
-using Sybase.Modeling.NMap.Runtime.Extension;
 using pd15.PdCommon;
 
 namespace pd15.PdCommon {
@@ -12,9 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Attributes;
-using Sybase.Modeling.NMap.Runtime.Metamodel;
-using Sybase.Modeling.NMap.Runtime.Extension;
 
 
 // class definitions ==============================================

@@ -3,8 +3,6 @@ namespace pd15.PdCommon
     #region     using directives
 
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Runtime.Collections;
-    using Sybase.Modeling.NMap.Runtime.Utils;
     #endregion  using directives
 
     /// <summary>

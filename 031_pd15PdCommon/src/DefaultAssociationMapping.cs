@@ -930,12 +930,4 @@ namespace pd15.PdCommon
   }
   #endregion
 
-  #region DefaultAssociationMapping interface
-  /// <summary>
-  /// This interface declares no members of its own, so it only names this kind of element. Its
-  /// contract is whatever IMappingRelationship carries.
-  /// </summary>
-  public interface IDefaultAssociationMapping : IMappingRelationship {
-  }
-  #endregion
 }

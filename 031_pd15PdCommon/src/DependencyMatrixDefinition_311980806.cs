@@ -3,10 +3,6 @@ namespace pd15.PdCommon
 	using System;
 	using Sybase.Modeling.NMap;
 	using Sybase.Modeling.NMap.Runtime;
-	using Sybase.Modeling.NMap.Runtime.Codegen;
-	using Sybase.Modeling.NMap.Runtime.Impl;
-	using Sybase.Modeling.NMap.Runtime.Query;
-	using Sybase.Modeling.NMap.Runtime.Utility;
 	using NMAP = Sybase.Modeling.NMap.Runtime;
 	
 	

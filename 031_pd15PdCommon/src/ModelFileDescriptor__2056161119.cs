@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Convert;
-using Sybase.Modeling.NMap.Runtime.Utilities;
-using Sybase.Modeling.NMap.Runtime.Query.Parse;
-using Sybase.Modeling.NMap.Runtime.Query.Search;
 namespace pd15.PdCommon{
 	#region ModelFileDescriptor__2056161119
 	/// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Implementation;
-using Sybase.Modeling.NMap.Runtime.ComponentModel;
 using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 

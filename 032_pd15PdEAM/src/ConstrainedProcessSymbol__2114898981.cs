@@ -5,18 +5,7 @@ using System.Reflection;
 using Sybase.Modeling.NMap.Runtime;
 using Debug = System.Diagnostics.Debug;
 using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
-using pd15.Consultant_;
-using pd15.Dialog_;
-using pd15.Logical;
-using pd15.Object_;
-using pd15.PdCOM;
 using pd15.PdEAM;
-using pd15.PdLIB;
-using pd15.PdSCD;
-using pd15.Process;
-using pd15.PSM;
-using pd15.RSM;
-using pd15.Symbol_;
 
 
 namespace pd15.PdEAM {
@@ -34,7 +23,7 @@ namespace pd15.PdEAM {
                 // The reader is looked up again on each access and is not cached in a field, so a
                 // reader that becomes available or goes away between calls is picked up on the
                 // next call.
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     // The exception carries no message and no property name, so the stack trace is
                     // the only sign of which member was used while the element had no reader.
@@ -63,7 +52,7 @@ namespace pd15.PdEAM {
             // The writer is checked separately from the reader, so an element may serve every
             // getter and still throw on every setter, or the other way round. Do not assume a
             // successful read means a write will work.
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -86,7 +75,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string Code {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -98,7 +87,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Code(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -115,7 +104,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public IModelElement MetaClass {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -127,7 +116,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_MetaClass(IModelElement value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -144,7 +133,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public IModelElement Parent {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -156,7 +145,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Parent(IModelElement value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -173,7 +162,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string DisplayName {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -185,7 +174,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_DisplayName(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -202,7 +191,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string ObjectType {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -214,7 +203,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ObjectType(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -231,7 +220,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string CreationDate {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -243,7 +232,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_CreationDate(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -260,7 +249,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string ModificationDate {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -272,7 +261,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ModificationDate(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -285,7 +274,7 @@ namespace pd15.PdEAM {
         
         public string ClassName {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -297,7 +286,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ClassName(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -310,7 +299,7 @@ namespace pd15.PdEAM {
         
         public IModelElement Folder {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -322,7 +311,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Folder(IModelElement value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -335,7 +324,7 @@ namespace pd15.PdEAM {
         
         public string ShortDescription {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -347,7 +336,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ShortDescription(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -360,7 +349,7 @@ namespace pd15.PdEAM {
         
         public string ClassKind {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -372,7 +361,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ClassKind(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -385,7 +374,7 @@ namespace pd15.PdEAM {
         
         public string ObjectLocation {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -397,7 +386,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ObjectLocation(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -410,7 +399,7 @@ namespace pd15.PdEAM {
         
         public string UOL {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -422,7 +411,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_UOL(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -439,7 +428,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string IconPicture {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -451,7 +440,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_IconPicture(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -468,7 +457,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public IModelElement Package {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -480,7 +469,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Package(IModelElement value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -497,7 +486,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public IModelElement Object {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -509,7 +498,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Object(IModelElement value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -526,7 +515,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int Height {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -538,7 +527,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Height(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -551,7 +540,7 @@ namespace pd15.PdEAM {
         
         public int Width {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -563,7 +552,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Width(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -576,7 +565,7 @@ namespace pd15.PdEAM {
         
         public int IconMode {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -588,7 +577,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_IconMode(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -605,7 +594,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public Tuple Rect {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -617,7 +606,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Rect(Tuple value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -633,7 +622,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public bool Shadow {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -645,7 +634,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Shadow(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -662,7 +651,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public bool AutoAdjustToText {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -674,7 +663,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_AutoAdjustToText(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -691,7 +680,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string Flags {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -703,7 +692,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Flags(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -720,7 +709,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public Tuple Position {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -732,7 +721,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Position(Tuple value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -749,7 +738,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public Tuple Size {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -761,7 +750,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Size(Tuple value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -778,7 +767,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public bool Hidden {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -790,7 +779,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Hidden(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -807,7 +796,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public bool Protected {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -819,7 +808,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Protected(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -836,7 +825,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int ShadowStyle {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -848,7 +837,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ShadowStyle(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -865,7 +854,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int LineColor {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -877,7 +866,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_LineColor(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -890,7 +879,7 @@ namespace pd15.PdEAM {
         
         public int DashStyle {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -902,7 +891,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_DashStyle(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -919,7 +908,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int LineWidth {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -931,7 +920,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_LineWidth(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -948,7 +937,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int FillColor {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -960,7 +949,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_FillColor(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -977,7 +966,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int ShadowColor {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -989,7 +978,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ShadowColor(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1005,7 +994,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string FontList {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1017,7 +1006,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_FontList(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1030,7 +1019,7 @@ namespace pd15.PdEAM {
         
         public int BrushStyle {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1042,7 +1031,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_BrushStyle(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1055,7 +1044,7 @@ namespace pd15.PdEAM {
         
         public int GradientFillMode {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1067,7 +1056,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_GradientFillMode(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1084,7 +1073,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int CustomPictureType {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1096,7 +1085,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_CustomPictureType(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1109,7 +1098,7 @@ namespace pd15.PdEAM {
         
         public int CustomTextMode {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1121,7 +1110,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_CustomTextMode(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1138,7 +1127,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string BackgroundPictureID {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1150,7 +1139,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_BackgroundPictureID(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1163,7 +1152,7 @@ namespace pd15.PdEAM {
         
         public string CustomPictureID {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1175,7 +1164,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_CustomPictureID(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1188,7 +1177,7 @@ namespace pd15.PdEAM {
         
         public string BackgroundPictureFile {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1200,7 +1189,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_BackgroundPictureFile(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1217,7 +1206,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string CustomPictureFile {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1229,7 +1218,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_CustomPictureFile(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1246,7 +1235,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int CustomShapeType {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1258,7 +1247,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_CustomShapeType(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1275,7 +1264,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string SubObjects {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1287,7 +1276,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_SubObjects(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1304,7 +1293,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int GradientEndColor {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1316,7 +1305,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_GradientEndColor(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1333,7 +1322,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public int PictureFillMode {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1345,7 +1334,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_PictureFillMode(int value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1362,7 +1351,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public bool Transparent {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1374,7 +1363,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Transparent(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1391,7 +1380,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public bool KeepAspect {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1403,7 +1392,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_KeepAspect(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1416,7 +1405,7 @@ namespace pd15.PdEAM {
         
         public bool KeepCenter {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1428,7 +1417,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_KeepCenter(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1441,7 +1430,7 @@ namespace pd15.PdEAM {
         
         public bool KeepSize {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1453,7 +1442,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_KeepSize(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1470,7 +1459,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public bool ManuallyResized {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1482,7 +1471,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_ManuallyResized(bool value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1499,7 +1488,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public IModelElement Diagram {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1511,7 +1500,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_Diagram(IModelElement value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1528,7 +1517,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string SymbolContent {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1540,7 +1529,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_SymbolContent(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1557,7 +1546,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public string SubSymbolsLayout {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1569,7 +1558,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_SubSymbolsLayout(string value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1586,7 +1575,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public Tuple RelatedPosition {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1598,7 +1587,7 @@ namespace pd15.PdEAM {
         }
         
         public bool set_RelatedPosition(Tuple value, bool validate) {
-            IModelWriter writer = this.Writer;
+            IAbstractModelWriter writer = this.Writer;
             if ((writer == null)) {
                 throw new System.NotSupportedException();
             }
@@ -1615,7 +1604,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public ICollection<IModelElement> ClonePredecessor {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1632,7 +1621,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public ICollection<IModelElement> CloneSuccessor {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1646,7 +1635,7 @@ namespace pd15.PdEAM {
         /// </summary>
         public ICollection<IModelElement> OutputLinkSymbols {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }
@@ -1656,7 +1645,7 @@ namespace pd15.PdEAM {
         
         public ICollection<IModelElement> InputLinkSymbols {
             get {
-                IModelReader reader = this.Reader;
+                IAbstractModelReader reader = this.Reader;
                 if ((reader == null)) {
                     throw new System.NotSupportedException();
                 }

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Collections;
 using Sybase.Modeling.NMap;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.ComponentModel;
-using Sybase.Modeling.NMap.Collections;
 using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 

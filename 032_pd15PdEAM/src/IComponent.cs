@@ -1,10 +1,12 @@
+using Sybase.Modeling.NMap.Runtime;
+
 namespace pd15.PdEAM
 {
     /// <summary>
     /// Component object view. It adds ProgrammingLanguage to the members shared with the other
     /// object views.
     /// </summary>
-    public interface IComponent
+    public interface IComponent : IModelElement
     {
         string ObjectID { get; set; }
         

@@ -1,6 +1,4 @@
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Util;
-using Sybase.Modeling.NMap.Runtime.Tendril;
 
 namespace pd15.PdEAM
 {

@@ -1,7 +1,5 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Util;
-using Sybase.Modeling.NMap.Runtime.Tendril;
 
 namespace pd15.PdEAM
 {

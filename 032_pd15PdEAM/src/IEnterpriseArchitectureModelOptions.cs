@@ -1,6 +1,4 @@
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Util;
-using Sybase.Modeling.NMap.Runtime.Tendril;
 
 namespace pd15.PdEAM
 {
@@ -11,7 +9,7 @@ namespace pd15.PdEAM
 	/// every other interface in this folder. Code that reads DisplayName by name across interfaces
 	/// has to allow for that type. There is no Name, Code or ObjectID.
 	/// </summary>
-	public interface IEnterpriseArchitectureModelOptions
+	public partial interface IEnterpriseArchitectureModelOptions
 	{
         // matching the ObjectType field
         string ObjectType { get; set; }

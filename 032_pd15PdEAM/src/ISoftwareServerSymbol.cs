@@ -3,36 +3,34 @@ using Sybase.Modeling.NMap.Runtime;
 
 namespace pd15.PdEAM {
     /// <summary>
-    /// Binds this interface to the model concept named "SoftwareServerSymbol". The string must
-    /// match the concept name in the model exactly, because the runtime looks the concept up by
-    /// this text and not by the C# type name.
+    /// Binds this interface to the model concept named "SoftwareServerSymbol". The runtime names
+    /// a concept's interface "I" + the concept name, so the C# type name must match it exactly.
     /// </summary>
-    [Modeling.Concept("SoftwareServerSymbol")]
-    public interface ISoftwareServerSymbol : Concept {
+    [DomainInterface]
+    public interface ISoftwareServerSymbol : IModelElement {
         /// <summary>
-        /// Each Modeling.Property string names the model attribute that backs the member. You can
-        /// rename the C# member freely, but if this string changes the member binds to a different
-        /// attribute or to none.
+        /// Each member's name names the model attribute that backs it: if the name changes the
+        /// member binds to a different attribute or to none.
         /// </summary>
-        [Modeling.Property("Name")]
+        [DomainProperty]
         string Name {
             get;
             set;
         }
 
-        [Modeling.Property("Code")]
+        [DomainProperty]
         string Code {
             get;
             set;
         }
 
-        [Modeling.Property("DisplayName")]
+        [DomainProperty]
         string DisplayName {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectType")]
+        [DomainProperty]
         string ObjectType {
             get;
             set;
@@ -42,49 +40,49 @@ namespace pd15.PdEAM {
         /// Dates are typed as string, so nothing here parses or checks their format. Callers that
         /// need a date value must convert the text themselves.
         /// </summary>
-        [Modeling.Property("CreationDate")]
+        [DomainProperty]
         string CreationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ModificationDate")]
+        [DomainProperty]
         string ModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ClassName")]
+        [DomainProperty]
         string ClassName {
             get;
             set;
         }
 
-        [Modeling.Property("ShortDescription")]
+        [DomainProperty]
         string ShortDescription {
             get;
             set;
         }
 
-        [Modeling.Property("ClassKind")]
+        [DomainProperty]
         string ClassKind {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectLocation")]
+        [DomainProperty]
         string ObjectLocation {
             get;
             set;
         }
 
-        [Modeling.Property("UOL")]
+        [DomainProperty]
         string UOL {
             get;
             set;
         }
 
-        [Modeling.Property("IconPicture")]
+        [DomainProperty]
         string IconPicture {
             get;
             set;
@@ -94,31 +92,31 @@ namespace pd15.PdEAM {
         /// Height and Width are ints with no lower bound here. Zero or negative values are not
         /// rejected by this view.
         /// </summary>
-        [Modeling.Property("Height")]
+        [DomainProperty]
         int Height {
             get;
             set;
         }
 
-        [Modeling.Property("Width")]
+        [DomainProperty]
         int Width {
             get;
             set;
         }
 
-        [Modeling.Property("IconMode")]
+        [DomainProperty]
         int IconMode {
             get;
             set;
         }
 
-        [Modeling.Property("Shadow")]
+        [DomainProperty]
         bool Shadow {
             get;
             set;
         }
 
-        [Modeling.Property("AutoAdjustToText")]
+        [DomainProperty]
         bool AutoAdjustToText {
             get;
             set;
@@ -127,25 +125,25 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Flags is a string, not an int, so any bit tests on it need the caller to parse it first.
         /// </summary>
-        [Modeling.Property("Flags")]
+        [DomainProperty]
         string Flags {
             get;
             set;
         }
 
-        [Modeling.Property("Hidden")]
+        [DomainProperty]
         bool Hidden {
             get;
             set;
         }
 
-        [Modeling.Property("Protected")]
+        [DomainProperty]
         bool Protected {
             get;
             set;
         }
 
-        [Modeling.Property("ShadowStyle")]
+        [DomainProperty]
         int ShadowStyle {
             get;
             set;
@@ -155,31 +153,31 @@ namespace pd15.PdEAM {
         /// Colours are plain ints with no range check here. Whatever integer is written is passed
         /// through to the model as it stands.
         /// </summary>
-        [Modeling.Property("LineColor")]
+        [DomainProperty]
         int LineColor {
             get;
             set;
         }
 
-        [Modeling.Property("DashStyle")]
+        [DomainProperty]
         int DashStyle {
             get;
             set;
         }
 
-        [Modeling.Property("LineWidth")]
+        [DomainProperty]
         int LineWidth {
             get;
             set;
         }
 
-        [Modeling.Property("FillColor")]
+        [DomainProperty]
         int FillColor {
             get;
             set;
         }
 
-        [Modeling.Property("ShadowColor")]
+        [DomainProperty]
         int ShadowColor {
             get;
             set;
@@ -188,31 +186,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// The font list is one opaque string, and this view neither splits it nor validates it.
         /// </summary>
-        [Modeling.Property("FontList")]
+        [DomainProperty]
         string FontList {
             get;
             set;
         }
 
-        [Modeling.Property("BrushStyle")]
+        [DomainProperty]
         int BrushStyle {
             get;
             set;
         }
 
-        [Modeling.Property("GradientFillMode")]
+        [DomainProperty]
         int GradientFillMode {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureType")]
+        [DomainProperty]
         int CustomPictureType {
             get;
             set;
         }
 
-        [Modeling.Property("CustomTextMode")]
+        [DomainProperty]
         int CustomTextMode {
             get;
             set;
@@ -222,31 +220,31 @@ namespace pd15.PdEAM {
         /// The picture ID and picture file are separate attributes. Setting one does not update the
         /// other here.
         /// </summary>
-        [Modeling.Property("BackgroundPictureID")]
+        [DomainProperty]
         string BackgroundPictureID {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureID")]
+        [DomainProperty]
         string CustomPictureID {
             get;
             set;
         }
 
-        [Modeling.Property("BackgroundPictureFile")]
+        [DomainProperty]
         string BackgroundPictureFile {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureFile")]
+        [DomainProperty]
         string CustomPictureFile {
             get;
             set;
         }
 
-        [Modeling.Property("CustomShapeType")]
+        [DomainProperty]
         int CustomShapeType {
             get;
             set;
@@ -256,49 +254,49 @@ namespace pd15.PdEAM {
         /// Sub-objects are exposed as a single string rather than a collection, so adding or
         /// removing one means rewriting the whole text.
         /// </summary>
-        [Modeling.Property("SubObjects")]
+        [DomainProperty]
         string SubObjects {
             get;
             set;
         }
 
-        [Modeling.Property("GradientEndColor")]
+        [DomainProperty]
         int GradientEndColor {
             get;
             set;
         }
 
-        [Modeling.Property("PictureFillMode")]
+        [DomainProperty]
         int PictureFillMode {
             get;
             set;
         }
 
-        [Modeling.Property("Transparent")]
+        [DomainProperty]
         bool Transparent {
             get;
             set;
         }
 
-        [Modeling.Property("KeepAspect")]
+        [DomainProperty]
         bool KeepAspect {
             get;
             set;
         }
 
-        [Modeling.Property("KeepCenter")]
+        [DomainProperty]
         bool KeepCenter {
             get;
             set;
         }
 
-        [Modeling.Property("KeepSize")]
+        [DomainProperty]
         bool KeepSize {
             get;
             set;
         }
 
-        [Modeling.Property("ManuallyResized")]
+        [DomainProperty]
         bool ManuallyResized {
             get;
             set;
@@ -308,13 +306,13 @@ namespace pd15.PdEAM {
         /// Symbol content is text. This interface gives it no structure, so edits must keep
         /// whatever format the model expects.
         /// </summary>
-        [Modeling.Property("SymbolContent")]
+        [DomainProperty]
         string SymbolContent {
             get;
             set;
         }
 
-        [Modeling.Property("SubSymbolsLayout")]
+        [DomainProperty]
         string SubSymbolsLayout {
             get;
             set;

@@ -5,37 +5,37 @@ namespace pd15.PdEAM {
     /// Binds to the model concept "System". Unlike the symbol views, this concept exposes ObjectID,
     /// which makes it the model object itself rather than a diagram shape.
     /// </summary>
-    [Modeling.Concept("System")]
-    public interface ISystem : Concept {
+    [DomainInterface]
+    public interface ISystem : IModelElement {
         /// <summary>
         /// ObjectID is writable through this view. Nothing here checks that it is unique or that it
         /// keeps its value once it has been set.
         /// </summary>
-        [Modeling.Property("ObjectID")]
+        [DomainProperty]
         string ObjectID {
             get;
             set;
         }
 
-        [Modeling.Property("Name")]
+        [DomainProperty]
         string Name {
             get;
             set;
         }
 
-        [Modeling.Property("Code")]
+        [DomainProperty]
         string Code {
             get;
             set;
         }
 
-        [Modeling.Property("DisplayName")]
+        [DomainProperty]
         string DisplayName {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectType")]
+        [DomainProperty]
         string ObjectType {
             get;
             set;
@@ -45,97 +45,97 @@ namespace pd15.PdEAM {
         /// Creation and modification stamps are strings and are not parsed. OverallModificationDate
         /// is a separate attribute from ModificationDate, and nothing here keeps the two in step.
         /// </summary>
-        [Modeling.Property("CreationDate")]
+        [DomainProperty]
         string CreationDate {
             get;
             set;
         }
 
-        [Modeling.Property("Creator")]
+        [DomainProperty]
         string Creator {
             get;
             set;
         }
 
-        [Modeling.Property("ModificationDate")]
+        [DomainProperty]
         string ModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("Modifier")]
+        [DomainProperty]
         string Modifier {
             get;
             set;
         }
 
-        [Modeling.Property("OverallModificationDate")]
+        [DomainProperty]
         string OverallModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ClassName")]
+        [DomainProperty]
         string ClassName {
             get;
             set;
         }
 
-        [Modeling.Property("ShortDescription")]
+        [DomainProperty]
         string ShortDescription {
             get;
             set;
         }
 
-        [Modeling.Property("ClassKind")]
+        [DomainProperty]
         string ClassKind {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectLocation")]
+        [DomainProperty]
         string ObjectLocation {
             get;
             set;
         }
 
-        [Modeling.Property("UOL")]
+        [DomainProperty]
         string UOL {
             get;
             set;
         }
 
-        [Modeling.Property("IconPicture")]
+        [DomainProperty]
         string IconPicture {
             get;
             set;
         }
 
-        [Modeling.Property("Preview")]
+        [DomainProperty]
         string Preview {
             get;
             set;
         }
 
-        [Modeling.Property("Comment")]
+        [DomainProperty]
         string Comment {
             get;
             set;
         }
 
-        [Modeling.Property("History")]
+        [DomainProperty]
         string History {
             get;
             set;
         }
 
-        [Modeling.Property("Stereotype")]
+        [DomainProperty]
         string Stereotype {
             get;
             set;
         }
 
-        [Modeling.Property("PackageOptionsText")]
+        [DomainProperty]
         string PackageOptionsText {
             get;
             set;
@@ -145,13 +145,13 @@ namespace pd15.PdEAM {
         /// Composite is a separate boolean, and this view does not tie it to Level or to any
         /// contained objects.
         /// </summary>
-        [Modeling.Property("Composite")]
+        [DomainProperty]
         bool Composite {
             get;
             set;
         }
 
-        [Modeling.Property("MetaClassStereotype")]
+        [DomainProperty]
         string MetaClassStereotype {
             get;
             set;
@@ -160,37 +160,37 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Level is an unbounded int here, and negative values pass through unchanged.
         /// </summary>
-        [Modeling.Property("Level")]
+        [DomainProperty]
         int Level {
             get;
             set;
         }
 
-        [Modeling.Property("Description")]
+        [DomainProperty]
         string Description {
             get;
             set;
         }
 
-        [Modeling.Property("Annotation")]
+        [DomainProperty]
         string Annotation {
             get;
             set;
         }
 
-        [Modeling.Property("Annotated")]
+        [DomainProperty]
         bool Annotated {
             get;
             set;
         }
 
-        [Modeling.Property("SymbolDisplayed")]
+        [DomainProperty]
         bool SymbolDisplayed {
             get;
             set;
         }
 
-        [Modeling.Property("Replica")]
+        [DomainProperty]
         bool Replica {
             get;
             set;
@@ -200,7 +200,7 @@ namespace pd15.PdEAM {
         /// Extended attributes come as a single text blob, so callers must keep its format intact
         /// when they edit it.
         /// </summary>
-        [Modeling.Property("ExtendedAttributesText")]
+        [DomainProperty]
         string ExtendedAttributesText {
             get;
             set;

@@ -6,31 +6,30 @@ namespace pd15.PdEAM {
     /// Binds to the model concept "SystemSymbol". This is the diagram shape for a system and has no
     /// ObjectID member of its own.
     /// </summary>
-    [Modeling.Concept("SystemSymbol")]
-    public interface ISystemSymbol : Concept {
+    [DomainInterface]
+    public interface ISystemSymbol : IModelElement {
         /// <summary>
-        /// The property string picks the backing attribute. Changing it rebinds the member, while
-        /// renaming the C# member has no such effect.
+        /// The member name picks the backing attribute. Renaming it rebinds the member.
         /// </summary>
-        [Modeling.Property("Name")]
+        [DomainProperty]
         string Name {
             get;
             set;
         }
 
-        [Modeling.Property("Code")]
+        [DomainProperty]
         string Code {
             get;
             set;
         }
 
-        [Modeling.Property("DisplayName")]
+        [DomainProperty]
         string DisplayName {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectType")]
+        [DomainProperty]
         string ObjectType {
             get;
             set;
@@ -39,49 +38,49 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Dates are stored as text with no format check in this view.
         /// </summary>
-        [Modeling.Property("CreationDate")]
+        [DomainProperty]
         string CreationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ModificationDate")]
+        [DomainProperty]
         string ModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ClassName")]
+        [DomainProperty]
         string ClassName {
             get;
             set;
         }
 
-        [Modeling.Property("ShortDescription")]
+        [DomainProperty]
         string ShortDescription {
             get;
             set;
         }
 
-        [Modeling.Property("ClassKind")]
+        [DomainProperty]
         string ClassKind {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectLocation")]
+        [DomainProperty]
         string ObjectLocation {
             get;
             set;
         }
 
-        [Modeling.Property("UOL")]
+        [DomainProperty]
         string UOL {
             get;
             set;
         }
 
-        [Modeling.Property("IconPicture")]
+        [DomainProperty]
         string IconPicture {
             get;
             set;
@@ -90,31 +89,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Height and Width are unchecked ints, and zero or negative values are accepted.
         /// </summary>
-        [Modeling.Property("Height")]
+        [DomainProperty]
         int Height {
             get;
             set;
         }
 
-        [Modeling.Property("Width")]
+        [DomainProperty]
         int Width {
             get;
             set;
         }
 
-        [Modeling.Property("IconMode")]
+        [DomainProperty]
         int IconMode {
             get;
             set;
         }
 
-        [Modeling.Property("Shadow")]
+        [DomainProperty]
         bool Shadow {
             get;
             set;
         }
 
-        [Modeling.Property("AutoAdjustToText")]
+        [DomainProperty]
         bool AutoAdjustToText {
             get;
             set;
@@ -123,25 +122,25 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Flags is held as a string. Numeric flag tests need explicit parsing by the caller.
         /// </summary>
-        [Modeling.Property("Flags")]
+        [DomainProperty]
         string Flags {
             get;
             set;
         }
 
-        [Modeling.Property("Hidden")]
+        [DomainProperty]
         bool Hidden {
             get;
             set;
         }
 
-        [Modeling.Property("Protected")]
+        [DomainProperty]
         bool Protected {
             get;
             set;
         }
 
-        [Modeling.Property("ShadowStyle")]
+        [DomainProperty]
         int ShadowStyle {
             get;
             set;
@@ -150,31 +149,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Colour and style values are raw ints, and nothing here restricts them to a range.
         /// </summary>
-        [Modeling.Property("LineColor")]
+        [DomainProperty]
         int LineColor {
             get;
             set;
         }
 
-        [Modeling.Property("DashStyle")]
+        [DomainProperty]
         int DashStyle {
             get;
             set;
         }
 
-        [Modeling.Property("LineWidth")]
+        [DomainProperty]
         int LineWidth {
             get;
             set;
         }
 
-        [Modeling.Property("FillColor")]
+        [DomainProperty]
         int FillColor {
             get;
             set;
         }
 
-        [Modeling.Property("ShadowColor")]
+        [DomainProperty]
         int ShadowColor {
             get;
             set;
@@ -183,31 +182,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// The font list is an opaque string that this view neither splits nor validates.
         /// </summary>
-        [Modeling.Property("FontList")]
+        [DomainProperty]
         string FontList {
             get;
             set;
         }
 
-        [Modeling.Property("BrushStyle")]
+        [DomainProperty]
         int BrushStyle {
             get;
             set;
         }
 
-        [Modeling.Property("GradientFillMode")]
+        [DomainProperty]
         int GradientFillMode {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureType")]
+        [DomainProperty]
         int CustomPictureType {
             get;
             set;
         }
 
-        [Modeling.Property("CustomTextMode")]
+        [DomainProperty]
         int CustomTextMode {
             get;
             set;
@@ -217,31 +216,31 @@ namespace pd15.PdEAM {
         /// The picture ID and file are independent attributes, and updating one leaves the other
         /// unchanged.
         /// </summary>
-        [Modeling.Property("BackgroundPictureID")]
+        [DomainProperty]
         string BackgroundPictureID {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureID")]
+        [DomainProperty]
         string CustomPictureID {
             get;
             set;
         }
 
-        [Modeling.Property("BackgroundPictureFile")]
+        [DomainProperty]
         string BackgroundPictureFile {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureFile")]
+        [DomainProperty]
         string CustomPictureFile {
             get;
             set;
         }
 
-        [Modeling.Property("CustomShapeType")]
+        [DomainProperty]
         int CustomShapeType {
             get;
             set;
@@ -250,49 +249,49 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Sub-objects are a single string, so any change means rewriting the whole value.
         /// </summary>
-        [Modeling.Property("SubObjects")]
+        [DomainProperty]
         string SubObjects {
             get;
             set;
         }
 
-        [Modeling.Property("GradientEndColor")]
+        [DomainProperty]
         int GradientEndColor {
             get;
             set;
         }
 
-        [Modeling.Property("PictureFillMode")]
+        [DomainProperty]
         int PictureFillMode {
             get;
             set;
         }
 
-        [Modeling.Property("Transparent")]
+        [DomainProperty]
         bool Transparent {
             get;
             set;
         }
 
-        [Modeling.Property("KeepAspect")]
+        [DomainProperty]
         bool KeepAspect {
             get;
             set;
         }
 
-        [Modeling.Property("KeepCenter")]
+        [DomainProperty]
         bool KeepCenter {
             get;
             set;
         }
 
-        [Modeling.Property("KeepSize")]
+        [DomainProperty]
         bool KeepSize {
             get;
             set;
         }
 
-        [Modeling.Property("ManuallyResized")]
+        [DomainProperty]
         bool ManuallyResized {
             get;
             set;
@@ -302,13 +301,13 @@ namespace pd15.PdEAM {
         /// Symbol content is unstructured text here, so it should be written back in the format it
         /// was read.
         /// </summary>
-        [Modeling.Property("SymbolContent")]
+        [DomainProperty]
         string SymbolContent {
             get;
             set;
         }
 
-        [Modeling.Property("SubSymbolsLayout")]
+        [DomainProperty]
         string SubSymbolsLayout {
             get;
             set;

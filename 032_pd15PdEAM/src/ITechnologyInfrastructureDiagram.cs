@@ -3,39 +3,39 @@ using Sybase.Modeling.NMap.Runtime;
 
 namespace pd15.PdEAM {
     /// <summary>
-    /// Binds to the model concept "TechnologyInfrastructureDiagram". The string must match the
-    /// model's concept name exactly.
+    /// Binds to the model concept "TechnologyInfrastructureDiagram". The interface name must match
+    /// "I" + the model's concept name exactly.
     /// </summary>
-    [Modeling.Concept("TechnologyInfrastructureDiagram")]
-    public interface ITechnologyInfrastructureDiagram : Concept {
+    [DomainInterface]
+    public interface ITechnologyInfrastructureDiagram : IModelElement {
         /// <summary>
         /// ObjectID is settable, and this view adds no uniqueness or immutability rule.
         /// </summary>
-        [Modeling.Property("ObjectID")]
+        [DomainProperty]
         string ObjectID {
             get;
             set;
         }
 
-        [Modeling.Property("Name")]
+        [DomainProperty]
         string Name {
             get;
             set;
         }
 
-        [Modeling.Property("Code")]
+        [DomainProperty]
         string Code {
             get;
             set;
         }
 
-        [Modeling.Property("DisplayName")]
+        [DomainProperty]
         string DisplayName {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectType")]
+        [DomainProperty]
         string ObjectType {
             get;
             set;
@@ -44,85 +44,85 @@ namespace pd15.PdEAM {
         /// <summary>
         /// All date stamps are strings, so callers convert them if they need a real date value.
         /// </summary>
-        [Modeling.Property("CreationDate")]
+        [DomainProperty]
         string CreationDate {
             get;
             set;
         }
 
-        [Modeling.Property("Creator")]
+        [DomainProperty]
         string Creator {
             get;
             set;
         }
 
-        [Modeling.Property("ModificationDate")]
+        [DomainProperty]
         string ModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("Modifier")]
+        [DomainProperty]
         string Modifier {
             get;
             set;
         }
 
-        [Modeling.Property("OverallModificationDate")]
+        [DomainProperty]
         string OverallModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ClassName")]
+        [DomainProperty]
         string ClassName {
             get;
             set;
         }
 
-        [Modeling.Property("ShortDescription")]
+        [DomainProperty]
         string ShortDescription {
             get;
             set;
         }
 
-        [Modeling.Property("ClassKind")]
+        [DomainProperty]
         string ClassKind {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectLocation")]
+        [DomainProperty]
         string ObjectLocation {
             get;
             set;
         }
 
-        [Modeling.Property("UOL")]
+        [DomainProperty]
         string UOL {
             get;
             set;
         }
 
-        [Modeling.Property("IconPicture")]
+        [DomainProperty]
         string IconPicture {
             get;
             set;
         }
 
-        [Modeling.Property("Comment")]
+        [DomainProperty]
         string Comment {
             get;
             set;
         }
 
-        [Modeling.Property("History")]
+        [DomainProperty]
         string History {
             get;
             set;
         }
 
-        [Modeling.Property("Stereotype")]
+        [DomainProperty]
         string Stereotype {
             get;
             set;
@@ -132,7 +132,7 @@ namespace pd15.PdEAM {
         /// SetAsDefault is a plain boolean. Nothing here stops several diagrams from having it set
         /// to true at the same time.
         /// </summary>
-        [Modeling.Property("SetAsDefault")]
+        [DomainProperty]
         bool SetAsDefault {
             get;
             set;
@@ -141,7 +141,7 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Display preferences are one opaque string that this view does not interpret.
         /// </summary>
-        [Modeling.Property("DisplayPreferences")]
+        [DomainProperty]
         string DisplayPreferences {
             get;
             set;
@@ -151,19 +151,19 @@ namespace pd15.PdEAM {
         /// Scale, orientation, paper source and page format are raw ints. This view does not limit
         /// them to the values the model accepts.
         /// </summary>
-        [Modeling.Property("Scale")]
+        [DomainProperty]
         int Scale {
             get;
             set;
         }
 
-        [Modeling.Property("PageOrientation")]
+        [DomainProperty]
         int PageOrientation {
             get;
             set;
         }
 
-        [Modeling.Property("PaperSource")]
+        [DomainProperty]
         int PaperSource {
             get;
             set;
@@ -173,7 +173,7 @@ namespace pd15.PdEAM {
         /// Flags is a string here, unlike the int page settings, so it needs explicit parsing
         /// before any bit tests.
         /// </summary>
-        [Modeling.Property("Flags")]
+        [DomainProperty]
         string Flags {
             get;
             set;
@@ -183,49 +183,49 @@ namespace pd15.PdEAM {
         /// Header, footer and page number templates are free text and are stored without any
         /// validation.
         /// </summary>
-        [Modeling.Property("PageFooterTemplate")]
+        [DomainProperty]
         string PageFooterTemplate {
             get;
             set;
         }
 
-        [Modeling.Property("PageHeaderTemplate")]
+        [DomainProperty]
         string PageHeaderTemplate {
             get;
             set;
         }
 
-        [Modeling.Property("PageNumberTemplate")]
+        [DomainProperty]
         string PageNumberTemplate {
             get;
             set;
         }
 
-        [Modeling.Property("PageFormat")]
+        [DomainProperty]
         int PageFormat {
             get;
             set;
         }
 
-        [Modeling.Property("Description")]
+        [DomainProperty]
         string Description {
             get;
             set;
         }
 
-        [Modeling.Property("Annotation")]
+        [DomainProperty]
         string Annotation {
             get;
             set;
         }
 
-        [Modeling.Property("Annotated")]
+        [DomainProperty]
         bool Annotated {
             get;
             set;
         }
 
-        [Modeling.Property("Replica")]
+        [DomainProperty]
         bool Replica {
             get;
             set;
@@ -234,7 +234,7 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Extended attributes are a single text blob, and their format is left to the caller.
         /// </summary>
-        [Modeling.Property("ExtendedAttributesText")]
+        [DomainProperty]
         string ExtendedAttributesText {
             get;
             set;

@@ -6,36 +6,36 @@ namespace pd15.PdEAM {
     /// Binds to the model concept "Workstation". It is the model object, so it carries ObjectID,
     /// which the symbol views lack.
     /// </summary>
-    [Modeling.Concept("Workstation")]
-    public interface IWorkstation : Concept {
+    [DomainInterface]
+    public interface IWorkstation : IModelElement {
         /// <summary>
         /// ObjectID can be written, and nothing here checks that it is unique.
         /// </summary>
-        [Modeling.Property("ObjectID")]
+        [DomainProperty]
         string ObjectID {
             get;
             set;
         }
 
-        [Modeling.Property("Name")]
+        [DomainProperty]
         string Name {
             get;
             set;
         }
 
-        [Modeling.Property("Code")]
+        [DomainProperty]
         string Code {
             get;
             set;
         }
 
-        [Modeling.Property("DisplayName")]
+        [DomainProperty]
         string DisplayName {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectType")]
+        [DomainProperty]
         string ObjectType {
             get;
             set;
@@ -45,109 +45,109 @@ namespace pd15.PdEAM {
         /// Stamp attributes are text. OverallModificationDate is separate from ModificationDate,
         /// and this view does not keep the two in step.
         /// </summary>
-        [Modeling.Property("CreationDate")]
+        [DomainProperty]
         string CreationDate {
             get;
             set;
         }
 
-        [Modeling.Property("Creator")]
+        [DomainProperty]
         string Creator {
             get;
             set;
         }
 
-        [Modeling.Property("ModificationDate")]
+        [DomainProperty]
         string ModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("Modifier")]
+        [DomainProperty]
         string Modifier {
             get;
             set;
         }
 
-        [Modeling.Property("OverallModificationDate")]
+        [DomainProperty]
         string OverallModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ClassName")]
+        [DomainProperty]
         string ClassName {
             get;
             set;
         }
 
-        [Modeling.Property("ShortDescription")]
+        [DomainProperty]
         string ShortDescription {
             get;
             set;
         }
 
-        [Modeling.Property("ClassKind")]
+        [DomainProperty]
         string ClassKind {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectLocation")]
+        [DomainProperty]
         string ObjectLocation {
             get;
             set;
         }
 
-        [Modeling.Property("UOL")]
+        [DomainProperty]
         string UOL {
             get;
             set;
         }
 
-        [Modeling.Property("IconPicture")]
+        [DomainProperty]
         string IconPicture {
             get;
             set;
         }
 
-        [Modeling.Property("Preview")]
+        [DomainProperty]
         string Preview {
             get;
             set;
         }
 
-        [Modeling.Property("Comment")]
+        [DomainProperty]
         string Comment {
             get;
             set;
         }
 
-        [Modeling.Property("History")]
+        [DomainProperty]
         string History {
             get;
             set;
         }
 
-        [Modeling.Property("Stereotype")]
+        [DomainProperty]
         string Stereotype {
             get;
             set;
         }
 
-        [Modeling.Property("PackageOptionsText")]
+        [DomainProperty]
         string PackageOptionsText {
             get;
             set;
         }
 
-        [Modeling.Property("Composite")]
+        [DomainProperty]
         bool Composite {
             get;
             set;
         }
 
-        [Modeling.Property("MetaClassStereotype")]
+        [DomainProperty]
         string MetaClassStereotype {
             get;
             set;
@@ -156,7 +156,7 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Level is an unbounded int.
         /// </summary>
-        [Modeling.Property("Level")]
+        [DomainProperty]
         int Level {
             get;
             set;
@@ -165,19 +165,19 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Type is a free string and is not restricted to a fixed set here.
         /// </summary>
-        [Modeling.Property("Type")]
+        [DomainProperty]
         string Type {
             get;
             set;
         }
 
-        [Modeling.Property("SerialNumber")]
+        [DomainProperty]
         string SerialNumber {
             get;
             set;
         }
 
-        [Modeling.Property("AssetNumber")]
+        [DomainProperty]
         string AssetNumber {
             get;
             set;
@@ -186,13 +186,13 @@ namespace pd15.PdEAM {
         /// <summary>
         /// The MAC address is stored as text with no format check, so any string is accepted.
         /// </summary>
-        [Modeling.Property("MACAddress")]
+        [DomainProperty]
         string MACAddress {
             get;
             set;
         }
 
-        [Modeling.Property("Manufacturer")]
+        [DomainProperty]
         string Manufacturer {
             get;
             set;
@@ -202,25 +202,25 @@ namespace pd15.PdEAM {
         /// CPU, memory and mass storage are strings, so sizes are not numeric and cannot be
         /// compared or summed without parsing.
         /// </summary>
-        [Modeling.Property("CPU")]
+        [DomainProperty]
         string CPU {
             get;
             set;
         }
 
-        [Modeling.Property("Memory")]
+        [DomainProperty]
         string Memory {
             get;
             set;
         }
 
-        [Modeling.Property("MassStorage")]
+        [DomainProperty]
         string MassStorage {
             get;
             set;
         }
 
-        [Modeling.Property("OperatingSystem")]
+        [DomainProperty]
         string OperatingSystem {
             get;
             set;
@@ -230,7 +230,7 @@ namespace pd15.PdEAM {
         /// Multiple is a boolean kept apart from any count, and nothing here ties it to other
         /// attributes.
         /// </summary>
-        [Modeling.Property("Multiple")]
+        [DomainProperty]
         bool Multiple {
             get;
             set;
@@ -240,37 +240,37 @@ namespace pd15.PdEAM {
         /// The OS version is a separate attribute from OperatingSystem, and setting one leaves the
         /// other unchanged.
         /// </summary>
-        [Modeling.Property("OperatingSystemVersion")]
+        [DomainProperty]
         string OperatingSystemVersion {
             get;
             set;
         }
 
-        [Modeling.Property("Description")]
+        [DomainProperty]
         string Description {
             get;
             set;
         }
 
-        [Modeling.Property("Annotation")]
+        [DomainProperty]
         string Annotation {
             get;
             set;
         }
 
-        [Modeling.Property("Annotated")]
+        [DomainProperty]
         bool Annotated {
             get;
             set;
         }
 
-        [Modeling.Property("SymbolDisplayed")]
+        [DomainProperty]
         bool SymbolDisplayed {
             get;
             set;
         }
 
-        [Modeling.Property("Replica")]
+        [DomainProperty]
         bool Replica {
             get;
             set;
@@ -280,7 +280,7 @@ namespace pd15.PdEAM {
         /// Extended attributes are one text blob, so callers must preserve its format when editing
         /// it.
         /// </summary>
-        [Modeling.Property("ExtendedAttributesText")]
+        [DomainProperty]
         string ExtendedAttributesText {
             get;
             set;

@@ -6,31 +6,30 @@ namespace pd15.PdEAM {
     /// Binds to the model concept "WorkstationSymbol", the diagram shape for a workstation. It has
     /// no ObjectID member.
     /// </summary>
-    [Modeling.Concept("WorkstationSymbol")]
-    public interface IWorkstationSymbol : Concept {
+    [DomainInterface]
+    public interface IWorkstationSymbol : IModelElement {
         /// <summary>
-        /// The property string selects the backing attribute. Renaming the C# member is harmless,
-        /// but changing the string rebinds it.
+        /// The member name selects the backing attribute. Renaming the C# member rebinds it.
         /// </summary>
-        [Modeling.Property("Name")]
+        [DomainProperty]
         string Name {
             get;
             set;
         }
 
-        [Modeling.Property("Code")]
+        [DomainProperty]
         string Code {
             get;
             set;
         }
 
-        [Modeling.Property("DisplayName")]
+        [DomainProperty]
         string DisplayName {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectType")]
+        [DomainProperty]
         string ObjectType {
             get;
             set;
@@ -39,49 +38,49 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Dates are plain strings and are not parsed in this view.
         /// </summary>
-        [Modeling.Property("CreationDate")]
+        [DomainProperty]
         string CreationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ModificationDate")]
+        [DomainProperty]
         string ModificationDate {
             get;
             set;
         }
 
-        [Modeling.Property("ClassName")]
+        [DomainProperty]
         string ClassName {
             get;
             set;
         }
 
-        [Modeling.Property("ShortDescription")]
+        [DomainProperty]
         string ShortDescription {
             get;
             set;
         }
 
-        [Modeling.Property("ClassKind")]
+        [DomainProperty]
         string ClassKind {
             get;
             set;
         }
 
-        [Modeling.Property("ObjectLocation")]
+        [DomainProperty]
         string ObjectLocation {
             get;
             set;
         }
 
-        [Modeling.Property("UOL")]
+        [DomainProperty]
         string UOL {
             get;
             set;
         }
 
-        [Modeling.Property("IconPicture")]
+        [DomainProperty]
         string IconPicture {
             get;
             set;
@@ -90,31 +89,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Height and Width are not bounds-checked, so zero or negative values pass through.
         /// </summary>
-        [Modeling.Property("Height")]
+        [DomainProperty]
         int Height {
             get;
             set;
         }
 
-        [Modeling.Property("Width")]
+        [DomainProperty]
         int Width {
             get;
             set;
         }
 
-        [Modeling.Property("IconMode")]
+        [DomainProperty]
         int IconMode {
             get;
             set;
         }
 
-        [Modeling.Property("Shadow")]
+        [DomainProperty]
         bool Shadow {
             get;
             set;
         }
 
-        [Modeling.Property("AutoAdjustToText")]
+        [DomainProperty]
         bool AutoAdjustToText {
             get;
             set;
@@ -123,25 +122,25 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Flags is a string. Bit tests need explicit parsing by the caller.
         /// </summary>
-        [Modeling.Property("Flags")]
+        [DomainProperty]
         string Flags {
             get;
             set;
         }
 
-        [Modeling.Property("Hidden")]
+        [DomainProperty]
         bool Hidden {
             get;
             set;
         }
 
-        [Modeling.Property("Protected")]
+        [DomainProperty]
         bool Protected {
             get;
             set;
         }
 
-        [Modeling.Property("ShadowStyle")]
+        [DomainProperty]
         int ShadowStyle {
             get;
             set;
@@ -150,31 +149,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Colours and styles are raw ints, and any integer is passed through unchecked.
         /// </summary>
-        [Modeling.Property("LineColor")]
+        [DomainProperty]
         int LineColor {
             get;
             set;
         }
 
-        [Modeling.Property("DashStyle")]
+        [DomainProperty]
         int DashStyle {
             get;
             set;
         }
 
-        [Modeling.Property("LineWidth")]
+        [DomainProperty]
         int LineWidth {
             get;
             set;
         }
 
-        [Modeling.Property("FillColor")]
+        [DomainProperty]
         int FillColor {
             get;
             set;
         }
 
-        [Modeling.Property("ShadowColor")]
+        [DomainProperty]
         int ShadowColor {
             get;
             set;
@@ -183,31 +182,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// The font list is one opaque string.
         /// </summary>
-        [Modeling.Property("FontList")]
+        [DomainProperty]
         string FontList {
             get;
             set;
         }
 
-        [Modeling.Property("BrushStyle")]
+        [DomainProperty]
         int BrushStyle {
             get;
             set;
         }
 
-        [Modeling.Property("GradientFillMode")]
+        [DomainProperty]
         int GradientFillMode {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureType")]
+        [DomainProperty]
         int CustomPictureType {
             get;
             set;
         }
 
-        [Modeling.Property("CustomTextMode")]
+        [DomainProperty]
         int CustomTextMode {
             get;
             set;
@@ -216,31 +215,31 @@ namespace pd15.PdEAM {
         /// <summary>
         /// The picture ID and picture file are separate attributes and are not kept in sync here.
         /// </summary>
-        [Modeling.Property("BackgroundPictureID")]
+        [DomainProperty]
         string BackgroundPictureID {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureID")]
+        [DomainProperty]
         string CustomPictureID {
             get;
             set;
         }
 
-        [Modeling.Property("BackgroundPictureFile")]
+        [DomainProperty]
         string BackgroundPictureFile {
             get;
             set;
         }
 
-        [Modeling.Property("CustomPictureFile")]
+        [DomainProperty]
         string CustomPictureFile {
             get;
             set;
         }
 
-        [Modeling.Property("CustomShapeType")]
+        [DomainProperty]
         int CustomShapeType {
             get;
             set;
@@ -249,49 +248,49 @@ namespace pd15.PdEAM {
         /// <summary>
         /// Sub-objects are a single string value rather than a collection.
         /// </summary>
-        [Modeling.Property("SubObjects")]
+        [DomainProperty]
         string SubObjects {
             get;
             set;
         }
 
-        [Modeling.Property("GradientEndColor")]
+        [DomainProperty]
         int GradientEndColor {
             get;
             set;
         }
 
-        [Modeling.Property("PictureFillMode")]
+        [DomainProperty]
         int PictureFillMode {
             get;
             set;
         }
 
-        [Modeling.Property("Transparent")]
+        [DomainProperty]
         bool Transparent {
             get;
             set;
         }
 
-        [Modeling.Property("KeepAspect")]
+        [DomainProperty]
         bool KeepAspect {
             get;
             set;
         }
 
-        [Modeling.Property("KeepCenter")]
+        [DomainProperty]
         bool KeepCenter {
             get;
             set;
         }
 
-        [Modeling.Property("KeepSize")]
+        [DomainProperty]
         bool KeepSize {
             get;
             set;
         }
 
-        [Modeling.Property("ManuallyResized")]
+        [DomainProperty]
         bool ManuallyResized {
             get;
             set;
@@ -301,13 +300,13 @@ namespace pd15.PdEAM {
         /// Symbol content is unstructured text here and should be kept in the format the model
         /// uses.
         /// </summary>
-        [Modeling.Property("SymbolContent")]
+        [DomainProperty]
         string SymbolContent {
             get;
             set;
         }
 
-        [Modeling.Property("SubSymbolsLayout")]
+        [DomainProperty]
         string SubSymbolsLayout {
             get;
             set;

@@ -3,10 +3,7 @@ namespace pd15.PdEAM
 using global::System;
 using System.Collections.Generic;
 using global::Sybase.Modeling.NMap.Runtime;
-using global::Sybase.Modeling.NMap.Runtime.Linq;
 using global::Sybase.Modeling.NMap;
-using global::Sybase.Modeling.NMap.Builder;
-using global::Sybase.Modeling.NMap.Metamodel.Pd15PdEAM;
 
 /// <summary>
 /// Typed wrapper over a model element. Each scalar property is a pair: a getter that reads through

@@ -4,6 +4,8 @@ namespace pd15.PdEAM
 	using System;
 	using System.Collections.Generic;
 	using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
+	using IReader = Sybase.Modeling.NMap.Runtime.IAbstractModelReader;
+	using IWriter = Sybase.Modeling.NMap.Runtime.IAbstractModelWriter;
 
 
 	/// <summary>

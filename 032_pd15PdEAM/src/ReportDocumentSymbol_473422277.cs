@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Sybase.Modeling.NMap.Runtime;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace pd15.PdEAM
 {

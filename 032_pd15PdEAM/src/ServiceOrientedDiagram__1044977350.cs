@@ -4,9 +4,8 @@ namespace pd15.PdEAM
     using System.Collections.Generic;
     using System.Linq;
     using System.Collections;
-    using Sybase.Modeling.NMap.Diagrams;
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Rules;
+    using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
     
 	// Name:Diagram
 	public class ServiceOrientedDiagram__1044977350 : AbstractModelElement , IServiceOrientedDiagram

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Security.Permissions;
 using Sybase.Modeling.NMap.Runtime;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace pd15.PdEAM {
 	/// <summary>

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.MMObject;
-using Sybase.Modeling.NMap.Runtime.Profiles;
 
 namespace pd15.PdOOM
 {

@@ -1,7 +1,6 @@
 namespace pd15.PdOOM {
     using System;
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Runtime.Exceptions;
 
     /// <summary>
     /// Contract for a package symbol on a diagram. Like the other symbol contracts here, it has no

@@ -18,7 +18,7 @@ namespace pd15.PdOOM
 			{
 				// The cast to string throws InvalidCastException if the runtime returns a value of
 				// another type for this key. A null result passes through as null.
-				return (System.String)this.Reader.GetProperty(this, "ObjectID");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ObjectID");
 			}
 			set
 			{
@@ -47,7 +47,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Name");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Name");
 			}
 			set
 			{
@@ -66,7 +66,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Code");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Code");
 			}
 			set
 			{
@@ -88,7 +88,7 @@ namespace pd15.PdOOM
 				// Reference properties come back typed only as IModelElement, so callers must cast
 				// to a more specific interface themselves and should expect null when nothing is
 				// linked.
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "MetaClass");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "MetaClass");
 			}
 			set
 			{
@@ -107,7 +107,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "Parent");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Parent");
 			}
 			set
 			{
@@ -126,7 +126,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "DisplayName");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "DisplayName");
 			}
 			set
 			{
@@ -145,7 +145,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ObjectType");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ObjectType");
 			}
 			set
 			{
@@ -166,7 +166,7 @@ namespace pd15.PdOOM
 			{
 				// Dates are exposed as strings, not DateTime. Callers that compare or sort them
 				// must parse the text themselves.
-				return (System.String)this.Reader.GetProperty(this, "CreationDate");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "CreationDate");
 			}
 			set
 			{
@@ -185,7 +185,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Creator");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Creator");
 			}
 			set
 			{
@@ -204,7 +204,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ModificationDate");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ModificationDate");
 			}
 			set
 			{
@@ -223,7 +223,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Modifier");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Modifier");
 			}
 			set
 			{
@@ -242,7 +242,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "OverallModificationDate");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "OverallModificationDate");
 			}
 			set
 			{
@@ -261,7 +261,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ClassName");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ClassName");
 			}
 			set
 			{
@@ -280,7 +280,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "Folder");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Folder");
 			}
 			set
 			{
@@ -299,7 +299,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ShortDescription");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ShortDescription");
 			}
 			set
 			{
@@ -318,7 +318,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ClassKind");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ClassKind");
 			}
 			set
 			{
@@ -337,7 +337,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ObjectLocation");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ObjectLocation");
 			}
 			set
 			{
@@ -356,7 +356,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "UOL");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "UOL");
 			}
 			set
 			{
@@ -375,7 +375,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "IconPicture");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "IconPicture");
 			}
 			set
 			{
@@ -394,7 +394,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "Package");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Package");
 			}
 			set
 			{
@@ -413,7 +413,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Preview");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Preview");
 			}
 			set
 			{
@@ -432,7 +432,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Comment");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Comment");
 			}
 			set
 			{
@@ -451,7 +451,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "GenerationOrigin");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "GenerationOrigin");
 			}
 			set
 			{
@@ -470,7 +470,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "History");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "History");
 			}
 			set
 			{
@@ -489,7 +489,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Stereotype");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Stereotype");
 			}
 			set
 			{
@@ -508,7 +508,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "StereotypeObject");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "StereotypeObject");
 			}
 			set
 			{
@@ -527,7 +527,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "Model");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Model");
 			}
 			set
 			{
@@ -546,7 +546,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "DefaultValue");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "DefaultValue");
 			}
 			set
 			{
@@ -565,7 +565,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "MetaClassStereotype");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "MetaClassStereotype");
 			}
 			set
 			{
@@ -584,7 +584,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "MetaClassStereotypeObject");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "MetaClassStereotypeObject");
 			}
 			set
 			{
@@ -603,7 +603,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "Transformation");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Transformation");
 			}
 			set
 			{
@@ -622,7 +622,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "DataTypeObject");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "DataTypeObject");
 			}
 			set
 			{
@@ -641,7 +641,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "QualifiedDataType");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "QualifiedDataType");
 			}
 			set
 			{
@@ -667,7 +667,7 @@ namespace pd15.PdOOM
 				// The unboxing cast throws if the runtime returns null or a non-Boolean for this
 				// property, unlike the string getters, where a null result simply comes back as
 				// null. The same holds for Array, VariableArgument, Annotated and Replica.
-				return (System.Boolean)this.Reader.GetProperty(this, "UseQualifiedDataType");
+				return (System.Boolean)this.Reader.GetProperty<System.Boolean>(this, "UseQualifiedDataType");
 			}
 			set
 			{
@@ -686,7 +686,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "AllAnnotations");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "AllAnnotations");
 			}
 			set
 			{
@@ -708,7 +708,7 @@ namespace pd15.PdOOM
 				// ArraySize is held as text rather than a number, so it may carry whatever the
 				// model stores there. Parse it with care rather than assuming it is a valid
 				// integer.
-				return (System.String)this.Reader.GetProperty(this, "ArraySize");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ArraySize");
 			}
 			set
 			{
@@ -727,7 +727,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "WSDLDataType");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "WSDLDataType");
 			}
 			set
 			{
@@ -746,7 +746,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "DataType");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "DataType");
 			}
 			set
 			{
@@ -765,7 +765,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ParameterType");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ParameterType");
 			}
 			set
 			{
@@ -784,7 +784,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "Operation");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Operation");
 			}
 			set
 			{
@@ -803,7 +803,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.Boolean)this.Reader.GetProperty(this, "Array");
+				return (System.Boolean)this.Reader.GetProperty<System.Boolean>(this, "Array");
 			}
 			set
 			{
@@ -822,7 +822,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.Boolean)this.Reader.GetProperty(this, "VariableArgument");
+				return (System.Boolean)this.Reader.GetProperty<System.Boolean>(this, "VariableArgument");
 			}
 			set
 			{
@@ -841,7 +841,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Description");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Description");
 			}
 			set
 			{
@@ -860,7 +860,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "Annotation");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "Annotation");
 			}
 			set
 			{
@@ -879,7 +879,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.Boolean)this.Reader.GetProperty(this, "Annotated");
+				return (System.Boolean)this.Reader.GetProperty<System.Boolean>(this, "Annotated");
 			}
 			set
 			{
@@ -898,7 +898,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty(this, "SourceReplication");
+				return (Sybase.Modeling.NMap.Runtime.IModelElement)this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "SourceReplication");
 			}
 			set
 			{
@@ -917,7 +917,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.Boolean)this.Reader.GetProperty(this, "Replica");
+				return (System.Boolean)this.Reader.GetProperty<System.Boolean>(this, "Replica");
 			}
 			set
 			{
@@ -936,7 +936,7 @@ namespace pd15.PdOOM
 		{
 			get
 			{
-				return (System.String)this.Reader.GetProperty(this, "ExtendedAttributesText");
+				return (System.String)this.Reader.GetProperty<System.String>(this, "ExtendedAttributesText");
 			}
 			set
 			{

@@ -1,6 +1,4 @@
-using Sybase.Modeling.NMap.API.Base;
 
-[assembly: NPlugInData(Description="The NetMap C# assembly for the PDOOM language", Version="1.4")]
 
 namespace pd15.PdOOM {
 ///<summary cref="IMessageSymbol">

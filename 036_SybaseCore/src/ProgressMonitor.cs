@@ -211,7 +211,7 @@ namespace Sybase.Core {
         /// </summary>
         public void EndTask(IProgressTask task) {
             if(stackTasks != null && stackTasks.Contains(task)) {
-                var activeTasks = stackTasks.TakeWhile(t => t != task).Concat(task);
+                var activeTasks = stackTasks.TakeWhile(t => t != task).Concat(task).ToList();
                 foreach(var activeTask in activeTasks) {
                     // This raises an update event before the end event.
                     if(activeTask.Work < activeTask.TotalWork) {

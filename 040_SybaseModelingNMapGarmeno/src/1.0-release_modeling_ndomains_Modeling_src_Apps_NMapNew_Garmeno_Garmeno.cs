@@ -9,21 +9,20 @@ using System.Resources;
 using System.Text;
 using Sybase.Core;
 using Sybase.Core.Collections;
-using Sybase.Core.Util;
 using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.Common;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.AST;
 using Sybase.Modeling.NMap.Runtime.Reflection;
-using Sybase.Modeling.NMap.Runtime.Util;
+using IType = Sybase.Modeling.NMap.Runtime.Reflection.IType;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 #endregion
 
 namespace Sybase.Modeling.NMap.Garmeno
 {
-    [DomainAdapter("garmeno")]
-    public class DomainAdapter : AbstractDomainAdapter<DomainAdapter>
+    [Runtime.DomainAdapter("garmeno")]
+    public class DomainAdapter : AbstractDomainAdapter<DomainAdapter>, IDomainAdapter2
     {
         #region Members
 
@@ -48,8 +47,8 @@ namespace Sybase.Modeling.NMap.Garmeno
                                                };
 
                 return new ClassInfo(typename,
-                                     dynamicProperties: _Moniker,
-                                     properties: new IPropertyInfo[]
+                                     properties: _Moniker,
+                                     namedArguments: new IPropertyInfo[]
                                                      {
                                                          new PropertyInfo(
                                                              "Metamodels",
@@ -118,7 +117,7 @@ namespace Sybase.Modeling.NMap.Garmeno
             return new ModelWriter(this, model as IModel);
         }
 
-        public override IAbstractModelWriter CreateModelWriter(String modelFilePath, Func<String, String> argument)
+        public override IAbstractModelWriter CreateModelWriter(String modelFilePath, Sybase.Core.Func<String, String> argument)
         {
             return new ModelWriter(this, modelFilePath, argument);
         }

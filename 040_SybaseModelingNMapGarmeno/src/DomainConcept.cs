@@ -170,13 +170,13 @@ namespace Sybase.Modeling.NMap.Garmeno
 
         /// <summary>
         /// Gathers the embedding references of every contained concept that is an ancestor of the
-        /// given one, so a reference typed with a base class also embeds its subclasses. Duplicates
-        /// are removed.
+        /// given one, so a reference typed with a base class also embeds its subclasses. A null
+        /// concept gathers every embedding. Duplicates are removed.
         /// </summary>
         public IEnumerable<IReference> GetEmbeddingsForConcept(DomainConcept concept)
         {
             return this.ChildConceptToEmbeddings.Keys.
-                Select(c => c.IsAncestorOf(concept)).
+                Select(c => concept == null || c.IsAncestorOf(concept)).
                 MapMany(c => this.ChildConceptToEmbeddings[c]).
                 Distinct();
         }

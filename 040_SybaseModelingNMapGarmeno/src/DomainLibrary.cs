@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Sybase.Core.Collections;
 using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Garmeno.Common;
-using Sybase.Modeling.Garmeno.Collections;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.NMap.Runtime;
 

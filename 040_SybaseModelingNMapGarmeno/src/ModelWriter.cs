@@ -22,7 +22,7 @@ namespace Sybase.Modeling.NMap.Garmeno
 		private IModel model;						
 		private ITransaction transaction;		
 
-		public ModelWriter(DomainAdapter domainAdapter, string modelFilePath, Func<string,string> argument)
+		public ModelWriter(DomainAdapter domainAdapter, string modelFilePath, Sybase.Core.Func<string,string> argument)
 			: base(domainAdapter, modelFilePath)
 		{			
 		}		
@@ -47,6 +47,13 @@ namespace Sybase.Modeling.NMap.Garmeno
 			if (transaction != null)
 			{
 				transaction.Dispose();
+			}
+
+			// A writer made for a file saves its model there; one handed a model leaves saving to
+			// the caller.
+			if (model != null && !String.IsNullOrEmpty(ModelFile))
+			{
+				model.Save(ModelFile);
 			}
 			
 			base.Dispose();
@@ -300,7 +307,7 @@ namespace Sybase.Modeling.NMap.Garmeno
 
 	internal class Collection : ElementCollection<Sybase.Modeling.Garmeno.IModelElementCollection>
 	{
-		public Collection(Sybase.Modeling.Garmeno.IModelElementCollection wrappedCollection, Func<object, IModelElement> createFromHandle)
+		public Collection(Sybase.Modeling.Garmeno.IModelElementCollection wrappedCollection, Sybase.Core.Func<object, IModelElement> createFromHandle)
 			: base(wrappedCollection, createFromHandle)
 		{
 		}

@@ -43,7 +43,10 @@ namespace Sybase.Modeling.Oom.Xmi {
 
 			// Plain text replacement of the uml namespace URI over the whole document. Every
 			// occurrence changes, including any in attribute values or text.
-			xmlDoc.InnerXml = xmlDoc.InnerXml.Replace(prefixUri, "http://www.eclipse.org/uml2/2.1.0/UML");
+			// A file that declares no uml prefix has no URI to rewrite.
+			if (!string.IsNullOrEmpty(prefixUri)) {
+				xmlDoc.InnerXml = xmlDoc.InnerXml.Replace(prefixUri, "http://www.eclipse.org/uml2/2.1.0/UML");
+			}
 
 			XmiErrorCorrector corrector = new XmiErrorCorrector();
 			if (callBack != null) {

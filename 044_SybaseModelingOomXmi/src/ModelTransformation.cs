@@ -1,6 +1,5 @@
 using System;
 using PdCommon;
-using PdOOM;
 using System.Windows.Forms;
 using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.NMap.Pmd;
@@ -71,8 +70,12 @@ namespace Sybase.Modeling.Oom.Xmi
 
             // The hidden owner form is first detached, then parented to the tool's main window, so
             // the modal dialog stays above the tool even when the form is reused for a later call.
-            NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
-            NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr((app as IApplication).MainWindowHandle));
+            // user32 is there only on Windows.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
+                NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr((app as IApplication).MainWindowHandle));
+            }
             proDiag.Owner = BackgroundForm;
 
             //Show the progress dialog in the center of the main window.
@@ -147,7 +150,7 @@ namespace Sybase.Modeling.Oom.Xmi
                     // The finish message is always sent, success or not, so the tool always learns
                     // the outcome.
                     up(finishMsg.ToCharArray());
-                    if (app != null)
+                    if (app != null && Marshal.IsComObject(app))
                     {
                         // FinalReleaseComObject drops every reference count on the wrapper at
                         // once; the application object must not be used from this code after this
@@ -197,8 +200,11 @@ namespace Sybase.Modeling.Oom.Xmi
             proDiag.OnCancelClicked += (e, x) => doPD2UMLTransform.Terminate();
             proDiag.FormClosing += (e, x) => doPD2UMLTransform.Terminate();
 
-            NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
-            NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr((app as IApplication).MainWindowHandle));
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
+                NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr((app as IApplication).MainWindowHandle));
+            }
             proDiag.Owner = BackgroundForm;
 
             //Show the progress dialog in the center of the main window.
@@ -249,7 +255,7 @@ namespace Sybase.Modeling.Oom.Xmi
                         finishMsg = String.Format(Resources.MSG_008, filePath);
                     }
                     up(finishMsg.ToCharArray());
-                    if (app != null)
+                    if (app != null && Marshal.IsComObject(app))
                     {
                         Marshal.FinalReleaseComObject(app);
                         app = null;
@@ -273,17 +279,15 @@ namespace Sybase.Modeling.Oom.Xmi
             try
             {
                 this.filePath = filePath;
-                // The model name is everything after the last backslash; a path without one yields
-                // the whole string.
-                string modelName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                string modelName = Path.GetFileName(filePath);
 
                 string baseFolder = Path.GetDirectoryName(typeof(ModelTransformation).Assembly.Location);
-                Generator gen = new Generator(baseFolder + "\\" + PDXmiImportUtil.NMAPFILESDIR + "\\" + PDXmiImportUtil.UML2PDMAP);
+                Generator gen = new Generator(Path.Combine(baseFolder, PDXmiImportUtil.NMAPFILESDIR, PDXmiImportUtil.UML2PDMAP));
 
                 Dictionary<string, object> parameterDictionary = new Dictionary<string, object>();
                 // The metamodel paths, Ecore first and UML second, are resolved against the
                 // add-in's own folder, not the working directory.
-                Sybase.Modeling.NMap.Runtime.Tuple modelIDs = new Sybase.Modeling.NMap.Runtime.Tuple(new string[] { baseFolder + "\\" + PDXmiImportUtil.NMAPFILESDIR + "\\" + PDXmiImportUtil.ECOREMETAMODEL, baseFolder + "\\" + PDXmiImportUtil.NMAPFILESDIR + "\\" + PDXmiImportUtil.UMLMETAMODEL });
+                Sybase.Modeling.NMap.Runtime.Tuple modelIDs = new Sybase.Modeling.NMap.Runtime.Tuple(new string[] { Path.Combine(baseFolder, PDXmiImportUtil.NMAPFILESDIR, PDXmiImportUtil.ECOREMETAMODEL), Path.Combine(baseFolder, PDXmiImportUtil.NMAPFILESDIR, PDXmiImportUtil.UMLMETAMODEL) });
                 parameterDictionary.Add(PDXmiImportUtil.METAMODELS, modelIDs);
 
                 IDomainAdapter sourceAdapter = DomainAdapterRegistry.Instance.CreateAdapter(PDXmiImportUtil.M3ALMONIKER);
@@ -302,9 +306,9 @@ namespace Sybase.Modeling.Oom.Xmi
 
                     if (propertyName.Equals("name") && conceptName.Equals("uml.PrimitiveType"))
                     {
-                        if (e.EventType == FilteredModelReader.ModelElementReadEventType.PROPERTY_VALUE)
+                        if (e.EventType == FilteredModelReader.ModelElementReadEventType.AfterGetProperty)
                         {
-                            IModelElement elem = e.ModelElement;
+                            Sybase.Modeling.NMap.Runtime.IModelElement elem = e.ModelElement;
 
                             ModelElementProxy mep = elem.GetHandle() as ModelElementProxy;
                             EmfModelElement eme = mep.InnerModelElement as EmfModelElement;
@@ -374,7 +378,10 @@ namespace Sybase.Modeling.Oom.Xmi
                 TargetModel = null;
                 if (pdApp != null)
                 {
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(pdApp);
+                    if (Marshal.IsComObject(pdApp))
+                    {
+                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(pdApp);
+                    }
                     pdApp = null;
                 }
                 // Finalizers run before and after the collection so released COM wrappers are

@@ -4,7 +4,6 @@ using Sybase.Modeling.Pd.Oom.Xmi;
 
 using System.Collections;
 using System.Text;
-using Model = org.eclipse.uml2.uml.Model;
 
 namespace Sybase.Modeling.Oom.Xmi
 {
@@ -56,32 +55,26 @@ namespace Sybase.Modeling.Oom.Xmi
 				//read the XMI and do transform
 				//set the current model.
 
-				String modelName = filePath.Substring(filePath.LastIndexOf(@"\")+1);
+				String modelName = System.IO.Path.GetFileName(filePath);
 
 				// The map and metamodel files are found under NMAPFILESDIR next to this assembly,
 				// not next to the XMI file.
 				String location = System.IO.Path.GetDirectoryName(typeof(ModelTransformation).Assembly.Location);
 				
 				Sybase.Modeling.NMap.Runtime.Generator generator = 
-					new Sybase.Modeling.NMap.Runtime.Generator( location 
-																+ @"\"
-																+ PDXmiImportUtil.NMAPFILESDIR 
-																+ @"\"
-																+ PDXmiImportUtil.UML2PDMAP );
+					new Sybase.Modeling.NMap.Runtime.Generator( System.IO.Path.Combine(location,
+																PDXmiImportUtil.NMAPFILESDIR,
+																PDXmiImportUtil.UML2PDMAP) );
 
 				System.Collections.Generic.Dictionary<string, object> adapterOptions = new System.Collections.Generic.Dictionary<string,object>();
 
-				Sybase.Modeling.NMap.Runtime.Tuple metaModelList = new Sybase.Modeling.NMap.Runtime.Tuple( new String[]{location 
-																														+ @"\"
-																														+ PDXmiImportUtil.NMAPFILESDIR 
-																														+ @"\"
-																														+ PDXmiImportUtil.ECOREMETAMODEL
+				Sybase.Modeling.NMap.Runtime.Tuple metaModelList = new Sybase.Modeling.NMap.Runtime.Tuple( new String[]{System.IO.Path.Combine(location,
+																														PDXmiImportUtil.NMAPFILESDIR,
+																														PDXmiImportUtil.ECOREMETAMODEL)
 																														,
-																														location 
-																														+ @"\"
-																														+ PDXmiImportUtil.NMAPFILESDIR 
-																														+ @"\"
-																														+ PDXmiImportUtil.UMLMETAMODEL
+																														System.IO.Path.Combine(location,
+																														PDXmiImportUtil.NMAPFILESDIR,
+																														PDXmiImportUtil.UMLMETAMODEL)
 																													   }
 																		);
 
@@ -109,10 +102,10 @@ namespace Sybase.Modeling.Oom.Xmi
 								string featureName = e.PropertyName;
 								string conceptName = e.ModelElement.GetConcept().QualifiedName;
 
-								// Only the Post read of "name" on uml.PrimitiveType is rewritten.
+								// Only the read of "name" on uml.PrimitiveType, after the value is got, is rewritten.
 								// All other reads pass through with their value unchanged.
 								if(featureName.Equals("name") && conceptName.Equals(@"uml.PrimitiveType")
-									&& e.EventType == Sybase.Modeling.NMap.Runtime.FilteredModelReader.ModelElementReadEventType.Post)
+									&& e.EventType == Sybase.Modeling.NMap.Runtime.FilteredModelReader.ModelElementReadEventType.AfterGetProperty)
 								{
 									Sybase.Modeling.NMap.Runtime.IModelElement ownerElement = e.ModelElement;			
 									Sybase.Modeling.Garmeno.Internal.ModelElementProxy proxy = ownerElement.GetHandle() as Sybase.Modeling.Garmeno.Internal.ModelElementProxy;
@@ -319,12 +312,11 @@ namespace Sybase.Modeling.Oom.Xmi
 
 				char[] failMsg = null; 
 				
-				// A null sourceModel means the failure came before or during loading. Terminate
-				// aborts this same thread, so the message is sent first. The outer finally still
-				// runs during the abort.
-				if(sourceModel == null)
+				// Whether the failure came while loading or while mapping, Terminate aborts this
+				// same thread, so the caller reports failure; the message is sent first. The outer
+				// finally still runs during the abort.
 				{
-					// if sourceModel is not initialized, we directly invoke "Terminate()" method of "updateProgress".
+					// we directly invoke "Terminate()" method of "updateProgress".
 					// so we need to prompt the user with fail message before that.
 					failMsg = (Sybase.Modeling.Oom.Xmi.Properties.Resources.MSG_006).ToCharArray();
 					updateProgress(failMsg);

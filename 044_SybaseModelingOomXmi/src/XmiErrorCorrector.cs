@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Sybase.Core.Collections;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Pmd.Runtime;
 using Sybase.Modeling.NMap.Garmeno;
 using Sybase.Modeling.Garmeno.Common;
 using Sybase.Modeling.Garmeno.Reflection;

@@ -95,7 +95,7 @@ namespace Sybase.Modeling.Oom.Xmi.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to [{0}] is not {1} element.
+        ///   Looks up a localized string similar to [{0}] is imported.
         /// </summary>
         internal static string MSG_002 {
             get {
@@ -149,7 +149,7 @@ namespace Sybase.Modeling.Oom.Xmi.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Exporting...{0}/{1} {2:P}%.
+        ///   Looks up a localized string similar to Exporting...{0} failed.
         /// </summary>
         internal static string MSG_008 {
             get {

@@ -309,7 +309,7 @@ namespace org.eclipse.emf.ecore.impl
 
         public override bool containsKey(object key)
         {
-            return base.containsKey(key) || (delegateRegistry != null ? delegateRegistry.containsKey(key) : EcorePackageImpl.eNS_URI.Equals(key));
+            return base.containsKey(key) || (delegateRegistry != null && delegateRegistry.containsKey(key));
         }
 
         public EPackage getEPackage(string nsURI)

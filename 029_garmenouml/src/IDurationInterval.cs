@@ -1,0 +1,10 @@
+namespace garmeno.uml
+{
+	using Sybase.Modeling.NMap.Runtime;
+	/// <summary>
+	/// Generated contract of the DurationInterval concept: its primary base and the members its class declares.
+	/// </summary>
+	public interface IDurationInterval : IInterval
+	{
+	}
+}

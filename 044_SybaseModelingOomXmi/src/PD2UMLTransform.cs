@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+using Sybase.Modeling.Garmeno;
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.Oom.Xmi;
+
+namespace Sybase.Modeling.Pd.Oom.Xmi
+{
+	/// <summary>
+	/// Runs one object model to UML XMI export on the calling thread: it maps pdModel with the
+	/// rules in the export map into a new UML model and saves that model at the file path. A
+	/// failure is logged and ends the thread as Terminate does, so the caller sees the export fail.
+	/// </summary>
+	public class PD2UMLTransform : IDisposable
+	{
+		private PdCommon.BaseModel pdModel = null;
+
+		private PdCommon.Application pdApp = null;
+
+		private UpdateProgressCallBack updateProgress = null;
+
+		private ProgressDialog proDiag = null;
+
+		private System.Threading.Thread currentThread = null;
+
+		private string filePath = null;
+
+		public PD2UMLTransform(string file,
+								PdCommon.BaseModel model,
+								PdCommon.Application pApp,
+								UpdateProgressCallBack uc, ProgressDialog proDiag)
+		{
+			this.filePath = file;
+			this.pdModel = model;
+			this.pdApp = pApp;
+			this.updateProgress = uc;
+			this.proDiag = proDiag;
+		}
+
+		public void Run()
+		{
+			try
+			{
+				currentThread = System.Threading.Thread.CurrentThread;
+
+				string folder = Path.Combine(Path.GetDirectoryName(typeof(ModelTransformation).Assembly.Location), PDXmiImportUtil.NMAPFILESDIR);
+
+				using (Generator generator = new Generator(Path.Combine(folder, PDXmiImportUtil.PD2UMLMAP)))
+				{
+					Sybase.Modeling.NMap.Pmd.DomainAdapter sourceAdapter =
+						DomainAdapterRegistry.Instance.CreateAdapter(PDXmiImportUtil.PDMONIKER) as Sybase.Modeling.NMap.Pmd.DomainAdapter;
+					IDomainAdapter targetAdapter = DomainAdapterRegistry.Instance.CreateAdapter(PDXmiImportUtil.M3ALMONIKER);
+					try
+					{
+						if (pdApp != null)
+						{
+							sourceAdapter.Application = pdApp;
+						}
+						sourceAdapter.Initialize(PDXmiImportUtil.PDOOMMONIKER, generator, new Dictionary<string, object>());
+
+						Dictionary<string, object> adapterOptions = new Dictionary<string, object>();
+						adapterOptions.Add(PDXmiImportUtil.METAMODELS, new Sybase.Modeling.NMap.Runtime.Tuple(new string[]
+						{
+							Path.Combine(folder, PDXmiImportUtil.ECOREMETAMODEL),
+							Path.Combine(folder, PDXmiImportUtil.UMLMETAMODEL)
+						}));
+						targetAdapter.Initialize(null, generator, adapterOptions);
+
+						IModel umlModel = ModelFactory.CreateModel(ModelFactory.GetModelTypeFromExtension(Path.GetExtension(filePath)));
+
+						Sybase.Core.ProgressMonitor mon = new Sybase.Core.ProgressMonitor();
+						mon.TaskUpdate += delegate(object sender, Sybase.Core.TaskUpdateEventArgs e)
+						{
+							if (e.Task.Kind == "Generator.ProcessRule" && proDiag != null)
+							{
+								proDiag.UpdateProgressBar((int)(e.Percentage * 98));
+							}
+						};
+
+						using (IModelReader reader = sourceAdapter.CreateModelReader(pdModel))
+						{
+							// The writer ends its transaction when disposed, before the model is saved.
+							using (IModelWriter writer = targetAdapter.CreateModelWriter(umlModel))
+							{
+								generator.ProcessModel(reader, new IModelWriter[] { writer }, mon);
+							}
+						}
+
+						umlModel.Save(filePath);
+					}
+					finally
+					{
+						targetAdapter.Dispose();
+						sourceAdapter.Dispose();
+					}
+				}
+			}
+			catch (System.Threading.ThreadAbortException)
+			{
+				throw;
+			}
+			catch (Exception e)
+			{
+				using (StreamWriter writer = new StreamWriter(PDXmiImportUtil.GetLogFilePath(), true))
+				{
+					writer.WriteLine(DateTime.Now);
+					writer.WriteLine("Exception occured during the PD to UML export");
+					writer.WriteLine(e.ToString());
+				}
+
+				// The caller reports the failure (MSG_008) once the thread has ended.
+				Terminate();
+			}
+		}
+
+		/// <summary>
+		/// Aborts the thread that last entered Run; does nothing before Run has started.
+		/// </summary>
+		public void Terminate()
+		{
+			if (currentThread != null)
+			{
+				currentThread.Abort();
+			}
+		}
+
+		#region IDisposable Members
+
+		/// <summary>
+		/// Only drops references; the model and the application belong to the caller.
+		/// </summary>
+		public void Dispose()
+		{
+			pdModel = null;
+			pdApp = null;
+			updateProgress = null;
+		}
+
+		#endregion
+	}
+}

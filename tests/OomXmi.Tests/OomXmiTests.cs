@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Xml;
+using PdCommon;
+using Sybase.Modeling.NMap.Runtime;
+using Sybase.Modeling.Oom.Xmi;
+using Sybase.Modeling.Pd.Oom.Xmi;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace OomXmi.Tests
+{
+    public class OomXmiTests : IDisposable
+    {
+        const int OomModelKind = 403775584;
+        static readonly string Here = Path.GetDirectoryName(typeof(OomXmiTests).Assembly.Location);
+        readonly string dir = Path.Combine(Path.GetTempPath(), "oomxmi-" + Guid.NewGuid().ToString("N"));
+        readonly List<string> messages = new List<string>();
+
+        public OomXmiTests() { Directory.CreateDirectory(dir); }
+
+        public void Dispose() { Directory.Delete(dir, true); }
+
+        bool Progress(char[] msg)
+        {
+            if (msg != null) messages.Add(new string(msg));
+            return true;
+        }
+
+        static BaseModel NewModel(PdCommon.Application app)
+        {
+            return (BaseModel)app.CreateModel(OomModelKind, "|NAME=Target", OpenModelFlags.Default);
+        }
+
+        // What an object model holds, one line per package, classifier, feature and link.
+        static List<string> Describe(BaseObject obj)
+        {
+            List<string> lines = new List<string>();
+            foreach (string collection in new[] { "Packages", "Classes", "Interfaces", "Attributes", "Operations", "Parameters", "Generalizations", "Associations" })
+            {
+                if (!(((PdCommon.MetaClass)obj.MetaClass).GetMetaMemberByPublicName(collection) is PdCommon.MetaCollection)) continue;
+                foreach (BaseObject child in obj.GetCollection(collection))
+                {
+                    string line = child.ClassName + " " + (obj is BaseModel ? "" : ((NamedObject)obj).name) + "/" + ((NamedObject)child).name;
+                    foreach (string a in new[] { "DataType", "ReturnType", "RoleAName", "RoleBName", "ParentObject", "ChildObject", "ClassA", "ClassB" })
+                    {
+                        if (child.HasAttribute(a) && !string.IsNullOrEmpty(child.GetAttributeText(a))) line += " " + a + "=" + child.GetAttributeText(a);
+                    }
+                    lines.Add(line);
+                    lines.AddRange(Describe(child));
+                }
+            }
+            return lines;
+        }
+
+        static IDomainAdapter UmlAdapter()
+        {
+            string folder = Path.Combine(Here, PDXmiImportUtil.NMAPFILESDIR);
+            IDomainAdapter adapter = DomainAdapterRegistry.Instance.CreateAdapter(PDXmiImportUtil.M3ALMONIKER);
+            adapter.Initialize(null, null, new Dictionary<string, object> {
+                { PDXmiImportUtil.METAMODELS, new Sybase.Modeling.NMap.Runtime.Tuple(new[] { Path.Combine(folder, PDXmiImportUtil.ECOREMETAMODEL), Path.Combine(folder, PDXmiImportUtil.UMLMETAMODEL) }) } });
+            return adapter;
+        }
+
+        // The import of the sample: the misplaced class is repaired (and the change logged), and
+        // every package, classifier, feature, generalization and association lands in the model.
+        [Fact]
+        public void ImportFillsTheObjectModelAndRepairsTheFile()
+        {
+            PdCommon.Application app = new PdCommon.Application();
+            BaseModel model = NewModel(app);
+            File.Delete(PDXmiImportUtil.GetLogFilePath());
+            new UML2PDTransform(Path.Combine(Here, "shop.xmi"), model, app, Progress, new ProgressDialog(true, "shop.xmi")).Run();
+
+            Assert.Equal("Shop", model.name);
+            Assert.Equal(new[] {
+                "Package /orders",
+                "Class orders/Order",
+                "Attribute Order/number DataType=Integer",
+                "Attribute Order/buyer DataType=Customer",
+                "Operation Order/total ReturnType=Integer",
+                "Parameter total/discount DataType=Integer",
+                "Class orders/OrderLine",
+                "Attribute OrderLine/quantity DataType=Integer",
+                "Class orders/RushOrder",
+                "Attribute RushOrder/deadline DataType=String",
+                "Generalization orders/Order ParentObject=Order ChildObject=RushOrder",
+                "Association orders/lines RoleAName=order RoleBName=line ClassA=Order ClassB=OrderLine",
+                "Package /customers",
+                "Class customers/Customer",
+                "Attribute Customer/name DataType=String",
+                "Interface customers/Payer",
+                "Operation Payer/pay",
+                "Parameter pay/amount DataType=Integer",
+            }, Describe(model));
+            Assert.Contains("rename element 'ownedMember uml:Class'", File.ReadAllText(PDXmiImportUtil.GetLogFilePath()));
+            Assert.Contains(messages, m => m.Contains("uml.Class") && m.Contains("Customer"));
+        }
+
+        // The export writes a UML file that imports back to the same set of objects (the model
+        // itself takes the file's name, as the import names a model whose root has no name).
+        [Fact]
+        public void ExportedModelImportsBackToTheSameSet()
+        {
+            PdCommon.Application app = new PdCommon.Application();
+            BaseModel source = NewModel(app);
+            new UML2PDTransform(Path.Combine(Here, "shop.xmi"), source, app, Progress, new ProgressDialog(true, "shop.xmi")).Run();
+
+            string uml = Path.Combine(dir, "shop.uml");
+            new PD2UMLTransform(uml, source, app, Progress, new ProgressDialog(false, uml)).Run();
+            BaseModel back = NewModel(app);
+            new UML2PDTransform(uml, back, app, Progress, new ProgressDialog(true, uml)).Run();
+
+            Assert.Equal(18, Describe(source).Count);
+            Assert.Equal(Describe(source).OrderBy(l => l), Describe(back).OrderBy(l => l));
+        }
+
+        // A mapping that fails after the file has loaded is reported (MSG_006) and ends the
+        // worker thread as Terminate does, so the caller does not report success.
+        [Fact]
+        public void FailedMappingAfterLoadEndsTheRun()
+        {
+            UML2PDTransform transform = new UML2PDTransform(Path.Combine(Here, "shop.xmi"), null, new PdCommon.Application(), Progress, null);
+            bool aborted = false;
+            Thread worker = new Thread(() =>
+            {
+                try { transform.Run(); }
+                catch (ThreadAbortException) { aborted = true; Thread.ResetAbort(); }
+            });
+            worker.Start();
+            worker.Join();
+
+            Assert.True(aborted);
+            Assert.Equal(new[] { "[Class] is not found. Ignored." }, messages);
+        }
+
+        string Repair(string body)
+        {
+            string path = Path.Combine(dir, "in.xmi");
+            File.WriteAllText(path, "<xmi:XMI xmi:version=\"2.1\" xmlns:xmi=\"http://schema.omg.org/spec/XMI/2.1\" xmlns:uml=\"http://schema.omg.org/spec/UML/2.1\">" +
+                "<uml:Model xmi:id=\"m\" name=\"M\">" + body + "</uml:Model></xmi:XMI>");
+            return File.ReadAllText(ModelLoader.Convert(path, UmlAdapter(), messages.Add));
+        }
+
+        // An element under a tag its parent lacks is renamed to the parent's embedding; an abstract
+        // type is made concrete; an unknown enum literal becomes the first literal.
+        [Fact]
+        public void RepairRenamesTagsConcretizesTypesAndFixesLiterals()
+        {
+            string fixedXmi = Repair(
+                "<ownedMember xmi:type=\"uml:Class\" xmi:id=\"c\" name=\"C\" visibility=\"publik\">" +
+                "<ownedAttribute xmi:id=\"a\" name=\"x\"><defaultValue xmi:type=\"uml:ValueSpecification\" xmi:id=\"v\"/></ownedAttribute>" +
+                "</ownedMember>");
+
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(fixedXmi);
+            XmlElement cls = (XmlElement)doc.DocumentElement.FirstChild;
+            Assert.Equal("packagedElement", cls.Name);
+            Assert.Equal("public", cls.GetAttribute("visibility"));
+            Assert.Equal("uml:LiteralString", ((XmlElement)cls.FirstChild.FirstChild).GetAttribute("type", "http://schema.omg.org/spec/XMI/2.1"));
+            Assert.Contains(messages, m => m.StartsWith("InvalidTag"));
+            Assert.Contains(messages, m => m.Contains("'publik' to 'public'"));
+        }
+
+        // References to unknown ids are dropped from the id lists, duplicate ids are dropped, ids
+        // with spaces are made well-formed, and a file without a uml prefix is read as it is.
+        [Fact]
+        public void RepairDropsBadReferencesAndDuplicatesAndKeepsFilesWithoutUmlPrefix()
+        {
+            string fixedXmi = Repair(
+                "<packagedElement xmi:type=\"uml:Class\" xmi:id=\"c 1\" name=\"C\"/>" +
+                "<packagedElement xmi:type=\"uml:Class\" xmi:id=\"c 1\" name=\"Twin\"/>" +
+                "<packagedElement xmi:type=\"uml:Dependency\" xmi:id=\"d\" client=\"c_1 nowhere\" supplier=\"c_1\"/>");
+
+            Assert.Contains("xmi:id=\"c_1\"", fixedXmi);
+            Assert.DoesNotContain("Twin", fixedXmi);
+            Assert.Contains("client=\"c_1\"", fixedXmi);
+            Assert.Contains(messages, m => m.StartsWith("DuplicatedID"));
+            Assert.Contains(messages, m => m.Contains("unresolved reference 'nowhere'"));
+
+            // no uml prefix: the file is read and refused as a format it does not support
+            string other = Path.Combine(dir, "other.xmi");
+            File.WriteAllText(other, "<xmi:XMI xmlns:xmi=\"http://schema.omg.org/spec/XMI/2.1\" xmlns:u=\"http://www.eclipse.org/uml2/2.1.0/UML\"><u:Model xmi:id=\"m\"/></xmi:XMI>");
+            Assert.Throws<NotSupportedException>(() => ModelLoader.Convert(other, UmlAdapter(), null));
+        }
+    }
+}
