@@ -7,7 +7,7 @@ using System.IO;
 
 namespace PdCommon {
 
-    public class ApplicationClass : Application {
+    public partial class ApplicationClass : Application {
         private static MetaModelImpl metaModel;
         internal readonly List<PdObject> models = new List<PdObject>();
         private readonly List<Action> undo = new List<Action>();
@@ -26,7 +26,18 @@ namespace PdCommon {
             }
         }
 
-        public object MetaModel { get { return Meta; } }
+        public MetaModel MetaModel { get { return Meta; } }
+
+        private PdObject activeDiagram;
+
+        /// <summary>
+        /// The diagram whose view is active (the stand-in has no windows: the one last set), null
+        /// once it is deleted.
+        /// </summary>
+        public BaseObject ActiveDiagram {
+            get { return activeDiagram == null || activeDiagram.Deleted ? null : (BaseObject)activeDiagram.Proxy; }
+            set { activeDiagram = PdProxy.Unwrap(value) as PdObject; }
+        }
         public bool Locked { get; set; }
         public bool ValidationMode { get; set; }
         public string Version { get { return typeof(ApplicationClass).Assembly.GetName().Version.ToString(); } }
@@ -73,13 +84,15 @@ namespace PdCommon {
                 model.Set("DefaultDiagram", model.CreateObject(diagram.kind, null, -1, true));
             }
             models.Add(model);
+            AddToWorkspace(model);
             return model.Proxy;
         }
 
-        public object OpenModel(string FileName, OpenModelFlags Flags) {
+        public BaseObject OpenModel(string FileName, OpenModelFlags Flags) {
             PdObject model = ModelFile.Load(this, FileName);
             models.Add(model);
-            return model.Proxy;
+            AddToWorkspace(model);
+            return (BaseObject)model.Proxy;
         }
 
         #region transactions

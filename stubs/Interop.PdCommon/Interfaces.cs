@@ -9,9 +9,10 @@ namespace PdCommon {
 
     public interface IApplication {
         object CreateModel(int Kind, string Parameters, OpenModelFlags Flags);
-        object OpenModel(string FileName, OpenModelFlags Flags);
+        BaseObject OpenModel(string FileName, OpenModelFlags Flags);
         bool Locked { get; set; }
-        object MetaModel { get; }
+        MetaModel MetaModel { get; }
+        BaseObject ActiveDiagram { get; }
         ObjectSet Models { get; }
         BaseObject ActiveModel { get; }
         string Version { get; }
@@ -24,6 +25,14 @@ namespace PdCommon {
         APoint newPoint(int X, int Y);
         ARect NewRect(int Left, int Top, int Right, int Bottom);
         PtList NewPtList();
+        object ActiveWorkspace { get; }
+        InteractiveModeValue InteractiveMode { get; set; }
+        uint PicturesTransparentColor { get; set; }
+        string LicenceParameters { get; }
+        string LicenceStatus { get; }
+        BaseObject CreateModelWithDialog(int Kind, string Parameters, OpenModelFlags Flags);
+        object GetModuleForModelFile(string FileName);
+        string Rtf2Ascii(string Text);
     }
 
     [ComImport, Guid("6D3D6A2E-7C1B-4B44-9C36-0D5A1C4F1E01"), CoClass(typeof(ApplicationClass))]
@@ -69,16 +78,23 @@ namespace PdCommon {
         void SetExtendedAttribute(string Name, object Value);
         string GetExtendedAttributeText(string Name);
         void SetExtendedAttributeText(string Name, string Value);
+        string ObjectType { get; }
+        string ShortDescription { get; }
+        object IconPicture { get; }
+        bool IsDeleting();
     }
 
     public interface IdentifiedObject : BaseObject {
         BaseObject CreateShortcut(BaseObject Folder, string Path);
         BaseObject model { get; }
+        DateTime OverallModificationDate { get; }
     }
 
     public interface ExtensibleObject : IdentifiedObject {
         string Stereotype { get; set; }
         ObjectBag GetCollectionByName(string Name);
+        ObjectBag GetMetaExtensions(int Kind);
+        object GetExtendedAttribute(string Name, short ValueType);
     }
 
     public interface NamedObject : ExtensibleObject {
@@ -110,12 +126,42 @@ namespace PdCommon {
     }
 
     public interface BaseModel : BasePackage {
+        ObjectCol Files { get; }
         ObjectCol ExtendedModelDefinitions { get; }
         string filename { get; }
         bool CanCreateObject(int Kind, out string Message, string ParentCol, int Pos);
         ObjectBag GetMetaExtensionsForInstance(BaseObject Instance, int Kind);
         void Save(string FileName, bool Copy, string Format);
         void Close(bool Force);
+        ObjectCol AllExtendedModelDefinitions { get; }
+        object GetPackageOptions();
+        BaseObject RetrieveObjectByID(string ObjectID);
+        BaseObject SourceModelDocument { get; }
+        string GetLocalizedFileFormat(string Format, out string Extension, out bool IsTagged);
+    }
+
+    /// <summary>A model's generation options.</summary>
+    public interface BasePackageOptions {
+        string GenerationPath { get; set; }
+        void SetGenerationOptionValue(string Name, string Value);
+    }
+
+    /// <summary>Reports: documents of their own that, like models, open views and save to files.</summary>
+    public interface BaseReport : NamedObject {
+        string filename { get; }
+        void Save(string FileName, bool Copy, string Format);
+        void Close(bool Force);
+        string GetLocalizedFileFormat(string Format, out string Extension, out bool IsTagged);
+        int GetViewCount();
+        object GetView(int Index);
+        void OpenView();
+    }
+
+    public interface MultiModelReport : BaseReport {
+        BaseObject SourceModelDocument { get; }
+    }
+
+    public interface BaseModelReport : BaseReport {
     }
 
     public interface BaseDiagram : NamedObject {
@@ -127,10 +173,16 @@ namespace PdCommon {
     }
 
     public interface PackageDiagram : BaseDiagram {
+        BaseObject Package { get; }
         bool CanAttachObject(BaseObject Object, bool Link, out int Violation);
         void InitializeSymbol(BaseObject Symbol);
         void AdjustSymbolToText(BaseObject Symbol, bool Width, bool Height);
         void AutoLayout();
+        int GetViewCount();
+        object GetView(int Index);
+        void OpenView();
+        ObjectBag GetSelection();
+        ObjectBag GetObjectSelection();
     }
 
     public interface BaseSymbol : BaseObject {
@@ -152,6 +204,9 @@ namespace PdCommon {
 
     public interface ObjectExtensibleSymbol : ObjectSymbol {
         ObjectCol SubSymbols { get; }
+    }
+
+    public interface SwimlaneGroupSymbol : ObjectExtensibleSymbol, SolidSymbol {
     }
 
     public interface LinkSymbol : ObjectSymbol {
@@ -197,6 +252,9 @@ namespace PdCommon {
     }
 
     public interface FileObject : NamedObject {
+        string Location { get; set; }
+        int LocationType { get; set; }
+        string Annotation { get; set; }
     }
 
     public interface TargetCategory : NamedObject {
@@ -210,11 +268,18 @@ namespace PdCommon {
     public interface ExtendedModelDefinition : GenerationTargetDefinition {
     }
 
-    public interface MetaExtensionContainerTargetItem : TargetCategory {
+    /// <summary>A category holding the extensions of one metaclass or stereotype.</summary>
+    public interface TypedCategoryTargetItem : TargetCategory {
+    }
+
+    public interface MetaExtensionContainerTargetItem : TypedCategoryTargetItem {
         BaseObject AddMetaExtension(int Kind);
     }
 
     public interface MetaClassTargetItem : MetaExtensionContainerTargetItem {
+        string LabelOrName { get; }
+        BaseObject Target { get; }
+        object TargetMetaClass { get; }
     }
 
     public interface StereotypeTargetItem : MetaExtensionContainerTargetItem {
@@ -233,12 +298,28 @@ namespace PdCommon {
 
     public interface ExtendedAttributeTargetItem : TargetCategory {
         string Comment { get; set; }
+        bool Complete { get; set; }
         short DataType { get; set; }
         int DestinationClassKind { get; set; }
         string DestinationStereotype { get; set; }
         string ListOfValues { get; set; }
         string DisplayName { get; }
         object GetValue(BaseObject Object);
+        string LabelOrName { get; }
+        string QualifiedName { get; }
+        BaseObject Target { get; }
+        BaseObject ExtendedAttributeType { get; }
+        string Value { get; set; }
+        bool Computed { get; }
+        string ComputedAccessType { get; }
+        short ControlType { get; }
+        bool HasListOfValues { get; }
+        bool HasConstantListOfValues { get; }
+        bool HasListOfObjects { get; }
+        bool HasConstantListOfObjects { get; }
+        string GetListOfValues(BaseObject Object);
+        ObjectSet GetListOfObjects(BaseObject Object);
+        bool CanSetValue(BaseObject Object, string Value, out string Message);
     }
 
     public interface ExtendedAttributeTypeTargetItem : TargetCategory {
@@ -277,6 +358,8 @@ namespace PdCommon {
 
     public interface MetaModel {
         ObjectSet Modules { get; }
+        BaseObject GetMetaClassByKind(int Kind);
+        BaseObject GetMetaClassByPublicName(string PublicName);
     }
 
     public interface ApplicationModule {
@@ -304,6 +387,9 @@ namespace PdCommon {
         ObjectSet Attributes { get; }
         ObjectSet Collections { get; }
         object GetMetaMemberByPublicName(string PublicName);
+        string QualifiedPublicName { get; }
+        string LocalizedName { get; }
+        object InstancesIconPicture { get; }
     }
 
     public interface MetaAttribute {
@@ -312,6 +398,20 @@ namespace PdCommon {
         int flags { get; }
         bool HasListOfValues { get; }
         string GetListOfValues(BaseObject Object);
+        bool Alias { get; }
+        object AliasBase { get; }
+        object MemberClass { get; }
+        string LocalizedName { get; }
+        short ControlType { get; }
+        bool HasConstantListOfValues { get; }
+        bool HasListOfObjects { get; }
+        bool HasConstantListOfObjects { get; }
+        ObjectSet GetListOfObjects(BaseObject Object);
+        bool IsAvailable(BaseObject Object);
+        bool IsReadOnly(BaseObject Object);
+        string GetValue(BaseObject Object);
+        bool SetValue(BaseObject Object, string Value);
+        bool CanSetValue(BaseObject Object, string Value, out string Message);
     }
 
     public interface MetaCollection {
@@ -323,6 +423,13 @@ namespace PdCommon {
         int flags { get; }
     }
 
+    /// <summary>
+    /// Data types of extended attributes (the type library's module of constants).
+    /// </summary>
+    public static class ModelObjectDataType {
+        public const short cdtBoolean = 0;
+    }
+
     public enum InteractiveModeValue {
         imUserInteraction = 0,
         imSilent = 1,
@@ -332,7 +439,74 @@ namespace PdCommon {
     public enum OpenModelFlags {
         Default = 0,
         oNOUI = 1,
-        oCREATE = 2
+        oCREATE = 2,
+        ofDefault = 0,
+        dOpenSilent = 1,
+        ofDefaultOpenModel = 4
+    }
+
+    /// <summary>Which value GetExtendedAttribute answers.</summary>
+    public enum ExtendedAttributeValueType {
+        eagvtValue = 0
+    }
+
+    /// <summary>
+    /// Attribute types: the high 16 bits of MetaAttribute.Type (the SRepAt* names, the same
+    /// numbers as FieldTypeEnum where both name a type), and the broad kinds read through
+    /// attrTypeMask.
+    /// </summary>
+    public enum SRepAttrType : long {
+        SRepAtISTRING = 0x10000,
+        SRepAtLONG = 0x20000,
+        SRepAtSHORT = 0x30000,
+        SRepAtBOOL = 0x40000,
+        SRepAtCHAR = 0x50000,
+        SRepAtUCHAR = 0x60000,
+        SRepAtFLOAT = 0x70000,
+        SRepAtDATE = 0x80000,
+        SRepAtTIME = 0x90000,
+        SRepAtWSTRING = 0xA0000,
+        SRepAtCOLORREF = 0xB0000,
+        SRepAtHexa = 0xC0000,
+        SRepAtOID = 0xD0000,
+        SRepAtTID = 0x110000,
+        SRepAtFILE = 0x120000,
+        SRepAtFILENAMEPLUS = 0x130000,
+        SRepAtPATH = 0x140000,
+        SRepAtResource = 0x150000,
+        SRepAtREFERENCE = 0x80030000,
+        attrTypeMask = 0x7FFF0000,
+        attrString = SRepAtISTRING,
+        attrInteger = SRepAtLONG,
+        attrFloat = SRepAtFLOAT,
+        attrDate = SRepAtDATE,
+        attrText = SRepAtWSTRING,
+        attrAttachment = 0x160000
+    }
+
+    /// <summary>The control that edits an attribute.</summary>
+    public enum SRepAttrCtrlType {
+        SRepAcsEdit = 0,
+        SRepAcsMultiLineEdit = 1,
+        SRepAcsRichEdit = 2,
+        SRepAcsCombo = 3,
+        SRepAcsCheck = 4,
+        SRepAcsBool = 5,
+        SRepAcsNum = 6,
+        SRepAcsHex = 7,
+        SRepAcsDate = 8,
+        SRepAcsTime = 9,
+        SRepAcsColor = 10,
+        SRepAcsFont = 11,
+        SRepAcsFileName = 12,
+        SRepAcsFileNamePlus = 13,
+        SRepAcsDirectory = 14,
+        SRepAcsPath = 15,
+        SRepAcsIcon = 16,
+        SRepAcsImage = 17,
+        SRepAcsDispatch = 18,
+        SRepAcsPhysicalOption = 19,
+        SRepAcsNoUI = 20
     }
 
     public enum FieldTypeEnum {

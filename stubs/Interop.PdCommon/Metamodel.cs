@@ -25,6 +25,24 @@ namespace PdCommon {
 
         public ObjectSet Modules { get { return new MetaSet(modules); } }
 
+        public BaseObject GetMetaClassByKind(int Kind) {
+            ClassImpl c;
+            return byKind.TryGetValue(Kind, out c) ? c.Proxy : null;
+        }
+
+        /// <summary>
+        /// "Library.Class", or a class name alone (PdCommon's first).
+        /// </summary>
+        public BaseObject GetMetaClassByPublicName(string PublicName) {
+            int dot = PublicName.IndexOf('.');
+            string library = dot < 0 ? null : PublicName.Substring(0, dot), name = PublicName.Substring(dot + 1);
+            ClassImpl found = null;
+            foreach (ClassImpl c in byKind.Values) {
+                if (c.PublicName == name && (library == null ? found == null || c.library == Common : c.library.PublicName == library)) found = c;
+            }
+            return found == null ? null : found.Proxy;
+        }
+
         /// <summary>
         /// PdCommon's library comes from this assembly; every Interop.Pd???.dll beside it adds a module.
         /// </summary>
@@ -48,6 +66,8 @@ namespace PdCommon {
                     continue;
                 }
                 ClassImpl model = library.Find("Model");
+                // a library without models (the workspace's) is no module
+                if (model == null) continue;
                 mm.modules.Add(new ModuleImpl(library.Description, library.Code, library, model == null ? 0 : model.kind, File.GetLastWriteTime(file)));
             }
             foreach (ClassImpl c in mm.byKind.Values) {
@@ -114,7 +134,7 @@ namespace PdCommon {
         internal ClassImpl Find(string name) { return classes.Find(c => c.PublicName == name); }
     }
 
-    internal class ClassImpl : MetaClass {
+    internal class ClassImpl : MetaClass, IProxied {
         internal readonly LibraryImpl library;
         private readonly string publicName, parentName, alsoName, symbolName;
         private readonly int classKind, classFlags;
@@ -190,6 +210,17 @@ namespace PdCommon {
         public object GetMetaMemberByPublicName(string PublicName) {
             return (object)FindAttribute(PublicName) ?? FindCollection(PublicName);
         }
+
+        public string QualifiedPublicName { get { return library.PublicName + "." + publicName; } }
+        public string LocalizedName { get { return AttributeImpl.Words(publicName); } }
+        /// <summary>The stand-in draws no icons.</summary>
+        public object InstancesIconPicture { get { return null; } }
+
+        private PdProxy proxy;
+        /// <summary>The metaclass as the metamodel's lookups hand it out: also a BaseObject.</summary>
+        internal BaseObject Proxy { get { return (BaseObject)(proxy ?? (proxy = new PdProxy(this))).Transparent; } }
+        public bool CanCastTo(Type type) { return false; }
+        public bool TryInvokeByName(string member, object[] args, out object result) { result = null; return false; }
 
         internal AttributeImpl FindAttribute(string name) {
             for (ClassImpl c = this; c != null; c = c.parent) {
@@ -275,6 +306,7 @@ namespace PdCommon {
 
         public string GetListOfValues(BaseObject Object) {
             if (listOfValues != null) return listOfValues;
+            if (Alias != null && AliasBase != this) return ((AttributeImpl)AliasBase).GetListOfValues(Object);
             PdObject o = PdProxy.Unwrap(Object) as PdObject;
             if (o == null || publicName != "Stereotype") return String.Empty;
             List<string> names = new List<string>();
@@ -283,6 +315,78 @@ namespace PdCommon {
                 if (!names.Contains(n)) names.Add(n);
             }
             return String.Join(Environment.NewLine, names.ToArray());
+        }
+
+        bool MetaAttribute.Alias { get { return Alias != null; } }
+
+        /// <summary>The attribute this one stands for (itself when it is no alias).</summary>
+        public object AliasBase { get { return Alias == null ? this : (owner.FindAttribute(Alias) ?? this); } }
+        public object MemberClass { get { return owner; } }
+        public string LocalizedName { get { return Words(publicName); } }
+
+        /// <summary>"ModificationDate" read as "Modification Date".</summary>
+        internal static string Words(string name) {
+            System.Text.StringBuilder b = new System.Text.StringBuilder();
+            for (int i = 0; i < name.Length; i++) {
+                if (i > 0 && Char.IsUpper(name[i]) && !Char.IsUpper(name[i - 1])) b.Append(' ');
+                b.Append(name[i]);
+            }
+            return b.ToString();
+        }
+
+        /// <summary>
+        /// A list of values is picked in a combo; otherwise the type decides. Long texts edit
+        /// on several lines, -1 marks the attributes no control shows.
+        /// </summary>
+        public short ControlType {
+            get {
+                if (HasListOfValues) return (short)SRepAttrCtrlType.SRepAcsCombo;
+                switch ((FieldTypeEnum)type) {
+                    case FieldTypeEnum.Boolean: return (short)SRepAttrCtrlType.SRepAcsBool;
+                    case FieldTypeEnum.Integer:
+                    case FieldTypeEnum.Short:
+                    case FieldTypeEnum.Float: return (short)SRepAttrCtrlType.SRepAcsNum;
+                    case FieldTypeEnum.Object: return (short)SRepAttrCtrlType.SRepAcsDispatch;
+                    case FieldTypeEnum.String:
+                        if (publicName == "Comment") return (short)SRepAttrCtrlType.SRepAcsMultiLineEdit;
+                        if (publicName == "Description" || publicName == "Annotation") return (short)SRepAttrCtrlType.SRepAcsRichEdit;
+                        return (short)SRepAttrCtrlType.SRepAcsEdit;
+                    default: return -1;
+                }
+            }
+        }
+
+        public bool HasConstantListOfValues { get { return listOfValues != null; } }
+
+        /// <summary>Writable references pick among the model's named objects.</summary>
+        public bool HasListOfObjects { get { return (FieldTypeEnum)type == FieldTypeEnum.Object && !ReadOnly; } }
+        public bool HasConstantListOfObjects { get { return false; } }
+
+        public ObjectSet GetListOfObjects(BaseObject Object) {
+            PdObject o = PdProxy.Unwrap(Object) as PdObject;
+            if (o == null || !HasListOfObjects) return null;
+            return new MetaSet(o.ModelObject.AllObjects().FindAll(x => x != o && x.IsA("NamedObject") && !x.IsA("BaseDiagram") && !x.IsA("TargetCategory")).ConvertAll(x => x.Proxy));
+        }
+
+        public bool IsAvailable(BaseObject Object) { return Object != null && Object.HasAttribute(publicName); }
+
+        public bool IsReadOnly(BaseObject Object) { return ReadOnly || Object == null || Object.IsDeleted(); }
+
+        public string GetValue(BaseObject Object) { return Object.GetAttributeText(publicName); }
+
+        public bool SetValue(BaseObject Object, string Value) {
+            string message;
+            if (!CanSetValue(Object, Value, out message)) return false;
+            Object.SetAttributeText(publicName, Value);
+            return true;
+        }
+
+        public bool CanSetValue(BaseObject Object, string Value, out string Message) {
+            if ((FieldTypeEnum)type == FieldTypeEnum.Object) {
+                Message = "A model object cannot be set as text.";
+                return false;
+            }
+            return Object.CanSetAttribute(publicName, Value, out Message);
         }
     }
 

@@ -65,6 +65,11 @@ namespace PdCommon {
                 case "Diagram": return Owner != null && Owner.IsA("BaseDiagram") ? Owner : (Owner != null ? Owner.Get("Diagram") : null);
                 case "Position": return new PointImpl(this);
                 case "DisplayName": return IsA("ExtendedAttributeTargetItem") && Str("Label").Length > 0 ? Str("Label") : Str("Name");
+                case "Package": if (IsA("PackageDiagram")) return Owner; break;
+                case "Level": case "TitleIDText": case "TitleAndID": case "LinkedObjectClassKind": if (IsA("Requirement") || IsA("TraceabilityLink")) return CalculatedRequirementValue(a.PublicName); break;
+                case "LabelOrName": return Class.FindAttribute("Label") != null && Str("Label").Length > 0 ? Str("Label") : Str("Name");
+                case "ModelObject": return LinkedModel;
+                case "Filename": if (LinkedModel != null) return LinkedModel.Str("Filename"); break;
             }
             object v;
             if (values.TryGetValue(a.StorageName, out v)) {
@@ -396,6 +401,7 @@ namespace PdCommon {
 
         public void delete() {
             if (Deleted) return;
+            Deleting = true;
             List<PdObject> all = ModelObject.AllObjects();
             // symbols of the object and link symbols ending on them go with it
             foreach (PdObject o in all) {
@@ -414,6 +420,7 @@ namespace PdCommon {
             foreach (PdObject o in owned) {
                 o.MarkDeleted();
             }
+            Deleting = false;
         }
 
         private void MarkDeleted() {
