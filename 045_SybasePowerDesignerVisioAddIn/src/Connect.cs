@@ -13,6 +13,7 @@ using Sybase.PowerDesigner.UIFramework.Wizard;
 using System.Threading;
 using System.Drawing;
 using System.Globalization;
+using Path = System.IO.Path;
 
 namespace Sybase.PowerDesigner.VisioAddIn
 {
@@ -179,8 +180,15 @@ namespace Sybase.PowerDesigner.VisioAddIn
                         // The hidden owner form is detached and then reparented to the current
                         // host window, so the wizard stays in front of whichever window is active
                         // now.
-                        NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
-                        NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr(visioApplication.ActiveWindow.WindowHandle32));
+                        try
+                        {
+                            NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
+                            NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr(visioApplication.ActiveWindow.WindowHandle32));
+                        }
+                        catch (TypeLoadException)
+                        {
+                            // No user32 (or no SetParent in it) on this platform: the wizard is only owned by the hidden form.
+                        }
                         exportWizard.Owner = BackgroundForm;
                         {
                             Screen screen = Screen.FromHandle(new IntPtr(app.WindowHandle32));
@@ -256,9 +264,50 @@ namespace Sybase.PowerDesigner.VisioAddIn
             MethodInvoker invokeMapping = new MethodInvoker(task.Run);
             // Runs the export on a thread-pool thread, so the host UI stays responsive and the
             // wizard can still take Cancel.
-            invokeMapping.BeginInvoke(delegate
+            // The completion reports on the UI thread how the export ended and closes the wizard.
+            ExportWizard wizard = exportWizard;
+            invokeMapping.BeginInvoke(delegate(IAsyncResult result)
             {
-
+                string message = null;
+                string detail = null;
+                string caption = Resources.ExportWizardText;
+                try
+                {
+                    invokeMapping.EndInvoke(result);
+                }
+                catch (ThreadAbortException ex)
+                {
+                    caption = Resources.Abort;
+                    message = Resources.ThreadAbortExceptionMessage;
+                    detail = ex.StackTrace;
+                    Thread.ResetAbort();
+                }
+                catch (COMException ex)
+                {
+                    message = Resources.COMExceptionMessage + ex.Message;
+                    detail = ex.StackTrace;
+                }
+                catch (Exception ex)
+                {
+                    message = Resources.ExceptionMessage + ex.Message;
+                    detail = ex.ToString();
+                }
+                BackgroundForm.BeginInvoke(new MethodInvoker(delegate
+                {
+                    IWin32Window owner = wizard.IsDisposed ? null : wizard;
+                    if (message == null)
+                    {
+                        MessageBox.Show(owner, Resources.FinishMapping, Resources.ExportWizardText, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        ExceptionWindow.Instance.ShowDlg(owner, caption, SystemIcons.Error.ToBitmap(), message, detail);
+                    }
+                    if (!wizard.IsDisposed)
+                    {
+                        wizard.Close();
+                    }
+                }));
             }, null);
 
             // The document reference is cleared once the task holds it; the next export reads
@@ -273,6 +322,15 @@ namespace Sybase.PowerDesigner.VisioAddIn
         #endregion
 
         #region IDTExtensibility2 members
+        // On Connection, keep the host application and listen to its new documents (to add the
+        // menu) and to its marker events (raised by the menu item).
+        public void OnConnection(object application, Extensibility.ext_ConnectMode connectMode, object addInInst, ref System.Array custom)
+        {
+            visioApplication = (Microsoft.Office.Interop.Visio.Application)application;
+            visioApplication.DocumentCreated += new EApplication_DocumentCreatedEventHandler(OnDocumentCreated);
+            visioApplication.MarkerEvent += new EApplication_MarkerEventEventHandler(OnMarkerEvent);
+        }
+
         // On Disconnection, delete the menu icon file.
         public void OnDisconnection(Extensibility.ext_DisconnectMode disconnectMode, ref System.Array custom)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Office.Interop.Visio;
-using Sybase.PowerDesigner.PdLibrary;
 
 namespace Sybase.PowerDesigner.VisioAddIn
 {

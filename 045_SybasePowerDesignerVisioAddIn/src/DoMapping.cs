@@ -11,6 +11,7 @@ using Sybase.Modeling.NMap.Runtime;
 using Sybase.Core;
 using Sybase.Core.Collections;
 using PdCommon;
+using Path = System.IO.Path;
 
 namespace Sybase.PowerDesigner.VisioAddIn{
 
@@ -226,7 +227,7 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 						{
 							// Only rule-processing progress is reported, scaled into the first
 							// 90%.
-							if ((e.Properties == TaskUpdateEventArgs.Property.Percentage) && e.Task.Kind == "AbstractInterpreter.ProcessRules" && taskUpdateEvent != null)
+							if ((e.Properties == TaskUpdateEventArgs.Property.Work) && e.Task.Kind == "AbstractInterpreter.ProcessRules" && taskUpdateEvent != null)
 							{
 								taskUpdateEvent(this, new TaskUpdatEventArgs(e.Percentage * 0.9f));
 							}
@@ -321,10 +322,12 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 				// end 41932
 			}
 			finally{
+				// the thread goes back to the pool: Terminate must no longer abort it
+				currentThread = null;
 				// clear
 				Dispose();
 
-				if (app != null)
+				if (app != null && Marshal.IsComObject(app))
 					Marshal.FinalReleaseComObject(app);
 				app = null;
 

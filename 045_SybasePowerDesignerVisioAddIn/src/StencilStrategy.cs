@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using Microsoft.Office.Interop.Visio;
 using System.Xml;
 using System.Configuration;
-using Sybase.PowerDesigner.PdLibrary;
 using System.Reflection;
 using System.IO;
+using Path = System.IO.Path;
 
 namespace Sybase.PowerDesigner.VisioAddIn
 {
@@ -20,6 +20,100 @@ namespace Sybase.PowerDesigner.VisioAddIn
         /// file and kept for the life of the instance.
         /// </summary>
         private Dictionary<string, DiagramInfos> stencilName_Decision_Cache;
+
+        /// <summary>
+        /// Maps a master's BaseID to the upper-cased name of the stencil it comes from, for the
+        /// stencils the decision file names. Read once from their caches (STENCIL.vssx) in the
+        /// VSSX_CACHE_PATH folder.
+        /// </summary>
+        private Dictionary<string, string> baseID_StencilName_Cache;
+
+        #region IVsoDocumentToPdModelStrategy Members
+        /// <summary>
+        /// Each page takes the profile of the stencil most of the masters on it come from. Pages
+        /// with no known master take the profile of the first page that has one; when no page has
+        /// one, or its stencil is listed with no usable diagrams, the next strategy decides.
+        /// </summary>
+        public IList<DiagramInfos> Decide(IVDocument vsoDocument)
+        {
+            List<DiagramInfos> result = new List<DiagramInfos>();
+            DiagramInfos firstMatch = null;
+            foreach (Page page in vsoDocument.Pages)
+            {
+                // count the masters of each stencil used on the page
+                Dictionary<string, int> stencilUse = new Dictionary<string, int>();
+                foreach (Shape shape in page.PageSheet.Shapes)
+                {
+                    string stencilName;
+                    if (shape.Master != null && this.BaseID_StencilName_Cache.TryGetValue(shape.Master.BaseID, out stencilName))
+                    {
+                        int count;
+                        stencilUse.TryGetValue(stencilName, out count);
+                        stencilUse[stencilName] = count + 1;
+                    }
+                }
+
+                DiagramInfos mappingProfile = null;
+                int used = 0;
+                foreach (KeyValuePair<string, int> use in stencilUse)
+                {
+                    if (use.Value > used)
+                    {
+                        used = use.Value;
+                        mappingProfile = this.StencilName_Decision_Cache[use.Key];
+                    }
+                }
+                if (mappingProfile != null && firstMatch == null)
+                {
+                    firstMatch = mappingProfile;
+                }
+                result.Add(mappingProfile);
+            }
+
+            if (firstMatch == null || firstMatch.Count == 0)
+            {
+                return null;
+            }
+            for (int i = 0; i < result.Count; i++)
+            {
+                if (result[i] == null)
+                {
+                    result[i] = firstMatch;
+                }
+            }
+            return result;
+        }
+        #endregion
+
+        private Dictionary<string, string> BaseID_StencilName_Cache
+        {
+            get
+            {
+                if (baseID_StencilName_Cache == null)
+                {
+                    baseID_StencilName_Cache = new Dictionary<string, string>();
+                    // the decision data is read first: reading it sets up the add-in's settings
+                    Dictionary<string, DiagramInfos> decisions = this.StencilName_Decision_Cache;
+                    string cachePath = Environment.GetEnvironmentVariable(SettingConstants.VssxCachePath);
+                    foreach (string stencilName in decisions.Keys)
+                    {
+                        string vssxPath = string.IsNullOrEmpty(cachePath) ? null : Path.Combine(cachePath, stencilName + ".vssx");
+                        // A stencil with no cache is never chosen.
+                        if (vssxPath == null || !File.Exists(vssxPath))
+                        {
+                            continue;
+                        }
+                        XmlDocument vssx = new XmlDocument();
+                        vssx.Load(vssxPath);
+                        foreach (XmlElement master in vssx.DocumentElement.SelectNodes("Master"))
+                        {
+                            baseID_StencilName_Cache[master.GetAttribute("BaseID")] = stencilName;
+                        }
+                    }
+                }
+                return baseID_StencilName_Cache;
+            }
+        }
 
         private Dictionary<string, DiagramInfos> StencilName_Decision_Cache
         {

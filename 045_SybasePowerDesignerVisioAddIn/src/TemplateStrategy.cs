@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using Microsoft.Office.Interop.Visio;
 using System.Xml;
 using System.Configuration;
-using Sybase.PowerDesigner.PdLibrary;
 using System.Reflection;
 using System.IO;
+using Path = System.IO.Path;
 
 namespace Sybase.PowerDesigner.VisioAddIn
 {
