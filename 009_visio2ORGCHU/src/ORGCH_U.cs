@@ -1,9 +1,5 @@
 namespace visio2.ORGCH_U
 {
-    using Sybase.Modeling.Util;
-    using Sybase.Modeling.NMap.Runtime.LinkageServices;
-    using Sybase.Modeling.NMap.Runtime.Load;
-    using Sybase.Modeling.NMap.Tools;
     using visio2.BaseLibrary;
 
     /// <summary>

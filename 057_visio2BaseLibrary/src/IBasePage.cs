@@ -1,7 +1,5 @@
 namespace visio2.BaseLibrary
 {
-    using Sybase.Modeling.Runtime;
-
     /// <summary>
     /// Page contract with no base type in common with IShape. A page cannot be passed as a shape,
     /// even where member names match.

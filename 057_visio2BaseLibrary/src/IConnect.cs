@@ -1,7 +1,5 @@
 namespace visio2.BaseLibrary
 {
-    using Sybase.Modeling.Runtime;
-
     /// <summary>
     /// Link between shapes that holds part codes and the containing page and master IDs. It holds
     /// no reference to either shape object.

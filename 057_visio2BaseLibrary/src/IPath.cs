@@ -1,7 +1,5 @@
 namespace visio2.BaseLibrary
 {
-    using Sybase.Modeling.Runtime;
-
     /// <summary>
     /// Outline path contract. vso_Count and vso_Count16 are independent settable values.
     /// </summary>

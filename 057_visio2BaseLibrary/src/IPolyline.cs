@@ -1,7 +1,5 @@
 namespace visio2.BaseLibrary
 {
-    using Sybase.Modeling.Runtime;
-
     /// <summary>
     /// Extends IShape, so a polyline can be used wherever a shape is expected. It adds only the two
     /// arrowhead flags.

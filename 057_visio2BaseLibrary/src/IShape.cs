@@ -1,7 +1,5 @@
 namespace visio2.BaseLibrary
 {
-    using Sybase.Modeling.Runtime;
-
     /// <summary>
     /// Contract for a drawing shape that mapping rules read and fill. Every member is a plain
     /// read-write property, so no value is computed from another here.

@@ -6,7 +6,7 @@ namespace visio2.BaseLibrary
     /// Polyline that also holds references to the shapes at each end. drv_Begin and drv_End use
     /// different keys from FromShape and ToShape, so setting one here does not change the other.
     /// </summary>
-    public class Link_408850744 : visio2.BaseLibrary.Polyline_2022327244, visio2.BaseLibrary.ILink
+    public partial class Link_408850744 : visio2.BaseLibrary.Polyline_2022327244, visio2.BaseLibrary.ILink
     {
         /// <summary>
         /// Read and written under the key "ToShape". Callout and Connect declare a property with

@@ -5,7 +5,7 @@ namespace visio2.BaseLibrary
     /// Polyline shape whose properties the modelling runtime stores under string keys. Each getter
     /// and setter pair must use the same key, or a written value will not be the one read back.
     /// </summary>
-    public class Polyline_2022327244 : visio2.BaseLibrary.Shape__1214010067, visio2.BaseLibrary.IPolyline
+    public partial class Polyline_2022327244 : visio2.BaseLibrary.Shape__1214010067, visio2.BaseLibrary.IPolyline
     {
         public System.Boolean drv_HasBeginArrow
         {

@@ -10,7 +10,7 @@ namespace visio2.BaseLibrary {
     /// the reverse, leaves the two pointing at different runtime properties. The compiler cannot
     /// catch such a mismatch.
     /// </summary>
-    public class Shape__1214010067 : AbstractModelElement, IShape {
+    public partial class Shape__1214010067 : AbstractModelElement, IShape {
         /// <summary>
         /// An element-valued reference is stored as IModelElement, so any element type can be
         /// assigned here. This file does not constrain which kind.

@@ -1,14 +1,7 @@
 using System;
 using System.Reflection;
 using Sybase.Modeling.NMap;
-using Sybase.Modeling.NMap.Design;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Drawings;
-using Sybase.Modeling.NMap.Extending;
-using Sybase.Modeling.NMap.Data;
-using Sybase.Modeling.NMap.Serialization;
-using Sybase.Modeling.NMap.Utilities;
-using conv = global::Sybase.Modeling.NMap.Runtime.ModelConvert;
 namespace visio2.DATFLO_M {
 #line 38 "Set DATFLO_M Object_callout_1845110993"
 /// <summary>
@@ -24,9 +17,8 @@ public class Object_callout_1845110993 : visio2.BaseLibrary.Callout__1932950082,
       if ((this.Reader == null)) {
         throw new System.NotSupportedException();
       }
-      // GetCurrentMethod identifies the getter as the property key, so this lookup must stay
-      // inside the accessor itself.
-      return this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, System.Reflection.MethodInfo.GetCurrentMethod());
+      // The key is the property's name, as the reader and writer take it.
+      return this.Reader.GetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "ToShape");
     }
     set {
       // Passing validate false means the assignment's result is discarded, and set_ToShape returns
@@ -44,7 +36,7 @@ public class Object_callout_1845110993 : visio2.BaseLibrary.Callout__1932950082,
     if ((this.Writer == null)) {
       throw new System.NotSupportedException();
     }
-    bool result = this.Writer.SetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, System.Reflection.MethodInfo.GetCurrentMethod(), value, validate);
+    bool result = this.Writer.SetProperty<Sybase.Modeling.NMap.Runtime.IModelElement>(this, "ToShape", value, validate);
     if ((validate == false)) {
       return true;
     }
