@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Sybase.PowerDesigner.VisualStudio.RQM.Server;
 using Microsoft.TeamFoundation.WorkItemTracking.Client;
 
 namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation

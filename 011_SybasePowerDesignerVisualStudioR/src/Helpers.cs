@@ -14,8 +14,9 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation
     using Microsoft.VisualStudio.TeamFoundation.WorkItemTracking;
     using PdCommon;
     using PdRQM;
+    using Package = Microsoft.VisualStudio.Shell.Package;
     using Sybase.PowerDesigner.VisualStudio.Common;
-    using Sybase.PowerDesigner.VisualStudio.Common.Helpers;
+    using static Sybase.PowerDesigner.VisualStudio.Common.Helpers;
     using Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.Resources;
     using Sybase.PowerDesigner.VisualStudio.UI;
     using System.IO;
@@ -783,15 +784,15 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation
         #region Output
         internal static void OutputClear()
         {
-            Manager<OutputManager>.Instance.OnClear((int)OutputManager.OutputPane.General);
+            Manager<OutputManager>.Instance.OnClear(OutputManager.TeamFoundationTabId);
         }
 
         internal static void OutputText(string text) 
         {
             // Ensures the team server tab exists and is active before each write.
-            Manager<OutputManager>.Instance.OnNewTab((int)OutputManager.OutputPane.General, BuiltInResourcesUS.OutputTab_TeamFoundation_Caption);
-            Manager<OutputManager>.Instance.OnAddText((int)OutputManager.OutputPane.General, text);
-            Manager<OutputManager>.Instance.OnAutoActiveTab((int)OutputManager.OutputPane.General);
+            Manager<OutputManager>.Instance.OnNewTab(OutputManager.TeamFoundationTabId, BuiltInResourcesUS.OutputTab_TeamFoundation_Caption);
+            Manager<OutputManager>.Instance.OnAddText(OutputManager.TeamFoundationTabId, text);
+            Manager<OutputManager>.Instance.OnAutoActiveTab(OutputManager.TeamFoundationTabId);
         }
 
         internal static void OutputLine(string text)

@@ -1,6 +1,5 @@
 using Microsoft.TeamFoundation.Client;
 using Microsoft.VisualStudio.TeamFoundation;
-using Microsoft.VisualStudio.TeamFoundation.Client;
 
 namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation
 {

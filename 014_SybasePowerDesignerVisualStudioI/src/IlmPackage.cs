@@ -7,6 +7,8 @@ namespace Sybase.PowerDesigner.VisualStudio.ILM
 	using PDShell = Sybase.PowerDesigner.VisualStudio.Common;
 	using System.Runtime.InteropServices;
 	using Sybase.PowerDesigner.VisualStudio.Common;
+	// the command manager stands in the package namespace, not in Common: Common.CommandManager names it there
+	using Common = Sybase.PowerDesigner.VisualStudio;
 	using Microsoft.VisualStudio.Shell.Interop;
 	using System.Reflection;
 

@@ -6,7 +6,6 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 
-using Sybase.PowerDesigner.VisualStudio.Common.Automation;
 
 namespace Sybase.PowerDesigner.VisualStudio.CDM
 {

@@ -81,7 +81,22 @@ namespace VisioHost
 
             addIn.OnDisconnection(ext_DisconnectMode.ext_dm_HostShutdown, ref custom);
             visio.Quit();
+            SaveModels(Path.GetDirectoryName(drawing));
             return 0;
+        }
+
+        /// <summary>
+        /// What the user does next in the modeling application: saves each model it holds (the
+        /// exported one) beside the drawing, as "model name" plus the module's extension.
+        /// </summary>
+        private static void SaveModels(string folder)
+        {
+            foreach (PdCommon.BaseModel model in new PdCommon.ApplicationClass().Models)
+            {
+                string file = Path.Combine(folder, ((PdCommon.NamedObject)model).name + "." + model.ClassName.ToLowerInvariant() + ".xml");
+                model.Save(file, false, string.Empty);
+                Console.WriteLine("saved {0}", file);
+            }
         }
 
         private static MenuItem FindMenuItem(UIObject menus, string addOnName)

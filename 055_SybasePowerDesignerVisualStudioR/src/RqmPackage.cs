@@ -7,7 +7,6 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 using Sybase.PowerDesigner.VisualStudio.Common;
-using Sybase.PowerDesigner.VisualStudio.Common.Logs;
 
 namespace Sybase.PowerDesigner.VisualStudio.RQM
 {

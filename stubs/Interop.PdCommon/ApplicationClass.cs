@@ -9,13 +9,17 @@ namespace PdCommon {
 
     public partial class ApplicationClass : Application {
         private static MetaModelImpl metaModel;
-        internal readonly List<PdObject> models = new List<PdObject>();
-        private readonly List<Action> undo = new List<Action>();
-        private int transactionDepth;
-        internal bool Loading;
+        // The application is one running program: every ApplicationClass (as every client's
+        // Application) sees the same models, active diagram, transactions and settings.
+        private static readonly List<PdObject> runningModels = new List<PdObject>();
+        private static readonly List<Action> runningUndo = new List<Action>();
+        internal readonly List<PdObject> models = runningModels;
+        private readonly List<Action> undo = runningUndo;
+        private static int transactionDepth;
+        private static bool loading, locked, validationMode = true;
+        internal bool Loading { get { return loading; } set { loading = value; } }
 
         public ApplicationClass() {
-            ValidationMode = true;
         }
 
         internal MetaModelImpl Meta {
@@ -28,7 +32,7 @@ namespace PdCommon {
 
         public MetaModel MetaModel { get { return Meta; } }
 
-        private PdObject activeDiagram;
+        private static PdObject activeDiagram;
 
         /// <summary>
         /// The diagram whose view is active (the stand-in has no windows: the one last set), null
@@ -38,8 +42,8 @@ namespace PdCommon {
             get { return activeDiagram == null || activeDiagram.Deleted ? null : (BaseObject)activeDiagram.Proxy; }
             set { activeDiagram = PdProxy.Unwrap(value) as PdObject; }
         }
-        public bool Locked { get; set; }
-        public bool ValidationMode { get; set; }
+        public bool Locked { get { return locked; } set { locked = value; } }
+        public bool ValidationMode { get { return validationMode; } set { validationMode = value; } }
         public string Version { get { return typeof(ApplicationClass).Assembly.GetName().Version.ToString(); } }
         public string RegistryHome { get { return @"Software\Modeling\" + typeof(ApplicationClass).Assembly.GetName().Version.Major + ".0"; } }
         public int MainWindowHandle { get { return 0; } }

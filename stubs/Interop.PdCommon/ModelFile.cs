@@ -18,8 +18,13 @@ namespace PdCommon {
             if (!Copy) values["Filename"] = Path.GetFullPath(path);
         }
 
+        /// <summary>A closed model is gone for those who still hold it, as a released engine object is.</summary>
+        internal bool Closed;
+
         public void Close(bool Force) {
+            foreach (PdObject o in AllObjects()) foreach (DiagramView v in o.views.ToArray()) v.Close(0);
             App.models.Remove(this);
+            Closed = true;
         }
     }
 

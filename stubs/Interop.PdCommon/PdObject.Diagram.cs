@@ -24,7 +24,8 @@ namespace PdCommon {
         }
 
         /// <summary>
-        /// The object's symbol on this diagram, created when it has none. A link's ends are
+        /// The object's symbol on this diagram, created when it has none; null for an object the
+        /// diagram cannot show (deleted, of another model, without a symbol). A link's ends are
         /// attached first.
         /// </summary>
         public object AttachObject(object Object) {
@@ -33,7 +34,7 @@ namespace PdCommon {
             PdObject existing = (PdObject)FindSymbol(o, false);
             if (existing != null) return existing;
             int violation;
-            if (!CanAttachObject(o, false, out violation)) throw new ArgumentException("The object cannot be shown on this diagram.", "Object");
+            if (!CanAttachObject(o, false, out violation)) return null;
             PdObject symbol = (PdObject)CreateObject(o.Class.SymbolClass.kind, "Symbols", -1, false);
             symbol.Set("Object", o);
             InitializeSymbol(symbol);
@@ -45,7 +46,7 @@ namespace PdCommon {
             PdObject existing = (PdObject)FindSymbol(link, false);
             if (existing != null) return existing;
             int violation;
-            if (!CanAttachObject(link, true, out violation)) throw new ArgumentException("The link cannot be shown on this diagram.", "Link");
+            if (!CanAttachObject(link, true, out violation)) return null;
             PdObject symbol = (PdObject)CreateObject(link.Class.SymbolClass.kind, "Symbols", -1, false);
             symbol.Set("Object", link);
             PdObject end1 = Obj(Symbol1) ?? EndSymbol(link, "Object1"), end2 = Obj(Symbol2) ?? EndSymbol(link, "Object2");

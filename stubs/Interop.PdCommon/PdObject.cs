@@ -218,7 +218,7 @@ namespace PdCommon {
 
         public bool IsKindOf(int Kind) { return Class.IsKindOf(Kind); }
 
-        public bool IsDeleted() { return Deleted; }
+        public bool IsDeleted() { return Deleted || Closed; }
 
         /// <summary>
         /// Properties with no member of their own read and write the attribute or collection of
@@ -403,10 +403,11 @@ namespace PdCommon {
             if (Deleted) return;
             Deleting = true;
             List<PdObject> all = ModelObject.AllObjects();
-            // symbols of the object and link symbols ending on them go with it
+            // symbols of the object, link symbols ending on them and links ending on it go with it
             foreach (PdObject o in all) {
                 if (o.Deleted || o == this) continue;
                 if ((o.IsA("ObjectSymbol") && o.values.ContainsKey("Object") && o.values["Object"] == this) ||
+                    (IsLink(o) && (o.Get("Object1") == this || o.Get("Object2") == this)) ||
                     (o.IsA("LinkSymbol") && (Equals(o.values.ContainsKey("SourceSymbol") ? o.values["SourceSymbol"] : null, this) || Equals(o.values.ContainsKey("DestinationSymbol") ? o.values["DestinationSymbol"] : null, this)))) {
                     o.delete();
                 }

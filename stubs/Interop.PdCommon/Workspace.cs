@@ -12,7 +12,7 @@ using System.Xml;
 namespace PdCommon {
 
     public partial class ApplicationClass {
-        private PdObject workspace;
+        private static PdObject workspace;
 
         public InteractiveModeValue InteractiveMode { get; set; }
         public uint PicturesTransparentColor { get; set; }
@@ -51,7 +51,7 @@ namespace PdCommon {
                 if (o.IsA("WorkspaceModel") && o.LinkedModel == model) return;
             }
             PdObject node = (PdObject)workspace.CreateObject(WorkspaceClass("WorkspaceModel").kind, "Children", -1, false);
-            node.SetRaw("ModelObject", model);
+            node.linkedModel = model;
             node.SetRaw("Filename", model.Str("Filename"));
             node.SetRaw("Name", model.Str("Name"));
         }
@@ -128,7 +128,7 @@ namespace PdCommon {
     /// A view the application opens on a diagram; seen by callers through the engine's view
     /// interface.
     /// </summary>
-    internal class DiagramView : IProxied {
+    internal partial class DiagramView : IProxied {
         internal readonly PdObject Diagram;
         private PdProxy proxy;
 
@@ -141,20 +141,21 @@ namespace PdCommon {
         public object UserDataUnknown { get; set; }
 
         public void Close(uint mode) {
-            Diagram.views.Remove(this);
+            if (Diagram.views.Remove(this)) Diagram.App.OnViewClosed(this);
         }
 
-        public bool CanCastTo(Type type) { return type.Name == "_IView"; }
+        public bool CanCastTo(Type type) { return type.Name == "_IView" || CastsAsDiagram(type); }
 
         public bool TryInvokeByName(string member, object[] args, out object result) {
-            result = null;
-            return false;
+            return Forward(member, args, out result);
         }
     }
 
     internal partial class PdObject {
         internal readonly List<DiagramView> views = new List<DiagramView>();
         private readonly List<PdObject> selection = new List<PdObject>();
+        /// <summary>A workspace model node's model (not saved with the workspace: its file is).</summary>
+        internal PdObject linkedModel;
 
         #region views and selections
 
@@ -164,7 +165,9 @@ namespace PdCommon {
 
         public void OpenView() {
             if (!IsA("BaseDiagram")) throw new InvalidOperationException("Only a diagram opens in a view.");
-            views.Add(new DiagramView(this));
+            DiagramView view = new DiagramView(this);
+            views.Add(view);
+            App.OnViewOpened(view);
         }
 
         public void SelectObject(object Object) {
@@ -207,9 +210,8 @@ namespace PdCommon {
         internal PdObject LinkedModel {
             get {
                 if (!IsA("WorkspaceModel")) return null;
+                if (linkedModel != null && App.models.Contains(linkedModel)) return linkedModel;
                 object v;
-                PdObject model = values.TryGetValue("ModelObject", out v) ? v as PdObject : null;
-                if (model != null && App.models.Contains(model)) return model;
                 string file = values.TryGetValue("Filename", out v) ? v as string : null;
                 if (String.IsNullOrEmpty(file)) return null;
                 return App.models.Find(m => String.Equals(m.Str("Filename"), Path.GetFullPath(file), StringComparison.OrdinalIgnoreCase));

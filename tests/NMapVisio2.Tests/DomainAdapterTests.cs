@@ -17,6 +17,11 @@ namespace NMapVisio2.Tests
         {
             // the adapter looks for installed stencils (.vss) and cached ones (.vssx) in this folder
             Environment.SetEnvironmentVariable("VSSX_CACHE_PATH", Path.Combine(Data, "stencils"));
+            // the NMap cache (stencil caches, domain libraries) lives under the local application data folder:
+            // this run keeps its own, so its test-only stencils never stand in for a user's
+            string data = Path.Combine(Path.GetDirectoryName(Data), "data");
+            Directory.CreateDirectory(data);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
         }
 
         static IDomainAdapter CreateAdapter(params string[] stencils)

@@ -10,7 +10,7 @@ using PdCommon;
 using PdRQM;
 using Sybase.PowerDesigner.VisualStudio.Common;
 using Sybase.PowerDesigner.VisualStudio.UI;
-using Sybase.PowerDesigner.VisualStudio.Common.JobManager;
+using static Sybase.PowerDesigner.VisualStudio.Common.JobManager;
 
 namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI
 {

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.TeamFoundation.Client;
 using Microsoft.TeamFoundation.WorkItemTracking.Client;
-using Microsoft.TeamFoundation.WorkItemTracking.Common;
 
 namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
 {

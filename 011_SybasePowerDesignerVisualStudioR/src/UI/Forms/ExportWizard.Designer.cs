@@ -87,7 +87,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
             this.teamProjectPage.Controls.Add(this.comboBoxTeamProject);
             this.teamProjectPage.Controls.Add(this.labelTeamProject);
             this.teamProjectPage.Font = null;
-            this.teamProjectPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Interior;
+            this.teamProjectPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
             this.teamProjectPage.Name = "teamProjectPage";
             // 
             // groupBoxClassification
@@ -172,7 +172,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
             this.requirementsPage.Controls.Add(this.buttonReqSelectAll);
             this.requirementsPage.Controls.Add(this.treeViewRequirements);
             this.requirementsPage.Font = null;
-            this.requirementsPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Interior;
+            this.requirementsPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
             this.requirementsPage.Name = "requirementsPage";
             // 
             // checkBoxLeafsOnly
@@ -227,7 +227,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
             this.witMappingPage.Controls.Add(this.radioCreateWIT);
             this.witMappingPage.Controls.Add(this.radioReuseWIT);
             this.witMappingPage.Font = null;
-            this.witMappingPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Interior;
+            this.witMappingPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
             this.witMappingPage.Name = "witMappingPage";
             // 
             // gridPropertyFieldMap

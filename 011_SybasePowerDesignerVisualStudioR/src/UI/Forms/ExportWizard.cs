@@ -357,10 +357,10 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
                         "TeamFoundation.MRUAreaId", 3);
                     object value = fileObject.GetExtendedAttribute(
                         "TeamFoundation.MRUIterationId", 3);
-                    // The IDs are stored as text by wizard_OnFinish, where -1 means no area or
+                    // The IDs are stored as text by wizard_OnFinish and read back as integers; -1 means no area or
                     // iteration was chosen.
-                    defaultAreaId = Int32.Parse((String)result);
-                    defaultIterationId = Int32.Parse((String)value);
+                    defaultAreaId = Convert.ToInt32(result);
+                    defaultIterationId = Convert.ToInt32(value);
                 }
 
                 // Set up the area classification tree control
@@ -550,9 +550,9 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
                     String[] tokens = modelOptions.GetTitleColor(level).Split(' ');
                     // The title color is read as three space-separated decimal components packed
                     // into one integer. For example, "0 128 255" gives ((0 << 8) + 128) << 8 + 255
-                    // = 33023.
+                    // = 33023; the colour is made opaque, as the packed value has no alpha.
                     int argb = ((((((int.Parse(tokens[0]) << 8)) + int.Parse(tokens[1])) << 8)) + int.Parse(tokens[2]));
-                    mapLevelColor.Add(level, color = Color.FromArgb(argb));
+                    mapLevelColor.Add(level, color = Color.FromArgb(255, Color.FromArgb(argb)));
                 }
 
                 // If export leafs only is checked, we don't want to show any parent nodes
@@ -569,7 +569,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
                 }
 
                 // Add any sub-requirements
-                IList<Requirement> subRequirements = req.Requirements;
+                PdRQM.ObjectCol subRequirements = req.Requirements;
                 // The whole sub-requirement hierarchy is built recursively below this node.
                 foreach (Requirement subReq in subRequirements)
                     Nodes.Add(new RequirementNode(subReq, exportLeafsOnly));
@@ -2492,7 +2492,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
                 FileObjectClassKind,
                 "Team Project",
                 "ExportLeafsOnly",
-                ExtendedAttributeDataType.Logical);
+                ExtendedAttributeDataType.Bool);
             // The default of true matches the fallback in requirementsSelectionPage_OnActivate.
             eax.Value = "true";
 

@@ -156,7 +156,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms {
       this.teamProjectPage.Controls.Add(this.comboBoxTeamProject);
       this.teamProjectPage.Controls.Add(this.labelTeamProject);
       this.teamProjectPage.Font = null;
-      this.teamProjectPage.Kind = Common.Controls.WizardPage.PageKind.Interior;
+      this.teamProjectPage.Kind = Common.Controls.WizardPage.PageKind.Control;
       this.teamProjectPage.Name = "teamProjectPage";
       //
       // groupBoxClassification
@@ -241,7 +241,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms {
       this.workItemsPage.Controls.Add(this.buttonWISelectAll);
       this.workItemsPage.Controls.Add(this.treeViewWorkItems);
       this.workItemsPage.Font = null;
-      this.workItemsPage.Kind = Common.Controls.WizardPage.PageKind.Interior;
+      this.workItemsPage.Kind = Common.Controls.WizardPage.PageKind.Control;
       this.workItemsPage.Name = "workItemsPage";
       //
       // checkBoxTraceabilityLinks
@@ -294,7 +294,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms {
       this.witMappingPage.Controls.Add(this.labelWorkItemType);
       this.witMappingPage.Controls.Add(this.comboBoxWIT);
       this.witMappingPage.Font = null;
-      this.witMappingPage.Kind = Common.Controls.WizardPage.PageKind.Interior;
+      this.witMappingPage.Kind = Common.Controls.WizardPage.PageKind.Control;
       this.witMappingPage.Name = "witMappingPage";
       //
       // gridFieldPropertyMap
@@ -701,8 +701,8 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms {
             // preselected.
             object defaultArea = fo.GetExtendedAttribute("TeamFoundation.MRUAreaId", ExtendedAttributeLookupMode);
             object defaultIteration = fo.GetExtendedAttribute("TeamFoundation.MRUIterationId", ExtendedAttributeLookupMode);
-            defaultAreaId = int.Parse((string)defaultArea);
-            defaultIterationId = int.Parse((string)defaultIteration);
+            defaultAreaId = Convert.ToInt32(defaultArea);
+            defaultIterationId = Convert.ToInt32(defaultIteration);
           }
         }
 
@@ -1293,7 +1293,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms {
             "TeamFoundation",
             MetaClassKind_RequirementModel,
             "CreateTraceabilityLinks",
-            Common.Constants.PowerDesigner.ExtendedAttributeDataType.Boolean
+            Common.Constants.PowerDesigner.ExtendedAttributeDataType.Bool
           );
         defaultValue.Value = "true";
 

@@ -42,11 +42,13 @@ namespace Sybase.PowerDesigner.VisualStudio
         if (m_mapAdaptableTypeListOfAdapterType != null || m_mapAdaptableTypeIsInstanceOfListOfAdapterType != null)
         {
           Type adaptableType = adaptable.GetType();
+          // Objects the engine hands out through a runtime proxy are seen as COM objects are.
+          Boolean isComObject = adaptableType.IsCOMObject || System.Runtime.Remoting.RemotingServices.IsTransparentProxy(adaptable);
           List<Type> adaptableTypes = new List<Type>();
           // A COM object's runtime type does not expose the interfaces it implements through
           // BaseType. So every registered key is tested with IsInstanceOfType instead, and the
           // matches are then walked in list order.
-          if (adaptableType.IsCOMObject)
+          if (isComObject)
           {
             if (m_mapAdaptableTypeListOfAdapterType != null)
             {
@@ -145,7 +147,7 @@ namespace Sybase.PowerDesigner.VisualStudio
               }
               // Non-COM objects climb BaseType. COM objects advance through the sorted list, and
               // the loop ends when the list runs out.
-              if (adaptableType.IsCOMObject)
+              if (isComObject)
               {
                 tt = at.MoveNext() ? at.Current : null;
               }
@@ -186,7 +188,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                   break;
                 }
               }
-              if (adaptableType.IsCOMObject)
+              if (isComObject)
               {
                 tt = at.MoveNext() ? at.Current : null;
               }

@@ -276,7 +276,7 @@ namespace Sybase.PowerDesigner.VisualStudio
 			/// </summary>
 			public static ulong ActiveBits = 1;
 			public ulong AvailabilityBits;
-			protected int m_nInUseCount;
+			protected int m_nInUseCount = 1;
 
 			private static int InvisibleState = (int)(OLECMDF.OLECMDF_SUPPORTED | OLECMDF.OLECMDF_INVISIBLE);
 
@@ -590,6 +590,7 @@ namespace Sybase.PowerDesigner.VisualStudio
 					foreach (OleMenuCommand item in m_listItems)
 					{
 						cs.RemoveCommand(item);
+						IdentifiedCmd.MapCmds.Remove(item.CommandID);
 					}
 					m_listItems.Clear();
 					m_cmdListItemStart = null;

@@ -20,7 +20,6 @@ using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.TextManager.Interop;
 
 using Sybase.PowerDesigner.VisualStudio.Common;
-using PdWSP = PdWSP;
 
 namespace Sybase.PowerDesigner.VisualStudio
 {

@@ -160,7 +160,7 @@ namespace Sybase.PowerDesigner.VisualStudio
          /// The attribute constructor.
          /// </summary>
          /// <param name="types">The array of types on which this adapter can be build.</param>
-         public AdaptsToAttribute(Type[] types)
+         public AdaptsToAttribute(params Type[] types)
          {
             m_Types = types;
 
@@ -187,7 +187,9 @@ namespace Sybase.PowerDesigner.VisualStudio
             {
                // if this type corresponds to the adaptable we return the rank.
                // if a type can be specialized (Adaptable.AdaptableTypeSpecializationAttribute), the specialization is used instead
-               if (AdaptsToAttributeHelper.GetSpecializedAdaptableType(m_Types[rank]).IsInstanceOfType( adaptable))
+               MethodInfo isInstanceOf;
+               if (AdaptsToAttributeHelper.GetSpecializedAdaptableType(m_Types[rank], out isInstanceOf).IsInstanceOfType( adaptable)
+                   && (isInstanceOf == null || (bool)isInstanceOf.Invoke(null, new object[] { adaptable })))
                {
                   // The first matching rank wins, so when two declared types both accept an
                   // object, the lower rank is chosen.

@@ -258,7 +258,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 iStatus = 4;
 
                 // cause wake-up of singleton ui managers
-                DocViewManager oDocMgr = DocViewManager.ExistingModelExplorer;
+                IVsWindowFrame oDocMgr = DocViewManager.ExistingModelExplorer;
                 // Reads these two properties only for their side effect of creating the singleton
                 // tool-window managers. The assigned values are not used.
                 oDocMgr = DocViewManager.ExistingResultList;
@@ -303,6 +303,9 @@ namespace Sybase.PowerDesigner.VisualStudio
                     {
                         try { StopAppServer(); }
                         catch { }
+                        // StopAppServer also clears Instance; the package stays loaded, and the
+                        // undo steps below and later plug attempts reach it through Instance.
+                        m_oThis = this;
                     }
 
                     if (iStatus >= 2)
@@ -1173,7 +1176,7 @@ CommandManager.MenuCmd.Unregister(menuCommandService, @"2546:{9D5BD2C3-E853-11D2
 CommandManager.MenuCmd.Unregister(menuCommandService, @"2605:{9D5BD2C2-E853-11D2-B696-0008C7EA924D}", CtxtBits.Always);
 CommandManager.MenuCmd.Unregister(menuCommandService, @"2606:{9D5BD2C2-E853-11D2-B696-0008C7EA924D}", CtxtBits.Always);
 CommandManager.MenuCmd.Unregister(menuCommandService, @"3412:{9D5BD2C3-E853-11D2-B696-0008C7EA924D}", CtxtBits.Always);
-CommandManager.MenuCmd.Unregister(menuCommandService, @"3413:{9D5BD2C3-E853-11D2-B696-0008C7EA924D}", CtxtBits.Any);
+CommandManager.MenuCmd.Unregister(menuCommandService, @"3413:{9D5BD2C3-E853-11D2-B696-0008C7EA924D}", CtxtBits.Always);
 CommandManager.MenuCmd.Unregister(menuCommandService, @"1131:{C86350E2-0A64-4B2C-88A8-70B14CBED6A9}", CtxtBits.Always);
 CommandManager.MenuCmd.Unregister(menuCommandService, @"1132:{C86350E2-0A64-4B2C-88A8-70B14CBED6A9}", CtxtBits.Always);
 CommandManager.MenuCmd.Unregister(menuCommandService, @"1291:{C86350E2-0A64-4B2C-88A8-70B14CBED6A9}", CtxtBits.Always);

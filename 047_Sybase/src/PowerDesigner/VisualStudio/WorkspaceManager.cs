@@ -2629,7 +2629,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 {
                     // Project and solution files are told apart from ordinary documents by this
                     // flag.
-                    if ((grfRDTFlags & (uint) Microsoft.VisualStudio.Shell.Interop.__VSRDTFLAGS.RDT_ProjSlnDocument) == (uint) Microsoft.VisualStudio.Shell.Interop.__VSRDTFLAGS.RDT_ProjSlnDocument)
+                    if ((grfRDTFlags & (uint) Microsoft.VisualStudio.Shell.Interop._VSRDTFLAGS.RDT_ProjSlnDocument) == (uint) Microsoft.VisualStudio.Shell.Interop._VSRDTFLAGS.RDT_ProjSlnDocument)
                     {
                         // a project or solution file was saved
                         if (hierarchy != null)
@@ -5836,7 +5836,7 @@ namespace Sybase.PowerDesigner.VisualStudio
 							if(rdt != null)
 							{
 								// Finds the document under an edit lock.
-								uint lockType = (uint) Microsoft.VisualStudio.Shell.Interop.__VSRDTFLAGS.RDT_EditLock;
+								uint lockType = (uint) Microsoft.VisualStudio.Shell.Interop._VSRDTFLAGS.RDT_EditLock;
 								// Without a project, the plain lock is used.
 								if (ParentProject != null)
 								{
@@ -5844,7 +5844,7 @@ namespace Sybase.PowerDesigner.VisualStudio
 									if(WorkspaceManager.IsMiscellaneousProject(ParentProject))
 									{
 										// Adds the placeholder flag.
-										lockType |= (uint) Microsoft.VisualStudio.Shell.Interop.__VSRDTFLAGS.RDT_PlaceHolderDoc;
+										lockType |= (uint) Microsoft.VisualStudio.Shell.Interop._VSRDTFLAGS.RDT_PlaceHolderDoc;
 									}
 								}
 

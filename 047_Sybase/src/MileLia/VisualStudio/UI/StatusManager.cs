@@ -10,9 +10,9 @@ using PdStatusBarPaneStyles = PdPlugout.StatusBarPaneStyles;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 
-namespace Sybase.MileLia.VisualStudio.UI {
+namespace Sybase.PowerDesigner.VisualStudio.UI {
     /// <summary>
-    /// Sybase.MileLia.VisualStudio.UI.StatusManager:
+    /// Sybase.PowerDesigner.VisualStudio.UI.StatusManager:
     /// Warp MainFrame Statusbar for MileLia. Namely, we deal with both light version
     /// which is already embedded into Visual Studio MainStatusbar, and rich version
     /// that shows animation. 
@@ -38,7 +38,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
             // Status Bar
             statusBar = (IVsStatusbar)Package.GetGlobalService(typeof(SVsStatusbar));
             // Animation
-            progressAnimBmpReverse = Sybase.MileLia.VisualStudio.Resources.BuiltInResourcesUS.ProgressingAnimation;
+            progressAnimBmpReverse = Sybase.PowerDesigner.VisualStudio.Resources.BuiltInResourcesUS.ProgressingAnimation;
             // The bitmap handle is created once here and used for the Reverse animation. It is
             // never released in this class, only cleared in OnStop.
             progressAnimBmpReverseHandle = (progressAnimBmpReverse != null) ? progressAnimBmpReverse.GetHbitmap() : IntPtr.Zero;
@@ -172,7 +172,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
 
         #region PUBLIC INTERFACE
         public void SetPaneText(int index, string text, bool update) {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {
@@ -220,7 +220,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public int PaneCount {
             get {
-                if (!MileLiaPackage.Instance.Connected) {
+                if (!PowerDesignerPackage.Instance.Connected) {
                     return 0;
                 }
                 int count = 0;
@@ -232,7 +232,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
             }
         }
         public void SetPaneStyle(int index, PdStatusBarPaneStyles style) {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {
@@ -246,7 +246,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
             // IGNORE
         }
         public void EndProgress() {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {
@@ -266,12 +266,12 @@ namespace Sybase.MileLia.VisualStudio.UI {
         public bool Canceled {
             get {
                 // Both branches return false, so cancellation is never reported.
-                return !MileLiaPackage.Instance.Connected ?
+                return !PowerDesignerPackage.Instance.Connected ?
                     false : false;
             }
         }
         public void StartProgress(bool canBeCanceled) {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {
@@ -284,7 +284,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
             }
         }
         public void SetText(string text) {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {
@@ -297,7 +297,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
             }
         }
         public void SetText2(string text) {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {
@@ -307,7 +307,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
             }
         }
         public void SetStatus(int low, int high, int pos, string text, string text2, uint barcolor, uint backcolor) {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {
@@ -346,7 +346,7 @@ namespace Sybase.MileLia.VisualStudio.UI {
             }
         }
         public void SetPos(int pos) {
-            if (!MileLiaPackage.Instance.Connected) {
+            if (!PowerDesignerPackage.Instance.Connected) {
                 return;
             }
             try {

@@ -1,4 +1,5 @@
 using System;
+using Microsoft.VisualStudio;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;

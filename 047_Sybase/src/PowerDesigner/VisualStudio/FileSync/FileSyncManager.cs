@@ -10,7 +10,6 @@ using Microsoft.VisualStudio.VSHelp;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
-using Microsoft.Build.BuildEngine;
 using Microsoft.Win32;
 using System.Xml;
 using Sybase.PowerDesigner.VisualStudio.Common;
@@ -1452,7 +1451,7 @@ namespace Sybase.PowerDesigner.VisualStudio.FileSync
       {
         if (queue == null || queue.Count == 0)
           return;
-        using (StatusManager.Context context = new StatusManager.Context(StatusManager.AnimationKind.Sync))
+        using (StatusManager.Context context = new StatusManager.Context(StatusManager.AnimationKind.Synch))
         {
           bool lastInvoked = false;
           lastInvokationForCurrentRound = queue.Last.Value;

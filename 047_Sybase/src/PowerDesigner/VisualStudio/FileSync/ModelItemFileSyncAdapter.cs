@@ -11,7 +11,7 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell.Interop;
 using System.IO;
 using System.ComponentModel;
-using Sybase.PowerDesigner.VisualStudio.Common.Helpers;
+using static Sybase.PowerDesigner.VisualStudio.Common.Helpers;
 using System.Reflection;
 using SWC=System.Windows.Forms;
 namespace Sybase.PowerDesigner.VisualStudio.FileSync
@@ -357,7 +357,7 @@ namespace Sybase.PowerDesigner.VisualStudio.FileSync
 
         internal void ApplySettings(bool setSyncedFileTypes)
         {
-            using (StatusManager.Context context = new StatusManager.Context(StatusManager.AnimationKind.FileSync))
+            using (StatusManager.Context context = new StatusManager.Context(StatusManager.AnimationKind.Synch))
             {
                 // set synced file types
                 if (setSyncedFileTypes)

@@ -44,7 +44,7 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
         /// <param name="ContextParams">Non-UI parameters that are passed in by the Visual Studio development environment.</param>
         /// <param name="CustomParams">UI parameters that are passed in by the Visual Studio development environment.</param>
         /// <param name="retval">Values that are returned to the wizard from the Visual Studio development environment.</param>
-        public void Execute(object Application, int hwndOwner,
+        public void Execute(object Application, IntPtr hwndOwner,
             ref object[] ContextParams, ref object[] CustomParams,
             ref EnvDTE.wizardResult retval)
         {

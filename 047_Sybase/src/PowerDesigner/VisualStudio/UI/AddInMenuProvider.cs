@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Sybase.PowerDesigner.VisualStudio.Common;
 
-using PdPlugout = global::PdPlugout;
-using PdCommon	= global::PdCommon;
-using PdWSP 	= global::PdWSP;
 
 namespace Sybase.PowerDesigner.VisualStudio.UI
 {

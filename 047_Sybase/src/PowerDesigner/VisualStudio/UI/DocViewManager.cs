@@ -12,7 +12,6 @@ using PdCommon;
 using PdPlugout;
 using stdole;
 using Sybase.PowerDesigner.VisualStudio.Common;
-using Sybase.PowerDesigner.VisualStudio.UI.ToolWindows.ModelExplorer;
 
 namespace Sybase.PowerDesigner.VisualStudio.UI
 {

@@ -228,7 +228,7 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
             axHost.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             try
             {
-                this.Controls.Add(axHost);
+                this.Controls.Add(ViewHost.Hosted(viewActiveX, axHost));
             }
             catch 
             { 

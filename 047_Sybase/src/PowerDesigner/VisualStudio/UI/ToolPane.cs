@@ -308,7 +308,7 @@ namespace Sybase.PowerDesigner.VisualStudio.UI {
                     axHostControl.Location = new System.Drawing.Point(0, 0);
                     axHostControl.Size = this.ClientSize;
                     axHostControl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right)));
-                    this.Controls.Add(axHostControl);
+                    this.Controls.Add(ViewHost.Hosted(axHostControl.viewActiveX, axHostControl));
                     this.ResumeLayout(false);
                     axHostControl.EndInit();
                     this.PerformLayout();

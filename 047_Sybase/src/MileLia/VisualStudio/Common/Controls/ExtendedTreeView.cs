@@ -1,10 +1,10 @@
-namespace Sybase.MileLia.VisualStudio.Common.Controls
+namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
 {
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.Windows.Forms;
-    using Sybase.MileLia.VisualStudio.Helpers;
+    using Sybase.PowerDesigner.VisualStudio.Common;
 
     /// <summary>
     /// Tree view with tri-state check boxes drawn as state images. Every node must be a

@@ -1,10 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Sybase.MileLia.VisualStudio.Helpers;
-using Constants = Sybase.MileLia.VisualStudio.Helpers.Constants;
+using Sybase.PowerDesigner.VisualStudio.Common;
+using Constants = Sybase.PowerDesigner.VisualStudio.Common.Constants;
 
-namespace Sybase.MileLia.VisualStudio.Common.Controls
+namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
 {
 	public class TreeViewCombo : UserControl
 	{
@@ -190,7 +190,7 @@ namespace Sybase.MileLia.VisualStudio.Common.Controls
 			hittest.pt = e.Location;
 			// The tree is asked for a native hit test so that only a click on an item's label
 			// confirms the pick; clicks on the expand glyph or icon leave the list open.
-			Win32.SendMessage(treeView.Handle, Constants.Win32.TreeViewMessages.TVM_HITTEST, 0, ref hittest);
+			Helpers.Win32.SendMessage(treeView.Handle, Constants.Win32.TreeViewMessages.TVM_HITTEST, 0, ref hittest);
 			if ((hittest.flags & Constants.Win32.TVHITTESTINFOFLAGS.OnItemLabel) == Constants.Win32.TVHITTESTINFOFLAGS.OnItemLabel)
 			{
 				TreeView_Toggle(sender, null);

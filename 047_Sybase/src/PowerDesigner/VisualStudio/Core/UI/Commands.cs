@@ -20,6 +20,9 @@ namespace Sybase.PowerDesigner.VisualStudio.Core.UI {
     /// both down, so a start must be matched by a stop before the next start.
     /// </summary>
     public sealed class Commands : Manager<Commands> {
+        /// <summary>Category of the model commands that open or create models in a project (see CommandManager).</summary>
+        public const string SOLANDPROJ = "SolAndProj";
+
 
         private Sybase.PowerDesigner.VisualStudio.UI.AddInMenuProvider.AbstractCommand findInSolutionExplorerCommand;
         private OleMenuCommand findInModelExplorerCommand;

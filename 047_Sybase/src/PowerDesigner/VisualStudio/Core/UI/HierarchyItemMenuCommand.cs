@@ -10,7 +10,6 @@ using System.Resources;
 using Microsoft.VisualStudio.VSHelp;
 using Microsoft.VisualStudio.Shell;
 using EnvDTE;
-using PdWSP = global::PdWSP;
 using System.Xml.XPath;
 using Sybase.PowerDesigner.VisualStudio.FileSync;
 using Sybase.PowerDesigner.VisualStudio.Core.UI;

@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
-using PdWSP = global::PdWSP;
 
-using PdCommon = global::PdCommon;
 using Sybase.PowerDesigner.VisualStudio.UI;
 using Sybase.PowerDesigner.VisualStudio.Core.UI;
 using Sybase.PowerDesigner.VisualStudio.Resources;

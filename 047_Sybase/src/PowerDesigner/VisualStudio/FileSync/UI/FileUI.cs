@@ -6,8 +6,6 @@ using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.Shell;
 
-using PdPlugout = global::PdPlugout;
-using PdCommon = global::PdCommon;
 using Sybase.PowerDesigner.VisualStudio.Core.UI;
 using Sybase.PowerDesigner.VisualStudio.Resources;
 

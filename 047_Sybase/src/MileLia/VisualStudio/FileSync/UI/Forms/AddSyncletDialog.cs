@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.Shell.Interop;
-using Sybase.MileLia.VisualStudio.Extensibility.FileSync;
+using Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync;
 
-namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
+namespace Sybase.PowerDesigner.VisualStudio.FileSync.UI.Forms
 {
 	/// <summary>
 	/// Lists the synclet types found in chosen assemblies as an assembly &gt; namespace &gt; type
@@ -53,7 +53,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
 			}
 			if (!string.IsNullOrEmpty(text))
 			{
-				this.Text = string.Format(Sybase.MileLia.VisualStudio.Resources.BuiltInResourcesUS.Dialog_AddSynclet_Title, text);
+				this.Text = string.Format(Sybase.PowerDesigner.VisualStudio.Resources.BuiltInResourcesUS.Dialog_AddSynclet_Title, text);
 			}
 			this.Load += new System.EventHandler(this.AddSyncletDialog_Load);
 			buttonOk.Click += new System.EventHandler(this.buttonOk_Click);
@@ -105,7 +105,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
 					// the tree at all.
 					if (ex.LoaderExceptions != null && ex.LoaderExceptions.Length > 0)
 					{
-						MileLiaPackage.Instance.ShowMessageBox(string.Format(ex.LoaderExceptions[0].Message, new object[0]), string.Empty, OLEMSGICON.OLEMSGICON_CRITICAL, OLEMSGBUTTON.OLEMSGBUTTON_OK, OLEMSGDEFBUTTON.OLEMSGDEFBUTTON_FIRST);
+						PowerDesignerPackage.Instance.ShowMessageBox(string.Format(ex.LoaderExceptions[0].Message, new object[0]), string.Empty, OLEMSGICON.OLEMSGICON_CRITICAL, OLEMSGBUTTON.OLEMSGBUTTON_OK, OLEMSGDEFBUTTON.OLEMSGDEFBUTTON_FIRST);
 					}
 					types = null;
 				}
@@ -192,15 +192,15 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
 		{
 			this.CenterToParent();
 			this.treeViewSynclets.ImageList = new System.Windows.Forms.ImageList();
-			this.treeViewSynclets.ImageList.Images.Add(Sybase.MileLia.VisualStudio.Resources.BuiltInResourcesUS.Assembly);
+			this.treeViewSynclets.ImageList.Images.Add(Sybase.PowerDesigner.VisualStudio.Resources.BuiltInResourcesUS.Assembly);
 			// Each index is Count - 1 right after its Add, so the four icons get indexes 0 to 3 in
 			// add order. This must run before AddAssemblyFile, because nodes read these indexes.
 			this.assemblyImageIndex = this.treeViewSynclets.ImageList.Images.Count - 1;
-			this.treeViewSynclets.ImageList.Images.Add(Sybase.MileLia.VisualStudio.Resources.BuiltInResourcesUS.Namespace);
+			this.treeViewSynclets.ImageList.Images.Add(Sybase.PowerDesigner.VisualStudio.Resources.BuiltInResourcesUS.Namespace);
 			this.namespaceImageIndex = this.treeViewSynclets.ImageList.Images.Count - 1;
-			this.treeViewSynclets.ImageList.Images.Add(Sybase.MileLia.VisualStudio.Resources.BuiltInResourcesUS.Transformlet);
+			this.treeViewSynclets.ImageList.Images.Add(Sybase.PowerDesigner.VisualStudio.Resources.BuiltInResourcesUS.Transformlet);
 			this.transformletImageIndex = this.treeViewSynclets.ImageList.Images.Count - 1;
-			this.treeViewSynclets.ImageList.Images.Add(Sybase.MileLia.VisualStudio.Resources.BuiltInResourcesUS.Mergelet);
+			this.treeViewSynclets.ImageList.Images.Add(Sybase.PowerDesigner.VisualStudio.Resources.BuiltInResourcesUS.Mergelet);
 			this.mergeletImageIndex = this.treeViewSynclets.ImageList.Images.Count - 1;
 			this.buttonOk.Enabled = false;
 			foreach (string current in this.assemblyFiles)

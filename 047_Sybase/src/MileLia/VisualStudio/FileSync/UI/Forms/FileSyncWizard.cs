@@ -1,8 +1,8 @@
-using Sybase.MileLia.VisualStudio.Common;
-using Sybase.MileLia.VisualStudio.Common.Controls;
+using Sybase.PowerDesigner.VisualStudio.Common;
+using Sybase.PowerDesigner.VisualStudio.Common.Controls;
 using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio;
-using Sybase.MileLia.VisualStudio.Common.Win32;
+using static Sybase.PowerDesigner.VisualStudio.Common.Win32;
 using System;
 using System.Collections.Generic;
 
@@ -13,7 +13,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 
-namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
+namespace Sybase.PowerDesigner.VisualStudio.FileSync.UI.Forms
 {
     public class FileSyncWizard : Form
     {
@@ -149,7 +149,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
                                                                 ModelItemFileSyncAdapter.GeneratedFileType fileType = (ModelItemFileSyncAdapter.GeneratedFileType)node.Tag;
                                                                 // Target-name nodes carry no Tag and are skipped. An
                                                                 // unchecked type is set to Unset.
-                                                                fileType.SynchronizationMode = (node.Checked ? ModelItemFileSyncAdapter.FileType.SyncMode.Auto : ModelItemFileSyncAdapter.FileType.SyncMode.Unset);
+                                                                fileType.SynchronizationMode = (node.Checked ? ModelItemFileSyncAdapter.FileType.SyncMode.Auto : ModelItemFileSyncAdapter.FileType.SyncMode.None);
 
                                                                 // Update synclet references and auto-purge for concerned file types
                                                                 if (this.mapFileTypeDetailsDialog != null)
@@ -175,7 +175,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
                     foreach (TreeNode node in this.treeViewRevFileTypes.Nodes)
                     {
                         ModelItemFileSyncAdapter.ReversedFileType fileType = (ModelItemFileSyncAdapter.ReversedFileType)node.Tag;
-                        fileType.SynchronizationMode = (node.Checked ? ModelItemFileSyncAdapter.FileType.SyncMode.Auto : ModelItemFileSyncAdapter.FileType.SyncMode.Unset);
+                        fileType.SynchronizationMode = (node.Checked ? ModelItemFileSyncAdapter.FileType.SyncMode.Auto : ModelItemFileSyncAdapter.FileType.SyncMode.None);
                     }
                 }
 
@@ -256,11 +256,11 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
             {
                 // The transparent color is an application-wide setting, so it is restored in
                 // finally even if reading an icon throws.
-                UInt32 transparentColor = MileLiaPackage.Instance.App.PicturesTransparentColor;
+                UInt32 transparentColor = PowerDesignerPackage.Instance.App.PicturesTransparentColor;
                 try
                 {
                     // Use transparent color to have transparency in icons
-                    MileLiaPackage.Instance.App.PicturesTransparentColor = unchecked((UInt32)(-1));
+                    PowerDesignerPackage.Instance.App.PicturesTransparentColor = unchecked((UInt32)(-1));
 
                     System.Collections.Generic.IDictionary<string, ExtendedTreeView.CheckTreeNode> mapTargetNames = new Dictionary<string, ExtendedTreeView.CheckTreeNode>();
 
@@ -293,8 +293,8 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
                             SHFILEINFO shellFileInfo = new SHFILEINFO();
                             // With SHGFI_USEFILEATTRIBUTES the shell resolves the icon from the
                             // extension alone, so no file with that extension needs to exist.
-                            Helpers.Win32.SHGetFileInfo(fileExtension, (uint)FILE_ATTRIBUTE.FILE_ATTRIBUTE_NORMAL,
-                                ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(SHGFI.SHGFI_ICON | SHGFI.SHGFI_SMALLICON | SHGFI.SHGFI_USEFILEATTRIBUTES));
+                            Helpers.Win32.SHGetFileInfo(fileExtension, (uint)Common.Constants.Win32.FILEATTRIBUTEFLAGS.NORMAL,
+                                ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(Common.Constants.Win32.SHGFIFLAGS.ICON | Common.Constants.Win32.SHGFIFLAGS.SMALLICON | Common.Constants.Win32.SHGFIFLAGS.USEFILEATTRIBUTES));
 
                             // Add system icons to file image list
                             System.Drawing.Icon shellFileIcon = System.Drawing.Icon.FromHandle(shellFileInfo.hIcon);
@@ -385,7 +385,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
                 }
                 finally
                 {
-                    MileLiaPackage.Instance.App.PicturesTransparentColor = transparentColor;
+                    PowerDesignerPackage.Instance.App.PicturesTransparentColor = transparentColor;
                 }
 
                 // Simulate update of panel with description and buttons
@@ -511,7 +511,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
                     {
                         // Retrieve system file icon for the file extension
                         SHFILEINFO shellFileInfo = new SHFILEINFO();
-                        Helpers.Win32.SHGetFileInfo(fileExtension, (uint)FILE_ATTRIBUTE.FILE_ATTRIBUTE_NORMAL, ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(SHGFI.SHGFI_ICON | SHGFI.SHGFI_SMALLICON | SHGFI.SHGFI_USEFILEATTRIBUTES));
+                        Helpers.Win32.SHGetFileInfo(fileExtension, (uint)Common.Constants.Win32.FILEATTRIBUTEFLAGS.NORMAL, ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(Common.Constants.Win32.SHGFIFLAGS.ICON | Common.Constants.Win32.SHGFIFLAGS.SMALLICON | Common.Constants.Win32.SHGFIFLAGS.USEFILEATTRIBUTES));
 
                         System.Drawing.Icon shellFileIcon = System.Drawing.Icon.FromHandle(shellFileInfo.hIcon);                        
                         this.treeViewRevFileTypes.ImageList.Images.Add(fileExtension, (System.Drawing.Icon)shellFileIcon.Clone());
@@ -724,7 +724,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
             {
                 // The question is asked once for all conflicts. Yes resolves each conflict as an
                 // overwrite, while No leaves them in Error before the roots are checked.
-                int messageBoxResult = MileLiaPackage.Instance.ShowMessageBox(Resources.BuiltInResourcesUS.Message_ResolveFileConflicts_Text,
+                int messageBoxResult = PowerDesignerPackage.Instance.ShowMessageBox(Resources.BuiltInResourcesUS.Message_ResolveFileConflicts_Text,
                                                                                     string.Empty,
                                                                                     OLEMSGICON.OLEMSGICON_QUERY,
                                                                                     OLEMSGBUTTON.OLEMSGBUTTON_YESNO,
@@ -817,8 +817,8 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
             WorkspaceManager.TraverseHierarchyItems(
                 rootFolderHierarchy,
                 this.filesPageRootFolderItemId,
-                (WorkspaceManager.TraversalOptions.Recursive |
-                    (rootFolderHierarchy is IVsSolution ? WorkspaceManager.TraversalOptions.ExpandProjects : 0)),
+                (WorkspaceManager.TraversalOptions.None |
+                    (rootFolderHierarchy is IVsSolution ? WorkspaceManager.TraversalOptions.NestedHierarchies : 0)),
                 ((WorkspaceManager.HierarchyItemVisitor)
                 delegate(IVsHierarchy hierarchy,
                          UInt32 itemid)
@@ -1270,8 +1270,8 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
                     SHFILEINFO shellFileInfo = new SHFILEINFO();
                     // With SHGFI_USEFILEATTRIBUTES and the directory attribute, the shell returns
                     // the folder icon without a real path.
-                    Helpers.Win32.SHGetFileInfo(String.Empty, (uint)FILE_ATTRIBUTE.FILE_ATTRIBUTE_DIRECTORY,
-                        ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(SHGFI.SHGFI_ICON | SHGFI.SHGFI_SMALLICON | SHGFI.SHGFI_USEFILEATTRIBUTES));
+                    Helpers.Win32.SHGetFileInfo(String.Empty, (uint)Common.Constants.Win32.FILEATTRIBUTEFLAGS.DIRECTORY,
+                        ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(Common.Constants.Win32.SHGFIFLAGS.ICON | Common.Constants.Win32.SHGFIFLAGS.SMALLICON | Common.Constants.Win32.SHGFIFLAGS.USEFILEATTRIBUTES));
 
                     // Add image to image list
                     treeView.ImageList.Images.Add("\\", System.Drawing.Icon.FromHandle(shellFileInfo.hIcon));
@@ -1474,7 +1474,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
                 {
                     // Retrieve system file icon for the file extension
                     SHFILEINFO shellFileInfo = new SHFILEINFO();
-                    Helpers.Win32.SHGetFileInfo(fileExtension, (uint)FILE_ATTRIBUTE.FILE_ATTRIBUTE_NORMAL, ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(SHGFI.SHGFI_ICON | SHGFI.SHGFI_SMALLICON | SHGFI.SHGFI_USEFILEATTRIBUTES));
+                    Helpers.Win32.SHGetFileInfo(fileExtension, (uint)Common.Constants.Win32.FILEATTRIBUTEFLAGS.NORMAL, ref shellFileInfo, (uint)Marshal.SizeOf(shellFileInfo), (uint)(Common.Constants.Win32.SHGFIFLAGS.ICON | Common.Constants.Win32.SHGFIFLAGS.SMALLICON | Common.Constants.Win32.SHGFIFLAGS.USEFILEATTRIBUTES));
 
                     treeView.ImageList.Images.Add(fileExtension, System.Drawing.Icon.FromHandle(shellFileInfo.hIcon));
                     imageIndex = treeView.ImageList.Images.IndexOfKey(fileExtension);
@@ -1571,20 +1571,20 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(FileSyncWizard));
-            this.wizard = new Sybase.MileLia.VisualStudio.Common.Controls.Wizard();
-            this.generationPage = new Sybase.MileLia.VisualStudio.Common.Controls.WizardPage();
+            this.wizard = new Sybase.PowerDesigner.VisualStudio.Common.Controls.Wizard();
+            this.generationPage = new Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage();
             this.buttonGenDeselectAll = new System.Windows.Forms.Button();
             this.buttonGenSelectAll = new System.Windows.Forms.Button();
             this.treeViewGenFileTypes = new Common.Controls.ExtendedTreeView();
             this.textBoxGenDescription = new System.Windows.Forms.TextBox();
             this.buttonGenDetails = new System.Windows.Forms.Button();
-            this.filesPage = new Sybase.MileLia.VisualStudio.Common.Controls.WizardPage();
+            this.filesPage = new Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage();
             this.buttonFilesDeselectAll = new System.Windows.Forms.Button();
             this.buttonFilesSelectAll = new System.Windows.Forms.Button();
             this.treeViewComboRootFolder = new Common.Controls.TreeViewCombo();
             this.label1 = new System.Windows.Forms.Label();
             this.treeViewFiles = new Common.Controls.ExtendedTreeView();
-            this.reversePage = new Sybase.MileLia.VisualStudio.Common.Controls.WizardPage();
+            this.reversePage = new Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage();
             this.buttonRevRemove = new System.Windows.Forms.Button();
             this.buttonRevAdd = new System.Windows.Forms.Button();
             this.buttonRevDown = new System.Windows.Forms.Button();
@@ -1629,7 +1629,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
             this.generationPage.Controls.Add(this.textBoxGenDescription);
             this.generationPage.Controls.Add(this.buttonGenDetails);
             this.generationPage.Font = null;
-            this.generationPage.Kind = Sybase.MileLia.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
+            this.generationPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
             this.generationPage.Name = "generationPage";
             // 
             // buttonGenDeselectAll
@@ -1698,7 +1698,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
             this.filesPage.Controls.Add(this.label1);
             this.filesPage.Controls.Add(this.treeViewFiles);
             this.filesPage.Font = null;
-            this.filesPage.Kind = Sybase.MileLia.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
+            this.filesPage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
             this.filesPage.Name = "filesPage";
             // 
             // buttonFilesDeselectAll
@@ -1764,7 +1764,7 @@ namespace Sybase.MileLia.VisualStudio.FileSync.UI.Forms
             this.reversePage.Controls.Add(this.textBoxRevDescription);
             this.reversePage.Controls.Add(this.buttonRevDetails);
             this.reversePage.Font = null;
-            this.reversePage.Kind = Sybase.MileLia.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
+            this.reversePage.Kind = Sybase.PowerDesigner.VisualStudio.Common.Controls.WizardPage.PageKind.Control;
             this.reversePage.Name = "reversePage";
             // 
             // buttonRevRemove

@@ -1,0 +1,36 @@
+// Stands in for the part of Visual Studio that shows documents and tool windows: adds to a host's
+// service table the UI shell (windows, Properties window), the running document table, document
+// opening, the selection monitor, the solution and project-document tracking, the task scheduler,
+// query-edit/query-save and file-change notifications.
+using Microsoft.VisualStudio.Shell.Interop;
+
+namespace VisualStudioHost
+{
+    public sealed class DocumentServices
+    {
+        public readonly UIShell UIShell;
+        public readonly RunningDocumentTable Documents = new RunningDocumentTable();
+        public readonly OpenDocument OpenDocument;
+        public readonly MonitorSelection Selection = new MonitorSelection();
+        public readonly Solution Solution = new Solution();
+        public readonly TrackProjectDocuments ProjectDocuments = new TrackProjectDocuments();
+        public readonly QueryEditQuerySave QueryEditQuerySave = new QueryEditQuerySave();
+        public readonly FileChange FileChange = new FileChange();
+
+        public DocumentServices(Host host)
+        {
+            UIShell = new UIShell(host.Services) { Documents = Documents };
+            OpenDocument = new OpenDocument(host.Editors, Documents, UIShell);
+            host.Services.Add(typeof(SVsUIShell), UIShell);
+            host.Services.Add(typeof(SVsRunningDocumentTable), Documents);
+            host.Services.Add(typeof(SVsUIShellOpenDocument), OpenDocument);
+            host.Services.Add(typeof(SVsShellMonitorSelection), Selection);
+            host.Services.Add(typeof(SVsSolution), Solution);
+            host.Services.Add(typeof(SVsTrackProjectDocuments), ProjectDocuments);
+            host.Services.Add(typeof(SVsQueryEditQuerySave), QueryEditQuerySave);
+            host.Services.Add(typeof(SVsFileChangeEx), FileChange);
+            host.Services.Add(typeof(STrackSelection), UIShell.Properties);
+            host.Services.Add(typeof(SVsTaskSchedulerService), new TaskScheduler());
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using Microsoft.VisualStudio;
+using Microsoft.VisualStudio.OLE.Interop;
+using PdPlugout;
+using Sybase.PowerDesigner.VisualStudio.UI;
+using VisualStudioHost;
+using Xunit;
+
+namespace VsCommands.Tests
+{
+    public class CommandTests : IClassFixture<ConnectedPackage>
+    {
+        // the engine's "Basics" command set: Visual Studio command (set, id) is the engine's "id:{set}"
+        static readonly Guid Basics = new Guid("9d5bd2c2-e853-11d2-b696-0008c7ea924d");
+        const string EditRunScript = "2605:{9D5BD2C2-E853-11D2-B696-0008C7EA924D}";
+        const string CustomizeCommands = "2606:{9D5BD2C2-E853-11D2-B696-0008C7EA924D}";
+
+        private readonly ConnectedPackage vs;
+
+        public CommandTests(ConnectedPackage vs)
+        {
+            this.vs = vs;
+        }
+
+        private OLECMDF QueryStatus(Guid group, uint id)
+        {
+            OLECMD[] cmd = { new OLECMD { cmdID = id } };
+            ErrorHandler.ThrowOnFailure(((IOleCommandTarget)vs.Package).QueryStatus(ref group, 1, cmd, IntPtr.Zero));
+            return (OLECMDF)cmd[0].cmdf;
+        }
+
+        [Fact]
+        public void VisualStudioCommandRunsTheEngineCommandAndShowsItsState()
+        {
+            vs.Engine.Layout.SetCommand(EditRunScript, "Edit/Run Script...", CommandStatus.CMDSTAT_AVAILABLE | CommandStatus.CMDSTAT_ENABLED);
+            vs.Engine.Layout.SetCommand(CustomizeCommands, "Customize Commands...", CommandStatus.CMDSTAT_AVAILABLE);
+
+            Assert.Equal(OLECMDF.OLECMDF_SUPPORTED | OLECMDF.OLECMDF_ENABLED, QueryStatus(Basics, 2605));
+            Assert.Equal(OLECMDF.OLECMDF_SUPPORTED, QueryStatus(Basics, 2606));
+
+            Guid group = Basics;
+            Assert.Equal(VSConstants.S_OK, ((IOleCommandTarget)vs.Package).Exec(ref group, 2605, 0, IntPtr.Zero, IntPtr.Zero));
+            Assert.Equal(EditRunScript, vs.Engine.Layout.Done.Last());
+        }
+    
+        [Fact]
+        public void EngineOutputAndProgressShowInVisualStudio()
+        {
+            // the user works in a diagram editor: its pane is the status bar's user
+            IntPtr unknown;
+            EditorPane editor = EditorPane.GetEditorPaneForView(new DiagramView(), out unknown);
+            System.Runtime.InteropServices.Marshal.Release(unknown);
+            Assert.Equal(VSConstants.S_OK, vs.Statusbar.Activate(editor));
+
+            Assert.True(vs.Engine.RunJob("Shell.Flush", "", "Saving model", "Model saved"));
+
+            OutputWindowPane general = vs.Output.Panes.Values.Single(p => p.Name.EndsWith(" General"));
+            Assert.Equal("Saving model" + Environment.NewLine + "Model saved" + Environment.NewLine, general.Text.ToString());
+            // the two steps on a 0..16000 bar, then the bar switched off
+            Assert.Contains(Tuple.Create("Shell.Flush", 8000u, 16000u), vs.Statusbar.ProgressShown);
+            Assert.Contains(Tuple.Create("Shell.Flush", 16000u, 16000u), vs.Statusbar.ProgressShown);
+            Assert.False(vs.Statusbar.InProgress);
+            Assert.Equal("Ready", vs.Statusbar.Text);
+        }
+    }
+
+    /// <summary>A diagram view as the engine hands it to the host's editor.</summary>
+    class DiagramView : _IView
+    {
+        public string ViewKind { get { return "SDiagramView"; } }
+        public string ViewKindCode { get { return "OomClassDiagram"; } }
+        public object UserDataUnknown { get; set; }
+        public void Close(uint mode) { }
+    }
+}
