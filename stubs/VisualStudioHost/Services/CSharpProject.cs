@@ -39,6 +39,7 @@ namespace VisualStudioHost
         private List<KeyValuePair<uint, EnvDTE.ProjectItem>> Items()
         {
             List<KeyValuePair<uint, EnvDTE.ProjectItem>> items = new List<KeyValuePair<uint, EnvDTE.ProjectItem>>();
+            List<KeyValuePair<uint, uint>> added = new List<KeyValuePair<uint, uint>>();
             foreach (EnvDTE.ProjectItem item in Project.ProjectItems)
             {
                 string path = item.get_FileNames(1);
@@ -46,15 +47,19 @@ namespace VisualStudioHost
                 if (!ids.TryGetValue(path, out id))
                 {
                     ids.Add(path, id = ++lastId);
-                    foreach (IVsHierarchyEvents sink in sinks.Values.ToList())
-                        sink.OnItemAdded(VSConstants.VSITEMID_ROOT, items.Count > 0 ? items[items.Count - 1].Key : VSConstants.VSITEMID_NIL, id);
+                    added.Add(new KeyValuePair<uint, uint>(items.Count > 0 ? items[items.Count - 1].Key : VSConstants.VSITEMID_NIL, id));
                 }
                 items.Add(new KeyValuePair<uint, EnvDTE.ProjectItem>(id, item));
             }
-            foreach (KeyValuePair<string, uint> gone in ids.Where(p => !items.Any(i => i.Key == p.Value)).ToList())
-            {
+            List<KeyValuePair<string, uint>> removed = ids.Where(p => !items.Any(i => i.Key == p.Value)).ToList();
+            foreach (KeyValuePair<string, uint> gone in removed)
                 ids.Remove(gone.Key);
-                foreach (IVsHierarchyEvents sink in sinks.Values.ToList())
+            // The listeners are told once the items are counted, as they may ask the hierarchy again.
+            foreach (IVsHierarchyEvents sink in sinks.Values.ToList())
+            {
+                foreach (KeyValuePair<uint, uint> item in added)
+                    sink.OnItemAdded(VSConstants.VSITEMID_ROOT, item.Key, item.Value);
+                foreach (KeyValuePair<string, uint> gone in removed)
                     sink.OnItemDeleted(gone.Value);
             }
             return items;

@@ -1,0 +1,45 @@
+using System.ComponentModel;
+using System.Linq;
+using PdCommon;
+using Sybase.PowerDesigner.VisualStudio.Events;
+using Sybase.PowerDesigner.VisualStudio.UI;
+using VisualStudioHost;
+using Xunit;
+
+namespace VsDocuments.Tests
+{
+    [Collection("Visual Studio")]
+    public class PropertiesTests
+    {
+        private readonly ConnectedPackage vs;
+
+        public PropertiesTests(ConnectedPackage vs)
+        {
+            this.vs = vs;
+        }
+
+        [Fact(Skip = "The package's OptionsPage (a DialogPage) cannot be made: DialogPage needs Microsoft.Internal.VisualStudio.Interop, which is not served")]
+        public void SelectedModelShowsAndEditsInThePropertiesWindowWithItsExtendedAttribute()
+        {
+            BaseModel model = (BaseModel)vs.App.CreateModel((int)PdOOM.ClassKind.Model, "|NAME=Shop", OpenModelFlags.ofDefault);
+            BaseObject definition = model.ExtendedModelDefinitions.CreateNew((int)PdCommon.ClassKind.ExtendedModelDefinition);
+            ExtendedAttributeTargetItem owner = (ExtendedAttributeTargetItem)((GenerationTargetDefinition)definition)
+                .AddMetaExtension(model.ClassKind, (int)PdCommon.ClassKind.ExtendedAttributeTargetItem);
+            ((NamedObject)owner).name = "Owner";
+
+            // the Model Explorer shows the workspace; the engine reports the node selected in it
+            DocViewManager.ShowModelExplorer();
+            PdWSP.Workspace workspace = (PdWSP.Workspace)vs.App.ActiveWorkspace;
+            workspace.SelectObject(workspace.Children.Cast<PdWSP.BaseObject>().Last());
+            SelectionEventDispatcher.Instance.OnSelectionChanged((BaseObject)workspace);
+
+            object selected = Assert.Single(vs.Vs.UIShell.Properties.SelectedObjects);
+            Assert.Equal(model.ObjectID, ((BaseObject)selected).ObjectID);
+            PropertiesWindow properties = vs.Vs.UIShell.Properties;
+            Assert.NotNull(properties.Properties.Find("Owner", false));
+            properties.SetValue("Owner", "Sales");
+            Assert.Equal("Sales", model.GetExtendedAttributeText("Owner"));
+            Assert.Equal("Sales", properties.GetValue("Owner"));
+        }
+    }
+}
