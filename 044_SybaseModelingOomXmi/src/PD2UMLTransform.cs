@@ -85,6 +85,11 @@ namespace Sybase.Modeling.Pd.Oom.Xmi
 							using (IModelWriter writer = targetAdapter.CreateModelWriter(umlModel))
 							{
 								generator.ProcessModel(reader, new IModelWriter[] { writer }, mon);
+
+								// The runtime hands writes on the root element to the writer's own settings,
+								// so no map rule can name the UML model; it is named here, inside the
+								// writer's transaction, from the object model (the import reads it back).
+								umlModel.RootElement.Set(umlModel.RootElement.GetFeature("name").Id, pdModel.name);
 							}
 						}
 

@@ -101,8 +101,8 @@ namespace OomXmi.Tests
             Assert.Contains(messages, m => m.Contains("uml.Class") && m.Contains("Customer"));
         }
 
-        // The export writes a UML file that imports back to the same set of objects (the model
-        // itself takes the file's name, as the import names a model whose root has no name).
+        // The export writes a UML file that imports back to the same set of objects, and to the
+        // same model name (the file is named otherwise, so a nameless root would show).
         [Fact]
         public void ExportedModelImportsBackToTheSameSet()
         {
@@ -110,11 +110,12 @@ namespace OomXmi.Tests
             BaseModel source = NewModel(app);
             new UML2PDTransform(Path.Combine(Here, "shop.xmi"), source, app, Progress, new ProgressDialog(true, "shop.xmi")).Run();
 
-            string uml = Path.Combine(dir, "shop.uml");
+            string uml = Path.Combine(dir, "export.uml");
             new PD2UMLTransform(uml, source, app, Progress, new ProgressDialog(false, uml)).Run();
             BaseModel back = NewModel(app);
             new UML2PDTransform(uml, back, app, Progress, new ProgressDialog(true, uml)).Run();
 
+            Assert.Equal("Shop", back.name);
             Assert.Equal(18, Describe(source).Count);
             Assert.Equal(Describe(source).OrderBy(l => l), Describe(back).OrderBy(l => l));
         }
