@@ -89,6 +89,7 @@ namespace PdCommon {
             }
             models.Add(model);
             AddToWorkspace(model);
+            OnModelOpened(model);
             return model.Proxy;
         }
 
@@ -96,6 +97,7 @@ namespace PdCommon {
             PdObject model = ModelFile.Load(this, FileName);
             models.Add(model);
             AddToWorkspace(model);
+            OnModelOpened(model);
             return (BaseObject)model.Proxy;
         }
 

@@ -22,6 +22,7 @@ namespace PdCommon {
         internal bool Closed;
 
         public void Close(bool Force) {
+            if (!Closed && App.models.Contains(this)) App.OnModelClosing(this);
             foreach (PdObject o in AllObjects()) foreach (DiagramView v in o.views.ToArray()) v.Close(0);
             App.models.Remove(this);
             Closed = true;

@@ -2,7 +2,8 @@
 // object hands its host after Connect (its application, its views, its adapters). PlugoutClass,
 // the object a host creates, still refuses the licence; tests of what runs behind that check hand
 // this object to the host directly. The engine tells the host (its shell call-back) when the
-// application opens or closes a diagram view, and keeps the browser (workspace) and result-list
+// application opens or closes a diagram view, tells its advised collection sink when a model opens
+// or closes (its workspace node), and keeps the browser (workspace) and result-list
 // views as plain managed controls, since ActiveX does not run here.
 using System;
 using System.Collections.Generic;
@@ -24,6 +25,8 @@ namespace PdPlugout {
             this.application = application;
             application.ViewOpened += view => { activeView = view; Notify(view, true); };
             application.ViewClosed += view => { if (activeView == view) activeView = null; Notify(view, false); };
+            application.ModelOpened += node => eventSinks.Collection(application.ActiveWorkspace, "Children", node, true);
+            application.ModelClosing += node => eventSinks.Collection(application.ActiveWorkspace, "Children", node, false);
         }
 
         public _IShellOutput Output { get; private set; }
@@ -137,6 +140,16 @@ namespace PdPlugout {
             public void AdviseByName(object baseObject, string memberName) { Advised.Add(new KeyValuePair<object, object>(baseObject, memberName)); }
             public void Unadvise(object baseObject, int memberDispid) { Advised.Remove(new KeyValuePair<object, object>(baseObject, memberDispid)); }
             public void UnadviseByName(object baseObject, string memberName) { Advised.Remove(new KeyValuePair<object, object>(baseObject, memberName)); }
+
+            /// <summary>
+            /// Tells the collection sink, where the owner's collection is advised, that a model's
+            /// workspace node came in (the model opened) or is leaving (the model closes).
+            /// </summary>
+            internal void Collection(object owner, string collection, object node, bool inserted) {
+                if (CollectionEventSink == null || !Advised.Exists(p => ReferenceEquals(p.Key, owner) && collection.Equals(p.Value))) return;
+                if (inserted) CollectionEventSink.OnCollectionInsertByName(owner, collection, node, -1);
+                else CollectionEventSink.OnCollectionRemoveByName(owner, collection, node);
+            }
         }
 
         // The layout (commands, menus) and add-in adapters: PlugoutEngine.Commands.cs

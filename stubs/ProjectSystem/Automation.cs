@@ -24,7 +24,7 @@ namespace Microsoft.VisualStudio.Package {
 namespace Microsoft.VisualStudio.Package.Automation {
 
     [ComVisible(true), CLSCompliant(false)]
-    public class OAProject {
+    public partial class OAProject {
         private readonly ProjectNode project;
 
         public OAProject(ProjectNode project) {

@@ -132,7 +132,7 @@ namespace Microsoft.VisualStudio.Package {
                 case __VSHPROPID.VSHPROPID_Name:
                 case __VSHPROPID.VSHPROPID_Caption: return Caption;
                 case __VSHPROPID.VSHPROPID_SaveName: return Url;
-                case __VSHPROPID.VSHPROPID_ExtObject: return null;
+                case __VSHPROPID.VSHPROPID_ExtObject: return this == ProjectMgr ? ProjectMgr.Automation : null;
                 case __VSHPROPID.VSHPROPID_Root: return Marshal.GetIUnknownForObject(ProjectMgr);
             }
             return null;

@@ -1,6 +1,6 @@
 // Stands in for Visual Studio itself: puts the services a package asks for while it is sited and initialized in
 // one table (SVsShell, SVsActivityLog, SVsRegisterEditors, SVsRegisterProjectTypes, SVsResourceManager,
-// SLocalRegistry), loads
+// SLocalRegistry, SVsOutputWindow, SVsStatusbar), loads
 // packages by GUID, runs their commands through IOleCommandTarget.Exec and reads their About text.
 using System;
 using System.Collections;
@@ -20,6 +20,8 @@ namespace VisualStudioHost
         public readonly Shell Shell;
         public readonly EditorRegistry Editors = new EditorRegistry();
         public readonly ActivityLog Log = new ActivityLog();
+        public readonly OutputWindow Output = new OutputWindow();
+        public readonly Statusbar Statusbar = new Statusbar();
 
         public Host()
         {
@@ -31,6 +33,8 @@ namespace VisualStudioHost
             Services.Add(typeof(SVsRegisterProjectTypes), Editors);
             Services.Add(typeof(SVsResourceManager), new ResourceManager(Shell));
             Services.Add(typeof(SLocalRegistry), new LocalRegistry());
+            Services.Add(typeof(SVsOutputWindow), Output);
+            Services.Add(typeof(SVsStatusbar), Statusbar);
         }
 
         public IVsPackage Load(Guid package)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace VsCommands.Tests
 {
-    public class CommandTests : IClassFixture<ConnectedPackage>
+    public partial class CommandTests : IClassFixture<ConnectedPackage>
     {
         // the engine's "Basics" command set: Visual Studio command (set, id) is the engine's "id:{set}"
         static readonly Guid Basics = new Guid("9d5bd2c2-e853-11d2-b696-0008c7ea924d");
@@ -43,7 +43,19 @@ namespace VsCommands.Tests
             Assert.Equal(VSConstants.S_OK, ((IOleCommandTarget)vs.Package).Exec(ref group, 2605, 0, IntPtr.Zero, IntPtr.Zero));
             Assert.Equal(EditRunScript, vs.Engine.Layout.Done.Last());
         }
-    
+
+        [Fact]
+        public void EngineMenusReachThePackageWhenThePostedRefreshRuns()
+        {
+            // the engine renames a command in its menus without a state change: only the layout refresh carries it
+            vs.Engine.Layout.SetCommand(CustomizeCommands, "Customize Commands...", CommandStatus.CMDSTAT_AVAILABLE).Caption = "Customize Toolbars...";
+            vs.Engine.Layout.SetMenu("Tools", CustomizeCommands);
+
+            // the layout manager posted its refresh (command 257) when the package started its managers
+            Assert.True(vs.UIShell.RunPostedCommands() > 0);
+            Assert.Equal("Customize Toolbars...", Sybase.PowerDesigner.VisualStudio.CommandManager.MenuCmd.Map[CustomizeCommands].Text);
+        }
+
         [Fact]
         public void EngineOutputAndProgressShowInVisualStudio()
         {

@@ -20,19 +20,21 @@ namespace VsCommands.Tests
     {
         public static readonly Guid Core = new Guid("3FFC6253-8A3F-40E6-A897-730719A949CA");
         public readonly Host Host = new Host();
-        public readonly OutputWindow Output = new OutputWindow();
-        public readonly Statusbar Statusbar = new Statusbar();
+        public readonly OutputWindow Output;
+        public readonly Statusbar Statusbar;
+        public readonly DocumentServices Services;
+        public readonly SolutionFile Solution;
         public readonly UIShell UIShell;
         public readonly IVsPackage Package;
         public readonly PlugoutEngine Engine = new PlugoutEngine(new PdCommon.ApplicationClass());
 
         public ConnectedPackage()
         {
-            UIShell = Host.Services.GetService(typeof(SVsUIShell)) as UIShell;
-            if (UIShell == null)
-                Host.Services.Add(typeof(SVsUIShell), UIShell = new UIShell(Host.Services));
-            Host.Services.Add(typeof(SVsOutputWindow), Output);
-            Host.Services.Add(typeof(SVsStatusbar), Statusbar);
+            Output = Host.Output;
+            Statusbar = Host.Statusbar;
+            Services = new DocumentServices(Host);
+            Solution = new SolutionFile(Host, Services.Solution);
+            UIShell = Services.UIShell;
             Host.Shell.AddPackages(Path.GetDirectoryName(typeof(ConnectedPackage).Assembly.Location));
             Package = Host.Load(Core);
             Connect((PowerDesignerPackage)Package);

@@ -18,7 +18,7 @@ namespace VsDocuments.Tests
             this.vs = vs;
         }
 
-        [Fact(Skip = "The package's OptionsPage (a DialogPage) cannot be made: DialogPage needs Microsoft.Internal.VisualStudio.Interop, which is not served")]
+        [Fact]
         public void SelectedModelShowsAndEditsInThePropertiesWindowWithItsExtendedAttribute()
         {
             BaseModel model = (BaseModel)vs.App.CreateModel((int)PdOOM.ClassKind.Model, "|NAME=Shop", OpenModelFlags.ofDefault);
@@ -26,6 +26,7 @@ namespace VsDocuments.Tests
             ExtendedAttributeTargetItem owner = (ExtendedAttributeTargetItem)((GenerationTargetDefinition)definition)
                 .AddMetaExtension(model.ClassKind, (int)PdCommon.ClassKind.ExtendedAttributeTargetItem);
             ((NamedObject)owner).name = "Owner";
+            owner.DataType = (short)DataItemFormatEnum.dif_String;
 
             // the Model Explorer shows the workspace; the engine reports the node selected in it
             DocViewManager.ShowModelExplorer();

@@ -78,11 +78,10 @@ namespace VsWorkspace.Tests
             return file;
         }
 
-        /// <summary>The engine opens a model (the user opened it) and tells the package's workspace listeners.</summary>
+        /// <summary>The engine opens a model (the user opened it); it tells the package's workspace listeners itself.</summary>
         public PdCommon.IdentifiedObject OpenModel(string file)
         {
             PdCommon.IdentifiedObject model = (PdCommon.IdentifiedObject)App.OpenModel(file, PdCommon.OpenModelFlags.ofDefault);
-            WorkspaceEventDispatcher.Instance.OnOpenModel(model);
             return model;
         }
 

@@ -1,7 +1,7 @@
 // Stands in for the part of Visual Studio that shows documents and tool windows: adds to a host's
 // service table the UI shell (windows, Properties window), the running document table, document
-// opening, the selection monitor, the solution and project-document tracking, the task scheduler,
-// query-edit/query-save and file-change notifications.
+// opening, the Solution Explorer, the selection monitor, the solution and project-document tracking, the task scheduler,
+// query-edit/query-save and file-change notifications, the asynchronous service provider.
 using Microsoft.VisualStudio.Shell.Interop;
 
 namespace VisualStudioHost
@@ -9,6 +9,7 @@ namespace VisualStudioHost
     public sealed class DocumentServices
     {
         public readonly UIShell UIShell;
+        public readonly SolutionExplorer SolutionExplorer;
         public readonly RunningDocumentTable Documents = new RunningDocumentTable();
         public readonly OpenDocument OpenDocument;
         public readonly MonitorSelection Selection = new MonitorSelection();
@@ -20,6 +21,7 @@ namespace VisualStudioHost
         public DocumentServices(Host host)
         {
             UIShell = new UIShell(host.Services) { Documents = Documents };
+            SolutionExplorer = new SolutionExplorer(UIShell);
             OpenDocument = new OpenDocument(host.Editors, Documents, UIShell);
             host.Services.Add(typeof(SVsUIShell), UIShell);
             host.Services.Add(typeof(SVsRunningDocumentTable), Documents);
@@ -31,6 +33,7 @@ namespace VisualStudioHost
             host.Services.Add(typeof(SVsFileChangeEx), FileChange);
             host.Services.Add(typeof(STrackSelection), UIShell.Properties);
             host.Services.Add(typeof(SVsTaskSchedulerService), new TaskScheduler());
+            host.Services.Add(typeof(SAsyncServiceProvider), new AsyncServices(host.Services));
         }
     }
 }

@@ -11,7 +11,7 @@ using Microsoft.VisualStudio.Shell.Interop;
 
 namespace VisualStudioHost
 {
-    public sealed class UIShell : IVsUIShell
+    public sealed partial class UIShell : IVsUIShell
     {
         internal readonly ServiceTable Services;
         /// <summary>The shell's main window, owner of the package's dialogs.</summary>
@@ -111,7 +111,6 @@ namespace VisualStudioHost
         public int TranslateAcceleratorAsACmd(Microsoft.VisualStudio.OLE.Interop.MSG[] pMsg) { return VSConstants.E_NOTIMPL; }
         public int UpdateDocDataIsDirtyFeedback(uint docCookie, int fDirty) { return VSConstants.E_NOTIMPL; }
         public int SetWaitCursor() { return VSConstants.E_NOTIMPL; }
-        public int PostExecCommand(ref Guid pguidCmdGroup, uint nCmdID, uint nCmdexecopt, ref object pvaIn) { return VSConstants.E_NOTIMPL; }
         public int ShowContextMenu(uint dwCompRole, ref Guid rclsidActive, int nMenuId, POINTS[] pos, Microsoft.VisualStudio.OLE.Interop.IOleCommandTarget pCmdTrgtActive) { return VSConstants.E_NOTIMPL; }
         public int SetMRUComboText(ref Guid pguidCmdGroup, uint dwCmdID, string lpszText, int fAddToList) { return VSConstants.E_NOTIMPL; }
         public int SetToolbarVisibleInFullScreen(Guid[] pguidCmdGroup, uint dwToolbarId, int fVisibleInFullScreen) { return VSConstants.E_NOTIMPL; }
