@@ -174,6 +174,7 @@ namespace PdCommon {
             selection.Clear();
             PdObject o = Obj(Object);
             if (o != null) selection.Add(o);
+            App.OnSelectionChanged(this);
         }
 
         private object Holder(List<PdObject> items) {

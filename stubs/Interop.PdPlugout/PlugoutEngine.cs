@@ -3,7 +3,8 @@
 // the object a host creates, still refuses the licence; tests of what runs behind that check hand
 // this object to the host directly. The engine tells the host (its shell call-back) when the
 // application opens or closes a diagram view, tells its advised collection sink when a model opens
-// or closes (its workspace node), and keeps the browser (workspace) and result-list
+// or closes (its workspace node), its advised attribute sink when a workspace's or diagram's
+// selection changes (as a change of its "Selection"), and keeps the browser (workspace) and result-list
 // views as plain managed controls, since ActiveX does not run here.
 using System;
 using System.Collections.Generic;
@@ -19,7 +20,7 @@ namespace PdPlugout {
         private readonly EventSinkAdapter eventSinks = new EventSinkAdapter();
         private readonly LayoutManagerAdapter layout = new LayoutManagerAdapter();
         private readonly AddInAdapter addIn = new AddInAdapter();
-        private readonly FileSyncAdapter fileSync = new FileSyncAdapter();
+        private readonly ModelFileSyncManagerAdapter fileSync = new ModelFileSyncManagerAdapter();
 
         public PlugoutEngine(PdCommon.ApplicationClass application) {
             this.application = application;
@@ -27,6 +28,7 @@ namespace PdPlugout {
             application.ViewClosed += view => { if (activeView == view) activeView = null; Notify(view, false); };
             application.ModelOpened += node => eventSinks.Collection(application.ActiveWorkspace, "Children", node, true);
             application.ModelClosing += node => eventSinks.Collection(application.ActiveWorkspace, "Children", node, false);
+            application.SelectionChanged += provider => eventSinks.Attribute(provider, "Selection");
         }
 
         public _IShellOutput Output { get; private set; }
@@ -145,7 +147,11 @@ namespace PdPlugout {
             /// Tells the collection sink, where the owner's collection is advised, that a model's
             /// workspace node came in (the model opened) or is leaving (the model closes).
             /// </summary>
-            internal void Collection(object owner, string collection, object node, bool inserted) {
+            internal void Attribute(object owner, string attribute) {
+                if (AttributeEventSink != null && Advised.Exists(p => ReferenceEquals(p.Key, owner) && attribute.Equals(p.Value))) AttributeEventSink.OnAttributeChangeByName(owner, attribute);
+            }
+
+                        internal void Collection(object owner, string collection, object node, bool inserted) {
                 if (CollectionEventSink == null || !Advised.Exists(p => ReferenceEquals(p.Key, owner) && collection.Equals(p.Value))) return;
                 if (inserted) CollectionEventSink.OnCollectionInsertByName(owner, collection, node, -1);
                 else CollectionEventSink.OnCollectionRemoveByName(owner, collection, node);
@@ -154,29 +160,6 @@ namespace PdPlugout {
 
         // The layout (commands, menus) and add-in adapters: PlugoutEngine.Commands.cs
 
-        /// <summary>Models registered for file synchronization, by cookie; no file types are syncable.</summary>
-        private class FileSyncAdapter : _IExternalModelFileSyncManagerAdapter {
-            private readonly Dictionary<int, object> models = new Dictionary<int, object>();
-            private int lastCookie;
-            public IPDModelFileSyncManager ModelFileSyncManager { get; set; }
-            public int RegisterModel(object model) { models[++lastCookie] = model; return lastCookie; }
-            public void UnregisterModel(int modelCookie) { models.Remove(modelCookie); }
-            public string GetSyncableFileTypes(int modelCookie) { return String.Empty; }
-            public string GetReversedFileTypes(int modelCookie) { return String.Empty; }
-            public void SetSyncedFileTypes(int modelCookie, string fileTypeIds) { }
-            public string GetGeneratedFiles(int modelCookie) { return String.Empty; }
-            public bool GetFileSyncState(int modelCookie, string dynamicFileId) { return false; }
-            public void SetFileSyncState(int modelCookie, string dynamicFileId, bool synced, string fileSyncDependenciesBLOB) { }
-            public string GetFileTypeId(int modelCookie, string dynamicFileId) { return String.Empty; }
-            public string GetDynamicFileIds(int modelCookie, string staticFileIds) { return String.Empty; }
-            public string GetStaticFileIds(int modelCookie, string dynamicFileIds) { return String.Empty; }
-            public string GetSyncedFileIds(int modelCookie, object identifiedObject) { return String.Empty; }
-            public string GetFileSyncDependencies(int modelCookie, string dynamicFileId) { return String.Empty; }
-            public string GenerateFileContent(int modelCookie, string dynamicFileId, bool withPath, out string filePath) { filePath = null; return String.Empty; }
-            public string Reverse(int modelCookie, string fileTypeId, string rootFolder, string filePaths, string dynamicFileIds, bool silentMerge) { return String.Empty; }
-            public string RenameFiles(int modelCookie, string dynamicFileIds, string rootFolder, string newFilePaths) { return String.Empty; }
-            public void RefreshSyncedFiles(int modelCookie, object baseObject) { }
-            public void RefreshAllSyncedFiles(int modelCookie) { }
-        }
+        // The model-file synchronization adapter: ModelFileSyncManagerAdapter.cs
     }
 }

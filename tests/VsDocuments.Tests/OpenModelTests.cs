@@ -50,7 +50,7 @@ namespace VsDocuments.Tests
             Assert.Equal(VSConstants.S_OK, vs.Vs.OpenDocument.OpenSpecificEditor(0, file, ref editor, null, ref logicalView, "Orders", (IVsUIHierarchy)project, item, IntPtr.Zero, null, out opened));
             WindowFrame frame = (WindowFrame)opened;
             frame.Show();
-            EditorPane pane = Assert.IsType<EditorPane>(frame.Pane);
+            Assert.IsType<EditorPane>(frame.Pane);
             BaseModel model = (BaseModel)vs.App.Models.Cast<BaseObject>().Single(m => m.GetAttributeText("Filename") == file);
             Assert.Equal(1, ((PackageDiagram)model.DefaultDiagram).GetViewCount());
             Assert.Contains(frame.Form.Controls.Cast<System.Windows.Forms.Control>().SelectMany(Descendants), c => c.GetType().Name == "DiagramControl");

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
 using PdCommon;
-using Sybase.PowerDesigner.VisualStudio.Events;
 using Sybase.PowerDesigner.VisualStudio.UI;
 using VisualStudioHost;
 using Xunit;
@@ -32,7 +31,6 @@ namespace VsDocuments.Tests
             DocViewManager.ShowModelExplorer();
             PdWSP.Workspace workspace = (PdWSP.Workspace)vs.App.ActiveWorkspace;
             workspace.SelectObject(workspace.Children.Cast<PdWSP.BaseObject>().Last());
-            SelectionEventDispatcher.Instance.OnSelectionChanged((BaseObject)workspace);
 
             object selected = Assert.Single(vs.Vs.UIShell.Properties.SelectedObjects);
             Assert.Equal(model.ObjectID, ((BaseObject)selected).ObjectID);
