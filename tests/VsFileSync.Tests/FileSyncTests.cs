@@ -56,10 +56,11 @@ namespace VsFileSync.Tests
 
             // The engine opens the model kept in the project.
             string modelFile = Path.Combine(Folder, "Shop", "Shop.oom");
-            Model = (PdCommon.BaseModel)App.CreateModel(PdOOM.PdOOM_Classes.cls_Model, modelFile + "|NAME=Shop", 0);
-            Model.Save(modelFile, false, "XML");
+            PdCommon.BaseModel created = (PdCommon.BaseModel)App.CreateModel(PdOOM.PdOOM_Classes.cls_Model, modelFile + "|NAME=Shop", 0);
+            created.Save(modelFile, false, "XML");
+            created.Close(false);
             Project.Project.ProjectItems.AddFromFile(modelFile);
-            WorkspaceEventDispatcher.Instance.OnOpenModel(Model);
+            Model = (PdCommon.BaseModel)App.OpenModel(modelFile, 0);
         }
 
         private static void Set(object o, string field, object value)
