@@ -264,6 +264,9 @@ namespace PdOOM {
     }
 
     public interface Model : BaseModel {
+        new string name { get; set; }
+        new string Code { get; set; }
+        string Comment { get; set; }
     }
 
     public interface Node : NamedObject {

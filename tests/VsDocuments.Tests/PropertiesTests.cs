@@ -39,6 +39,10 @@ namespace VsDocuments.Tests
             properties.SetValue("Owner", "Sales");
             Assert.Equal("Sales", model.GetExtendedAttributeText("Owner"));
             Assert.Equal("Sales", properties.GetValue("Owner"));
+            // the model's own attributes, as its class's interface declares them
+            Assert.Equal("Shop", properties.GetValue("name"));
+            properties.SetValue("name", "Store");
+            Assert.Equal("Store", ((NamedObject)model).name);
         }
     }
 }
