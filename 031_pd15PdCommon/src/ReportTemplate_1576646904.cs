@@ -15,6 +15,7 @@ namespace pd15.PdCommon
   /// <p>
   /// Generated from class <code>MetaElement</code> in PowerDesigner meta model.
   /// </p></remarks>
+  [global::pd15.PdCommon.ReportTemplate_1576646904MetaAccessor()]
   [global::Sybase.Modeling.NMap.Runtime.ModelElement()]
   public class ReportTemplate_1576646904 : AbstractModelElement, IReportTemplate
   {
@@ -26,6 +27,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Object ID</code>;
     /// Display Name : <code>Object ID</code>;
     /// Code : <code>ObjectID</code>. </remarks>
+    [global::pd15.PdCommon.ObjectIDMetaAccessor()]
     public virtual string ObjectID
     {
       get
@@ -83,6 +85,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Name</code>;
     /// Display Name : <code>Name</code>;
     /// Code : <code>Name</code>. </remarks>
+    [global::pd15.PdCommon.NameMetaAccessor()]
     public virtual string Name
     {
       get
@@ -126,6 +129,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Code</code>;
     /// Display Name : <code>Code</code>;
     /// Code : <code>Code</code>. </remarks>
+    [global::pd15.PdCommon.CodeMetaAccessor()]
     public virtual string Code
     {
       get
@@ -169,6 +173,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Class</code>;
     /// Display Name : <code>Class</code>;
     /// Code : <code>MetaClass</code>; Constraints : <code>mandatory</code>. </remarks>
+    [global::pd15.PdCommon.MetaClassMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.IModelElement MetaClass
     {
       get
@@ -216,6 +221,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Parent</code>;
     /// Display Name : <code>Parent</code>;
     /// Code : <code>Parent</code>; Constraints : <code>mandatory</code>. </remarks>
+    [global::pd15.PdCommon.ParentMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.IModelElement Parent
     {
       get
@@ -263,6 +269,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Template Label</code>;
     /// Display Name : <code>Template Label</code>;
     /// Code : <code>TemplateLabel</code>. </remarks>
+    [global::pd15.PdCommon.TemplateLabelMetaAccessor()]
     public virtual string TemplateLabel
     {
       get
@@ -306,6 +313,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Object Type</code>;
     /// Display Name : <code>Object Type</code>;
     /// Code : <code>ObjectType</code>. </remarks>
+    [global::pd15.PdCommon.ObjectTypeMetaAccessor()]
     public virtual string ObjectType
     {
       get
@@ -349,6 +357,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Creation Date</code>;
     /// Display Name : <code>Creation Date</code>;
     /// Code : <code>CreationDate</code>. </remarks>
+    [global::pd15.PdCommon.CreationDateMetaAccessor()]
     public virtual string CreationDate
     {
       get
@@ -392,6 +401,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Creator</code>;
     /// Display Name : <code>Creator</code>;
     /// Code : <code>Creator</code>. </remarks>
+    [global::pd15.PdCommon.CreatorMetaAccessor()]
     public virtual string Creator
     {
       get
@@ -435,6 +445,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Modification Date</code>;
     /// Display Name : <code>Modification Date</code>;
     /// Code : <code>ModificationDate</code>. </remarks>
+    [global::pd15.PdCommon.ModificationDateMetaAccessor()]
     public virtual string ModificationDate
     {
       get
@@ -478,6 +489,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Modifier</code>;
     /// Display Name : <code>Modifier</code>;
     /// Code : <code>Modifier</code>. </remarks>
+    [global::pd15.PdCommon.ModifierMetaAccessor()]
     public virtual string Modifier
     {
       get
@@ -521,6 +533,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Overall Modification Date</code>;
     /// Display Name : <code>Overall Modification Date</code>;
     /// Code : <code>OverallModificationDate</code>. </remarks>
+    [global::pd15.PdCommon.OverallModificationDateMetaAccessor()]
     public virtual string OverallModificationDate
     {
       get
@@ -564,6 +577,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Class Name</code>;
     /// Display Name : <code>Class Name</code>;
     /// Code : <code>ClassName</code>. </remarks>
+    [global::pd15.PdCommon.ClassNameMetaAccessor()]
     public virtual string ClassName
     {
       get
@@ -607,6 +621,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Folder</code>;
     /// Display Name : <code>Folder</code>;
     /// Code : <code>Folder</code>. </remarks>
+    [global::pd15.PdCommon.FolderMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.IModelElement Folder
     {
       get
@@ -650,6 +665,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Short Description</code>;
     /// Display Name : <code>Short Description</code>;
     /// Code : <code>ShortDescription</code>. </remarks>
+    [global::pd15.PdCommon.ShortDescriptionMetaAccessor()]
     public virtual string ShortDescription
     {
       get
@@ -693,6 +709,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Class Kind</code>;
     /// Display Name : <code>Class Kind</code>;
     /// Code : <code>ClassKind</code>. </remarks>
+    [global::pd15.PdCommon.ClassKindMetaAccessor()]
     public virtual string ClassKind
     {
       get
@@ -736,6 +753,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Object Location</code>;
     /// Display Name : <code>Object Location</code>;
     /// Code : <code>ObjectLocation</code>; Constraints : <code>mandatory</code>. </remarks>
+    [global::pd15.PdCommon.ObjectLocationMetaAccessor()]
     public virtual string ObjectLocation
     {
       get
@@ -782,6 +800,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>UOL</code>;
     /// Display Name : <code>UOL</code>;
     /// Code : <code>UOL</code>. </remarks>
+    [global::pd15.PdCommon.UOLMetaAccessor()]
     public virtual string UOL
     {
       get
@@ -825,6 +844,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Icon Picture</code>;
     /// Display Name : <code>Icon Picture</code>;
     /// Code : <code>IconPicture</code>. </remarks>
+    [global::pd15.PdCommon.IconPictureMetaAccessor()]
     public virtual string IconPicture
     {
       get
@@ -868,6 +888,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Package</code>;
     /// Display Name : <code>Package</code>;
     /// Code : <code>Package</code>. </remarks>
+    [global::pd15.PdCommon.PackageMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.IModelElement Package
     {
       get
@@ -911,6 +932,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Model</code>;
     /// Display Name : <code>Model</code>;
     /// Code : <code>Model</code>. </remarks>
+    [global::pd15.PdCommon.ModelMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.IModelElement Model
     {
       get
@@ -954,6 +976,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Language Section</code>;
     /// Display Name : <code>Language Section</code>;
     /// Code : <code>LanguageSection</code>. </remarks>
+    [global::pd15.PdCommon.LanguageSectionMetaAccessor()]
     public virtual int LanguageSection
     {
       get
@@ -1000,6 +1023,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Image</code>;
     /// Display Name : <code>Image</code>;
     /// Code : <code>Image</code>. </remarks>
+    [global::pd15.PdCommon.ImageMetaAccessor()]
     public virtual int Image
     {
       get
@@ -1043,6 +1067,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Expanded Image</code>;
     /// Display Name : <code>Expanded Image</code>;
     /// Code : <code>ExpandedImage</code>. </remarks>
+    [global::pd15.PdCommon.ExpandedImageMetaAccessor()]
     public virtual int ExpandedImage
     {
       get
@@ -1086,6 +1111,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Item Container</code>;
     /// Display Name : <code>Item Container</code>;
     /// Code : <code>ItemContainer</code>. </remarks>
+    [global::pd15.PdCommon.ItemContainerMetaAccessor()]
     public virtual bool ItemContainer
     {
       get
@@ -1131,6 +1157,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Item TOC Entry</code>;
     /// Display Name : <code>Item TOC Entry</code>;
     /// Code : <code>ItemTOCEntry</code>. </remarks>
+    [global::pd15.PdCommon.ItemTOCEntryMetaAccessor()]
     public virtual bool ItemTOCEntry
     {
       get
@@ -1174,6 +1201,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Item In Template</code>;
     /// Display Name : <code>Item In Template</code>;
     /// Code : <code>ItemInTemplate</code>. </remarks>
+    [global::pd15.PdCommon.ItemInTemplateMetaAccessor()]
     public virtual bool ItemInTemplate
     {
       get
@@ -1217,6 +1245,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Item Modified</code>;
     /// Display Name : <code>Item Modified</code>;
     /// Code : <code>ItemModified</code>. </remarks>
+    [global::pd15.PdCommon.ItemModifiedMetaAccessor()]
     public virtual bool ItemModified
     {
       get
@@ -1260,6 +1289,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Item Registration ID</code>;
     /// Display Name : <code>Item Registration ID</code>;
     /// Code : <code>ItemRegistrationID</code>. </remarks>
+    [global::pd15.PdCommon.ItemRegistrationIDMetaAccessor()]
     public virtual string ItemRegistrationID
     {
       get
@@ -1303,6 +1333,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Item Module ID</code>;
     /// Display Name : <code>Item Module ID</code>;
     /// Code : <code>ItemModuleID</code>. </remarks>
+    [global::pd15.PdCommon.ItemModuleIDMetaAccessor()]
     public virtual string ItemModuleID
     {
       get
@@ -1346,6 +1377,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Available Label</code>;
     /// Display Name : <code>Available Label</code>;
     /// Code : <code>AvailableLabel</code>. </remarks>
+    [global::pd15.PdCommon.AvailableLabelMetaAccessor()]
     public virtual string AvailableLabel
     {
       get
@@ -1389,6 +1421,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Label</code>;
     /// Display Name : <code>Label</code>;
     /// Code : <code>Label</code>. </remarks>
+    [global::pd15.PdCommon.LabelMetaAccessor()]
     public virtual string Label
     {
       get
@@ -1432,6 +1465,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>ParentBook Kind</code>;
     /// Display Name : <code>ParentBook Kind</code>;
     /// Code : <code>ParentBookKind</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.ParentBookKindMetaAccessor()]
     public virtual string ParentBookKind
     {
       get
@@ -1477,6 +1511,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Contains Data</code>;
     /// Display Name : <code>Contains Data</code>;
     /// Code : <code>ContainsData</code>. </remarks>
+    [global::pd15.PdCommon.ContainsDataMetaAccessor()]
     public virtual bool ContainsData
     {
       get
@@ -1520,6 +1555,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>ParentBook Stereotype</code>;
     /// Display Name : <code>ParentBook Stereotype</code>;
     /// Code : <code>ParentBookStereotype</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.ParentBookStereotypeMetaAccessor()]
     public virtual string ParentBookStereotype
     {
       get
@@ -1565,6 +1601,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Header</code>;
     /// Display Name : <code>Header</code>;
     /// Code : <code>Header</code>. </remarks>
+    [global::pd15.PdCommon.HeaderMetaAccessor()]
     public virtual string Header
     {
       get
@@ -1609,6 +1646,7 @@ namespace pd15.PdCommon
     /// Display Name : <code>Expanded Header</code>;
     /// Code : <code>ExpandedHeader</code>; Constraints : <code>hidden</code>;
     /// Comment : <code>not currently used.</code>. </remarks>
+    [global::pd15.PdCommon.ExpandedHeaderMetaAccessor()]
     public virtual string ExpandedHeader
     {
       get
@@ -1657,6 +1695,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Header Needs To Be Expanded</code>;
     /// Display Name : <code>Header Needs To Be Expanded</code>;
     /// Code : <code>HeaderNeedsToBeExpanded</code>. </remarks>
+    [global::pd15.PdCommon.HeaderNeedsToBeExpandedMetaAccessor()]
     public virtual bool HeaderNeedsToBeExpanded
     {
       get
@@ -1701,6 +1740,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Header Has Border</code>;
     /// Display Name : <code>Header Has Border</code>;
     /// Code : <code>HeaderHasBorder</code>. </remarks>
+    [global::pd15.PdCommon.HeaderHasBorderMetaAccessor()]
     public virtual bool HeaderHasBorder
     {
       get
@@ -1744,6 +1784,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Footer</code>;
     /// Display Name : <code>Footer</code>;
     /// Code : <code>Footer</code>. </remarks>
+    [global::pd15.PdCommon.FooterMetaAccessor()]
     public virtual string Footer
     {
       get
@@ -1788,6 +1829,7 @@ namespace pd15.PdCommon
     /// Display Name : <code>Expanded Footer</code>;
     /// Code : <code>ExpandedFooter</code>; Constraints : <code>hidden</code>;
     /// Comment : <code>not currently used.</code>. </remarks>
+    [global::pd15.PdCommon.ExpandedFooterMetaAccessor()]
     public virtual string ExpandedFooter
     {
       get
@@ -1836,6 +1878,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Footer Needs To Be Expanded</code>;
     /// Display Name : <code>Footer Needs To Be Expanded</code>;
     /// Code : <code>FooterNeedsToBeExpanded</code>. </remarks>
+    [global::pd15.PdCommon.FooterNeedsToBeExpandedMetaAccessor()]
     public virtual bool FooterNeedsToBeExpanded
     {
       get
@@ -1880,6 +1923,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Footer Has Border</code>;
     /// Display Name : <code>Footer Has Border</code>;
     /// Code : <code>FooterHasBorder</code>. </remarks>
+    [global::pd15.PdCommon.FooterHasBorderMetaAccessor()]
     public virtual bool FooterHasBorder
     {
       get
@@ -1923,6 +1967,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Margin</code>;
     /// Display Name : <code>Margin</code>;
     /// Code : <code>Margin</code>. </remarks>
+    [global::pd15.PdCommon.MarginMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.Tuple Margin
     {
       get
@@ -1970,6 +2015,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Minimum Margin</code>;
     /// Display Name : <code>Minimum Margin</code>;
     /// Code : <code>MinimumMargin</code>. </remarks>
+    [global::pd15.PdCommon.MinimumMarginMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.Tuple MinimumMargin
     {
       get
@@ -2016,6 +2062,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Paper Size</code>;
     /// Display Name : <code>Paper Size</code>;
     /// Code : <code>PaperSize</code>. </remarks>
+    [global::pd15.PdCommon.PaperSizeMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.Tuple PaperSize
     {
       get
@@ -2061,6 +2108,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Orientation</code>;
     /// Display Name : <code>Orientation</code>;
     /// Code : <code>Orientation</code>. </remarks>
+    [global::pd15.PdCommon.OrientationMetaAccessor()]
     public virtual int Orientation
     {
       get
@@ -2108,6 +2156,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Paper Format</code>;
     /// Display Name : <code>Paper Format</code>;
     /// Code : <code>PaperFormat</code>. </remarks>
+    [global::pd15.PdCommon.PaperFormatMetaAccessor()]
     public virtual int PaperFormat
     {
       get
@@ -2152,6 +2201,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Parent Of The Template</code>;
     /// Display Name : <code>Parent Of The Template</code>;
     /// Code : <code>ParentOfTheTemplate</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.ParentOfTheTemplateMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.IModelElement ParentOfTheTemplate
     {
       get
@@ -2199,6 +2249,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Zoom Factor</code>;
     /// Display Name : <code>Zoom Factor</code>;
     /// Code : <code>ZoomFactor</code>. </remarks>
+    [global::pd15.PdCommon.ZoomFactorMetaAccessor()]
     public virtual int ZoomFactor
     {
       get
@@ -2246,6 +2297,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>User Defined Footer</code>;
     /// Display Name : <code>User Defined Footer</code>;
     /// Code : <code>UserDefinedFooter</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.UserDefinedFooterMetaAccessor()]
     public virtual bool UserDefinedFooter
     {
       get
@@ -2291,6 +2343,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>User Defined Header</code>;
     /// Display Name : <code>User Defined Header</code>;
     /// Code : <code>UserDefinedHeader</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.UserDefinedHeaderMetaAccessor()]
     public virtual bool UserDefinedHeader
     {
       get
@@ -2336,6 +2389,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Display Header</code>;
     /// Display Name : <code>Display Header</code>;
     /// Code : <code>DisplayHeader</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.DisplayHeaderMetaAccessor()]
     public virtual string DisplayHeader
     {
       get
@@ -2381,6 +2435,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Extended Default Header</code>;
     /// Display Name : <code>Extended Default Header</code>;
     /// Code : <code>ExtendedDefaultHeader</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.ExtendedDefaultHeaderMetaAccessor()]
     public virtual string ExtendedDefaultHeader
     {
       get
@@ -2424,6 +2479,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Display Footer</code>;
     /// Display Name : <code>Display Footer</code>;
     /// Code : <code>DisplayFooter</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.DisplayFooterMetaAccessor()]
     public virtual string DisplayFooter
     {
       get
@@ -2469,6 +2525,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Extended Default Footer</code>;
     /// Display Name : <code>Extended Default Footer</code>;
     /// Code : <code>ExtendedDefaultFooter</code>; Constraints : <code>hidden</code>. </remarks>
+    [global::pd15.PdCommon.ExtendedDefaultFooterMetaAccessor()]
     public virtual string ExtendedDefaultFooter
     {
       get
@@ -2512,6 +2569,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Source Replication</code>;
     /// Display Name : <code>Source Replication</code>;
     /// Code : <code>SourceReplication</code>. </remarks>
+    [global::pd15.PdCommon.SourceReplicationMetaAccessor()]
     public virtual global::Sybase.Modeling.NMap.Runtime.IModelElement SourceReplication
     {
       get
@@ -2557,6 +2615,7 @@ namespace pd15.PdCommon
     /// Local Display Name : <code>Replica</code>;
     /// Display Name : <code>Replica</code>;
     /// Code : <code>Replica</code>; Constraints : <code>hidden, mandatory</code>. </remarks>
+    [global::pd15.PdCommon.ReplicaMetaAccessor()]
     public virtual bool Replica
     {
       get
@@ -2603,6 +2662,7 @@ namespace pd15.PdCommon
         /// Local Display Name : <code>Shortcuts</code>;
         /// Display Name : <code>Shortcuts</code>;
         /// Code : <code>Shortcuts</code>. </remarks>
+        [global::pd15.PdCommon.ShortcutsMetaAccessor()]
         public virtual ICollection<global::Sybase.Modeling.NMap.Runtime.IModelElement> Shortcuts
         {
             // Shortcuts has no setter; its members are changed, if at all, through the collection
@@ -2630,6 +2690,7 @@ namespace pd15.PdCommon
         /// Local Display Name : <code>Target Replications</code>;
         /// Display Name : <code>Target Replications</code>;
         /// Code : <code>TargetReplications</code>; Constraints : <code>hidden</code>. </remarks>
+        [global::pd15.PdCommon.TargetReplicationsMetaAccessor()]
         public virtual ICollection<global::Sybase.Modeling.NMap.Runtime.IModelElement> TargetReplications
         {
             // TargetReplications is hidden and read-only here; replication links are set on the

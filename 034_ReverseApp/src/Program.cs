@@ -6,13 +6,18 @@ namespace ReverseApp
 {
 	/// <summary>
 	/// Shows the launch dialog for the language and files given on the command line and prints
-	/// the choices made; exits with 1 when the dialog is cancelled.
+	/// the choices made; exits with 1 when the dialog is cancelled, 2 without a language.
 	/// </summary>
 	internal static class Program
 	{
 		[STAThread]
 		private static int Main(string[] args)
 		{
+			if (args.Length == 0)
+			{
+				Console.Error.WriteLine("usage: ReverseApp.exe <language> [file ...]");
+				return 2;
+			}
 			ArrayList files = new ArrayList(args);
 			files.RemoveAt(0);
 			ArrayList libs = new ArrayList();

@@ -10,28 +10,40 @@ namespace NMapLanguage.Tests
     public class CompilerTests
     {
         const string Text =
-            "using S = mem::\"a.mem\";\n" +
+            "using S = mem::'a.mem';\n" +
             "using T = mem(FilePath = \"out.mem\");\n" +
             "S::Root => T::Root {\n" +
             "  declare helper(n) { S::Attr => T::Column(Name = n); }\n" +
             "  S::Class => T::Table(Name = Name, Tags += Name:Upper()) {\n" +
             "    invoke helper(Name);\n" +
             "  }\n" +
-            "  S::View =>? T::Table(Name = Name) => T::Other(Name = Name);\n" +
+            "  S::View =>? T::Table(Name = Name); => T::Other(Name = Name);\n" +
             "}\n" +
             "static {{ public static string Upper(string s) { return s.ToUpper(); } }}\n";
 
         [Fact]
         public void BuildASTFromText_BuildsTheWholeTree()
         {
-            Model model = Compiler.BuildASTFromText(Text);
+            TextWriter error = Console.Error;
+            StringWriter errors = new StringWriter();
+            Console.SetError(errors);
+            Model model;
+            try
+            {
+                model = Compiler.BuildASTFromText(Text);
+            }
+            finally
+            {
+                Console.SetError(error);
+            }
+            Assert.Equal("", errors.ToString());
 
             Assert.Equal(
-                "using S = mem::a.mem;\n" +
+                "using S = mem::'a.mem';\n" +
                 "using T = mem(FilePath = out.mem);\n" +
                 "S::Root => T::Root { declare helper(n) { S::Attr => T::Column(Name = n); } " +
                 "S::Class => T::Table(Name = Name, Tags += Name:Upper()) { invoke helper(Name); } " +
-                "S::View =>? T::Table(Name = Name) => T::Other(Name = Name); }\n" +
+                "S::View =>? T::Table(Name = Name); => T::Other(Name = Name); }\n" +
                 "static {{ public static string Upper(string s) { return s.ToUpper(); } }}\n",
                 model.ToFormattedString().Replace("\r\n", "\n"));
 

@@ -53,7 +53,7 @@ namespace NMapRuntime.Tests
                 "using S = mem;\n" +
                 "using T = mem;\n" +
                 "S => T {\n" +
-                "  S::Class =>? T::Table(Name = Name, Code = Name:Upper(), Title = Title, Group = get T::Group[%Kind%])\n" +
+                "  S::Class =>? T::Table(Name = Name, Code = Name:Upper(), Title = Title, Group = get T::Group[%Kind%]);\n" +
                 "           => T::View(Name = Name);\n" +
                 "  invoke Groups(\"entity\");\n" +
                 "  declare Groups(kind) {\n" +

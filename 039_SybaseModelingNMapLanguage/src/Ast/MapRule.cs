@@ -51,21 +51,22 @@ namespace Sybase.Modeling.NMap.Language.Ast
         }
 
         /// <summary>
-        /// "source => target =>? target { rules }", each alternative with its arrow; a rule whose
-        /// last alternative has no block ends with ";".
+        /// "source =>? target; => target { rules }", each alternative with its arrow, and each
+        /// alternative that has no block ended with ";" as the grammar wants it.
         /// </summary>
         public override string ToFormattedString()
         {
             StringBuilder builder = new StringBuilder();
             if (Source != null) builder.Append(Source.ToFormattedString());
-            MapRuleAlternative last = null;
+            bool any = false;
             foreach (MapRuleAlternative alternative in Alternatives)
             {
                 builder.Append(alternative.IsTry ? " =>? " : " => ");
                 builder.Append(alternative.ToFormattedString());
-                last = alternative;
+                if (!alternative.HasBlock) builder.Append(";");
+                any = true;
             }
-            if (last == null || !last.HasBlock) builder.Append(";");
+            if (!any) builder.Append(";");
             return builder.ToString();
         }
 

@@ -1,0 +1,66 @@
+using System;
+namespace pd15.PdCommon
+{
+  // The meta accessor attributes that ReportTemplate_1576646904 and its members carry; nothing reads them.
+  public sealed class ReportTemplate_1576646904MetaAccessor : Attribute { }
+  public sealed class ObjectIDMetaAccessor : Attribute { }
+  public sealed class NameMetaAccessor : Attribute { }
+  public sealed class CodeMetaAccessor : Attribute { }
+  public sealed class MetaClassMetaAccessor : Attribute { }
+  public sealed class ParentMetaAccessor : Attribute { }
+  public sealed class TemplateLabelMetaAccessor : Attribute { }
+  public sealed class ObjectTypeMetaAccessor : Attribute { }
+  public sealed class CreationDateMetaAccessor : Attribute { }
+  public sealed class CreatorMetaAccessor : Attribute { }
+  public sealed class ModificationDateMetaAccessor : Attribute { }
+  public sealed class ModifierMetaAccessor : Attribute { }
+  public sealed class OverallModificationDateMetaAccessor : Attribute { }
+  public sealed class ClassNameMetaAccessor : Attribute { }
+  public sealed class FolderMetaAccessor : Attribute { }
+  public sealed class ShortDescriptionMetaAccessor : Attribute { }
+  public sealed class ClassKindMetaAccessor : Attribute { }
+  public sealed class ObjectLocationMetaAccessor : Attribute { }
+  public sealed class UOLMetaAccessor : Attribute { }
+  public sealed class IconPictureMetaAccessor : Attribute { }
+  public sealed class PackageMetaAccessor : Attribute { }
+  public sealed class ModelMetaAccessor : Attribute { }
+  public sealed class LanguageSectionMetaAccessor : Attribute { }
+  public sealed class ImageMetaAccessor : Attribute { }
+  public sealed class ExpandedImageMetaAccessor : Attribute { }
+  public sealed class ItemContainerMetaAccessor : Attribute { }
+  public sealed class ItemTOCEntryMetaAccessor : Attribute { }
+  public sealed class ItemInTemplateMetaAccessor : Attribute { }
+  public sealed class ItemModifiedMetaAccessor : Attribute { }
+  public sealed class ItemRegistrationIDMetaAccessor : Attribute { }
+  public sealed class ItemModuleIDMetaAccessor : Attribute { }
+  public sealed class AvailableLabelMetaAccessor : Attribute { }
+  public sealed class LabelMetaAccessor : Attribute { }
+  public sealed class ParentBookKindMetaAccessor : Attribute { }
+  public sealed class ContainsDataMetaAccessor : Attribute { }
+  public sealed class ParentBookStereotypeMetaAccessor : Attribute { }
+  public sealed class HeaderMetaAccessor : Attribute { }
+  public sealed class ExpandedHeaderMetaAccessor : Attribute { }
+  public sealed class HeaderNeedsToBeExpandedMetaAccessor : Attribute { }
+  public sealed class HeaderHasBorderMetaAccessor : Attribute { }
+  public sealed class FooterMetaAccessor : Attribute { }
+  public sealed class ExpandedFooterMetaAccessor : Attribute { }
+  public sealed class FooterNeedsToBeExpandedMetaAccessor : Attribute { }
+  public sealed class FooterHasBorderMetaAccessor : Attribute { }
+  public sealed class MarginMetaAccessor : Attribute { }
+  public sealed class MinimumMarginMetaAccessor : Attribute { }
+  public sealed class PaperSizeMetaAccessor : Attribute { }
+  public sealed class OrientationMetaAccessor : Attribute { }
+  public sealed class PaperFormatMetaAccessor : Attribute { }
+  public sealed class ParentOfTheTemplateMetaAccessor : Attribute { }
+  public sealed class ZoomFactorMetaAccessor : Attribute { }
+  public sealed class UserDefinedFooterMetaAccessor : Attribute { }
+  public sealed class UserDefinedHeaderMetaAccessor : Attribute { }
+  public sealed class DisplayHeaderMetaAccessor : Attribute { }
+  public sealed class ExtendedDefaultHeaderMetaAccessor : Attribute { }
+  public sealed class DisplayFooterMetaAccessor : Attribute { }
+  public sealed class ExtendedDefaultFooterMetaAccessor : Attribute { }
+  public sealed class SourceReplicationMetaAccessor : Attribute { }
+  public sealed class ReplicaMetaAccessor : Attribute { }
+  public sealed class ShortcutsMetaAccessor : Attribute { }
+  public sealed class TargetReplicationsMetaAccessor : Attribute { }
+}
