@@ -15,6 +15,8 @@ namespace VisualStudioHost
         {
             string folder = args.Length > 0 ? args[0] : AppDomain.CurrentDomain.BaseDirectory;
             Host host = new Host();
+            // what Visual Studio always has: its windows, documents, solution and automation object
+            new DocumentServices(host);
             host.Shell.AddPackages(folder);
             // packages with an About entry first: the others load them on demand
             Guid[] order = host.Shell.Catalog

@@ -1,5 +1,6 @@
 // Stands in for the Visual Studio shell (SVsShell): finds a package class by its GUID in the catalog of package
-// assemblies, creates it, sites it (SetSite) and keeps it loaded until it is closed.
+// assemblies (registered from their attributes in the local registry), creates it, sites it (SetSite) and keeps
+// it loaded until it is closed.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,7 +31,7 @@ namespace VisualStudioHost
             this.services = services;
         }
 
-        /// <summary>Adds every package class (a Package with PackageRegistration) of the assemblies in a folder.</summary>
+        /// <summary>Adds and registers every package class (a Package with PackageRegistration) of the assemblies in a folder.</summary>
         public void AddPackages(string folder)
         {
             foreach (string file in Directory.GetFiles(folder, "*.dll"))
@@ -58,6 +59,8 @@ namespace VisualStudioHost
                 if (type.GetCustomAttributes(typeof(PackageRegistrationAttribute), false).Length == 0)
                     continue;
                 Catalog[type.GUID] = type;
+                // as setup does for an installed package: what its attributes declare goes in the registry
+                LocalRegistry.Register(type);
             }
         }
 

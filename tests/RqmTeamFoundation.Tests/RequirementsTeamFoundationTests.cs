@@ -1,274 +1,211 @@
 using System;
-using System.Collections.Generic;
-using System.Reflection;
-using System.Xml;
-using Microsoft.VisualStudio.Shell.Interop;
-using Microsoft.TeamFoundation.Client;
-using Microsoft.TeamFoundation.WorkItemTracking.Client;
-using Microsoft.VisualStudio.TeamFoundation;
-using Sybase.PowerDesigner.VisualStudio;
-using Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation;
-using Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms;
-using Sybase.PowerDesigner.VisualStudio.Common.Controls;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Linq;
 using System.Windows.Forms;
+using Microsoft.TeamFoundation.WorkItemTracking.Client;
+using Microsoft.VisualStudio;
+using Microsoft.VisualStudio.Shell.Interop;
+using Sybase.PowerDesigner.VisualStudio.Common.Controls;
+using Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms;
+using VisualStudioHost;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace RqmTeamFoundation.Tests
 {
-    /// <summary>
-    /// A small requirements model and a team project on an in-memory server. The package stays
-    /// behind its licence check: the test hands it the stand-in application directly.
-    /// </summary>
-    public class Fixture
+    public class RequirementsTeamFoundationTests : IClassFixture<Studio>
     {
-        public readonly PdCommon.ApplicationClass App = new PdCommon.ApplicationClass();
-        public readonly PdRQM.Model Model;
-        public readonly PdRQM.Requirement Checkout, Card, Search;
-        public readonly WorkItemStore Store;
-        public readonly Project Project;
-        public readonly ProjectContext Context;
+        // the package's command set and its Import, Export and Update commands
+        static readonly Guid CmdSet = new Guid("8074469e-7211-4916-a968-6f5c159dcd60");
+        const int Import = 0x1001, Export = 0x1002, Update = 0x1003;
 
-        public const string Wit =
-            "<WITD version='1.0'><WORKITEMTYPE name='Requirement'><DESCRIPTION>Requirements</DESCRIPTION><FIELDS>" +
-            "<FIELD refname='System.Description' name='Description' type='PlainText'/>" +
-            "<FIELD refname='Sybase.PDVS.ReqOID' name='RequirementID' type='String'/>" +
-            "<FIELD refname='Sybase.PDVS.ReqIdx' name='TitleID' type='String'/>" +
-            "<FIELD refname='Sybase.PDVS.Risk' name='Risk' type='String'><ALLOWEDVALUES><LISTITEM value='Low'/><LISTITEM value='Medium'/><LISTITEM value='High'/></ALLOWEDVALUES></FIELD>" +
-            "</FIELDS><WORKFLOW><STATES><STATE value='Active'/></STATES><TRANSITIONS><TRANSITION from='' to='Active'/></TRANSITIONS></WORKFLOW></WORKITEMTYPE></WITD>";
+        private readonly Studio vs;
 
-        static Fixture()
+        public RequirementsTeamFoundationTests(Studio vs)
         {
-            // as the workspace manager does when it starts
-            AdapterFactory.Instance.Register(typeof(WorkspaceManager.HierarchyItemModelAdapter));
+            this.vs = vs;
         }
 
-        public Fixture()
+        private IVsPackage TeamFoundationPackage
         {
-            PowerDesignerPackage package = new PowerDesignerPackage();
-            typeof(PowerDesignerPackage).GetField("m_oThis", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, package);
-            typeof(PowerDesignerPackage).GetField("m_oPdApp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(package, App);
-            FailingService.AddUIShell(package);
-
-            Model = (PdRQM.Model)App.CreateModel((int)PdRQM.ClassKind.Model, "|NAME=Shop", PdCommon.OpenModelFlags.Default);
-            Checkout = NewRequirement(Model.Requirements, "Checkout", "High");
-            Card = NewRequirement(Checkout.Requirements, "Payment by card", "Medium");
-            Search = NewRequirement(Model.Requirements, "Search", "Low");
-
-            string server = "tfs" + Guid.NewGuid().ToString("N");
-            Store = (WorkItemStore)TeamFoundationServerFactory.GetServer(server).GetService(typeof(WorkItemStore));
-            Project = Store.AddProject("Alpha");
-            Project.AreaRootNodes.Add("Web");
-            XmlDocument witd = new XmlDocument();
-            witd.LoadXml(Wit);
-            Project.WorkItemTypes.Import(witd.DocumentElement);
-            Context = new ProjectContext(server, "http://" + server + ":8080/", "Alpha", Project.Uri);
-
-            // the host: the model is in the solution's workspace, Team Explorer shows the project
-            new WorkspaceManager.HierarchyItemModelAdapter(new object[2]).Model = (PdCommon.IdentifiedObject)Model;
-            TeamExplorer teamExplorer = new TeamExplorer();
-            teamExplorer.AddProject(Context);
-            Services.Global.Add(typeof(Microsoft.TeamFoundation.Common.IVsTeamExplorer), teamExplorer);
-            Services.Global.Add(typeof(Microsoft.VisualStudio.TeamFoundation.WorkItemTracking.DocumentService), Documents);
-        }
-
-        public readonly Microsoft.VisualStudio.TeamFoundation.WorkItemTracking.DocumentService Documents = new Microsoft.VisualStudio.TeamFoundation.WorkItemTracking.DocumentService();
-
-        private static PdRQM.Requirement NewRequirement(PdRQM.ObjectCol owner, string name, string risk)
-        {
-            PdRQM.Requirement r = (PdRQM.Requirement)owner.CreateNew((int)PdRQM.ClassKind.Requirement);
-            r.SetNameAndCode(name, name.ToUpperInvariant().Replace(' ', '_'), true);
-            r.SetAttribute("Description", name + " as the customer sees it");
-            r.SetAttribute("Risk", risk);
-            return r;
-        }
-
-        /// <summary>
-        /// What the export wizard does on Finish: store the requirement/work item mapping on the
-        /// model, then export each requirement under its parent's work item.
-        /// </summary>
-        public void Export()
-        {
-            Helpers.StoreRequirementWITMap(Model, Context, "Requirement", new Dictionary<string, string> { { "Risk", "Sybase.PDVS.Risk" } });
-            string witName;
-            IDictionary<string, string> map = Helpers.GetRequirementWITMap(Model, Context, out witName);
-            PdCommon.FileObject teamProject = Helpers.GetTeamProjectObject(Model, Context, false);
-            WorkItemType wit = Project.WorkItemTypes[witName];
-            ProjectContextWithClassification context = new ProjectContextWithClassification(Context, @"Alpha\Web", Project.AreaRootNodes["Web"].Id, string.Empty, -1);
-            foreach (PdRQM.Requirement top in Model.Requirements)
+            get
             {
-                Stack<int> parents = new Stack<int>();
-                parents.Push(-1);
-                Helpers.TraverseRequirementHierarchy(top,
-                    r => { parents.Push(Helpers.ExportRequirement(r, context, teamProject, wit, map, parents.Peek())); return true; },
-                    r => parents.Pop());
+                Guid guid = Studio.TeamFoundation;
+                IVsPackage package;
+                vs.Host.Shell.IsPackageLoaded(ref guid, out package);
+                return package;
             }
         }
 
         /// <summary>
-        /// The Update command's job: every requirement of the model.
+        /// Clicks a command of the Team Foundation package; the dialog it opens is answered by the
+        /// user's steps once it shows, and must be closed by them.
         /// </summary>
-        public void Update()
+        private void Run<T>(int command, Action<T> user) where T : Form
         {
-            List<PdRQM.Requirement> all = new List<PdRQM.Requirement>();
-            foreach (PdRQM.Requirement r in Model.Requirements)
-                all.Add(r);
-            Helpers.UpdateWorkItems(Model, all);
+            Exception error = null;
+            T seen = null;
+            using (Timer robot = new Timer { Interval = 50 })
+            {
+                robot.Tick += delegate
+                {
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null)
+                        return;
+                    if (dialog == seen)
+                    {
+                        error = error ?? new InvalidOperationException(typeof(T).Name + " stayed open");
+                        dialog.DialogResult = DialogResult.Cancel;
+                        return;
+                    }
+                    seen = dialog;
+                    try { user(dialog); }
+                    catch (Exception e) { error = e; }
+                };
+                robot.Start();
+                Assert.Equal(VSConstants.S_OK, Host.Exec(TeamFoundationPackage, new CommandID(CmdSet, command)));
+            }
+            if (error != null)
+                throw error;
+            Assert.NotNull(seen);
         }
 
-        public WorkItem WorkItemOf(PdRQM.Requirement requirement)
+        private static T Find<T>(Control form, string name) where T : Control
         {
-            string projectUri;
-            return Store.GetWorkItem(Helpers.GetPublishedWorkItem(requirement, out projectUri));
-        }
-    }
-
-    /// <summary>
-    /// Stand-in for the host's output window: keeps what each pane shows.
-    /// </summary>
-    public class OutputWindow : IVsOutputWindow
-    {
-        public readonly Dictionary<Guid, Pane> Panes = new Dictionary<Guid, Pane>();
-
-        public class Pane : IVsOutputWindowPane
-        {
-            public string Name, Text = string.Empty;
-            public int OutputString(string pszOutputString) { Text += pszOutputString; return 0; }
-            public int Activate() { return 0; }
-            public int Hide() { return 0; }
-            public int Clear() { Text = string.Empty; return 0; }
-            public int FlushToTaskList() { return 0; }
-            public int OutputTaskItemString(string pszOutputString, VSTASKPRIORITY nPriority, VSTASKCATEGORY nCategory, string pszSubcategory, int nBitmap, string pszFilename, uint nLineNum, string pszTaskItemText) { return OutputString(pszOutputString); }
-            public int OutputTaskItemStringEx(string pszOutputString, VSTASKPRIORITY nPriority, VSTASKCATEGORY nCategory, string pszSubcategory, int nBitmap, string pszFilename, uint nLineNum, string pszTaskItemText, string pszLookupKwd) { return OutputString(pszOutputString); }
-            public int GetName(ref string pbstrPaneName) { pbstrPaneName = Name; return 0; }
-            public int SetName(string pszPaneName) { Name = pszPaneName; return 0; }
-            public int OutputStringThreadSafe(string pszOutputString) { return OutputString(pszOutputString); }
+            return (T)form.Controls.Find(name, true).Single();
         }
 
-        public int GetPane(ref Guid rguidPane, out IVsOutputWindowPane ppPane) { Pane p; Panes.TryGetValue(rguidPane, out p); ppPane = p; return p == null ? -1 : 0; }
-        public int CreatePane(ref Guid rguidPane, string pszPaneName, int fInitVisible, int fClearWithSolution) { Panes[rguidPane] = new Pane { Name = pszPaneName }; return 0; }
-        public int DeletePane(ref Guid rguidPane) { Panes.Remove(rguidPane); return 0; }
+        private static void Click(Wizard wizard, string button)
+        {
+            Button b = Descendants(wizard).OfType<Button>().Single(x => x.Text == button);
+            Assert.True(b.Enabled, button + " is disabled");
+            b.PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
 
         /// <summary>
-        /// Becomes the output window the package's output manager writes to.
+        /// The user's first export: the team project and its area, every requirement (parents too),
+        /// the project's Requirement type with the requirement's Type in its Category field (or left
+        /// unmapped), Finish.
         /// </summary>
-        public static OutputWindow Attach()
+        private static Action<ExportWizard> ExportAll(bool mapCategory)
         {
-            OutputWindow window = new OutputWindow();
-            typeof(Sybase.PowerDesigner.VisualStudio.UI.OutputManager).GetField("outputWindow", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Sybase.PowerDesigner.VisualStudio.Common.Manager<Sybase.PowerDesigner.VisualStudio.UI.OutputManager>.Instance, window);
-            return window;
+            return dialog =>
+            {
+                Wizard wizard = Find<Wizard>(dialog, "wizard");
+                Find<ComboBox>(dialog, "comboBoxTeamProject").SelectedItem = "Alpha";
+                TreeViewCombo area = Find<TreeViewCombo>(dialog, "treeViewComboArea");
+                area.SelectedNode = area.Nodes.Cast<TreeNode>().Single(n => n.Text == "Web");
+                Click(wizard, "&Next >");
+                Find<CheckBox>(dialog, "checkBoxLeafsOnly").Checked = false;
+                Click(wizard, "&Next >");
+                if (mapCategory)
+                {
+                    DataGridViewRow type = Find<DataGridView>(dialog, "gridPropertyFieldMap").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Type");
+                    // the user's pick: the cell takes the chosen item's value, as its ValueMember says
+                    DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)type.Cells[1];
+                    object category = cell.Items.Cast<object>().Single(i => (string)TypeDescriptor.GetProperties(i)["Display"].GetValue(i) == "Category");
+                    cell.Value = TypeDescriptor.GetProperties(category)["Value"].GetValue(category);
+                }
+                Click(wizard, "&Finish");
+            };
         }
 
-        public string AllText { get { string all = string.Empty; foreach (Pane p in Panes.Values) all += p.Text; return all; } }
-    }
-
-    [Collection("host")]
-    public class RequirementsTeamFoundationTests
-    {
         [Fact]
-        public void ExportWritesOneWorkItemPerRequirementWithTheMappedFields()
+        public void CoreLoadsTheTeamFoundationPackageWithItsCommands()
         {
-            Fixture f = new Fixture();
-            f.Export();
+            IVsPackage package = TeamFoundationPackage;
+            Assert.IsType<Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.RqmVstsPackage>(package);
+            Assert.Equal(new[] { Import, Export, Update }, Host.Commands(package).Where(c => c.CommandID.Guid == CmdSet).Select(c => c.CommandID.ID).OrderBy(id => id));
+        }
 
-            WorkItemCollection items = f.Store.Query("SELECT [Title], [Risk] FROM workitems WHERE [System.TeamProject] = @project", new System.Collections.Hashtable { { "project", "Alpha" } });
-            Assert.Equal(3, items.Count);
-            WorkItem card = f.WorkItemOf(f.Card);
+        [Fact]
+        public void ExportWritesOneWorkItemPerRequirementAndReportsInTheOutputWindow()
+        {
+            Shop shop = new Shop(vs);
+            Run(Export, ExportAll(true));
+
+            Assert.Equal(3, shop.Store.Query("SELECT [Title] FROM workitems").Count);
+            WorkItem card = shop.WorkItemOf(shop.Card);
             Assert.Equal("Payment by card", card.Title);
-            Assert.Equal("Medium", card.Fields["Risk"].Value);
-            Assert.Equal("1.1", card.Fields["TitleID"].Value);
-            Assert.Equal(f.Card.ObjectID, card.Fields["RequirementID"].Value);
+            Assert.Equal("Feature", card.Fields["Category"].Value);
             Assert.Equal(@"Alpha\Web", card.Fields["System.AreaPath"].Value);
-            Assert.Equal("Payment by card as the customer sees it", card.Fields["Description"].Value);
+            Assert.Equal(shop.Card.ObjectID, card.Fields["RequirementID"].Value);
             // the sub-requirement's work item is related to its parent's
             RelatedLink link = Assert.IsType<RelatedLink>(Assert.Single(card.Links));
-            Assert.Equal(f.WorkItemOf(f.Checkout).Id, link.RelatedWorkItemId);
+            Assert.Equal(shop.WorkItemOf(shop.Checkout).Id, link.RelatedWorkItemId);
+
+            OutputWindowPane report = vs.Host.Output.ActivePane;
+            Assert.EndsWith("Team Foundation", report.Name);
+            Assert.Equal(3, report.Text.ToString().Split(new[] { "[Success]" }, StringSplitOptions.None).Length - 1);
+            Assert.True(vs.Vs.UIShell.ToolWindow(UIShell.OutputWindowSlot).Visible);
         }
 
         [Fact]
-        public void ImportMakesANewWorkItemARequirementLinkedToIt()
+        public void UpdateCarriesARenamedRequirementToItsWorkItem()
         {
-            Fixture f = new Fixture();
-            f.Export();
-            WorkItem wish = f.Project.WorkItemTypes["Requirement"].NewWorkItem();
+            Shop shop = new Shop(vs);
+            Run(Export, ExportAll(true));
+            int revision = shop.WorkItemOf(shop.Search).Rev;
+            shop.Search.SetNameAndCode("Product search", "PRODUCT_SEARCH", true);
+
+            Assert.Equal(VSConstants.S_OK, Host.Exec(TeamFoundationPackage, new CommandID(CmdSet, Update)));
+            WorkItem search = shop.WorkItemOf(shop.Search);
+            Assert.Equal("Product search", search.Title);
+            Assert.Equal(revision + 1, search.Rev);
+            Assert.Equal(3, shop.Store.Query("SELECT [Title] FROM workitems").Count);
+        }
+
+        [Fact]
+        public void ImportBringsANewWorkItemBackAsARequirementLinkedToIt()
+        {
+            Shop shop = new Shop(vs);
+            Run(Export, ExportAll(true));
+            WorkItem wish = shop.TeamProject.WorkItemTypes["Requirement"].NewWorkItem();
             wish.Title = "Wish list";
-            wish.Fields["Risk"].Value = "Low";
+            wish.Fields["Category"].Value = "Feature";
+            wish.Fields["System.AreaPath"].Value = @"Alpha\Web";
             wish.Save();
 
-            using (ImportWizard wizard = new ImportWizard())
+            Run<ImportWizard>(Import, dialog =>
             {
-                wizard.Show();
-                Wizard pages = (Wizard)typeof(ImportWizard).GetField("wizard", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
-                pages.Step(1);
-                pages.Step(1);
-                TreeView workItems = (TreeView)typeof(ImportWizard).GetField("treeViewWorkItems", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
-                // the sub-requirement's work item shows under its parent's
-                Assert.Equal(3, workItems.Nodes.Count);
-                foreach (TreeNode node in workItems.Nodes)
-                    node.Checked = node.Text == "Wish list";
-                Button finish = null;
-                foreach (Control c in pages.Controls)
-                    foreach (Control b in c.Controls)
-                        if (b.Text == "&Finish") finish = (Button)b;
-                finish.PerformClick();
-            }
+                Wizard wizard = Find<Wizard>(dialog, "wizard");
+                Find<ComboBox>(dialog, "comboBoxTeamProject").SelectedItem = "Alpha";
+                Click(wizard, "&Next >");
+                // the Category field goes to the requirement's Type
+                DataGridViewRow category = Find<DataGridView>(dialog, "gridFieldPropertyMap").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Category");
+                category.Cells[1].Value = "Type";
+                Click(wizard, "&Next >");
+                TreeView workItems = Find<TreeView>(dialog, "treeViewWorkItems");
+                // the published ones come checked, the sub-requirement's under its parent's
+                Assert.Equal(new[] { "Checkout", "Search", "Wish list" }, workItems.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t));
+                workItems.Nodes.Cast<TreeNode>().Single(n => n.Text == "Wish list").Checked = true;
+                Click(wizard, "&Finish");
+            });
 
-            PdRQM.Requirement imported = null;
-            foreach (PdRQM.Requirement r in f.Model.Requirements)
-                if (r.Name == "Wish list") imported = r;
-            Assert.NotNull(imported);
-            Assert.Equal("Low", ((PdCommon.BaseObject)imported).GetAttributeText("Risk"));
-            Assert.Equal(wish.Id, f.WorkItemOf(imported).Id);
-            Assert.Equal(imported.ObjectID, f.Store.GetWorkItem(wish.Id).Fields["RequirementID"].Value);
+            PdRQM.Requirement imported = shop.Model.Requirements.Cast<PdRQM.Requirement>().Single(r => r.Name == "Wish list");
+            Assert.Equal("Feature", ((PdCommon.BaseObject)imported).GetAttributeText("Type"));
+            Assert.Equal(wish.Id, shop.WorkItemOf(imported).Id);
+            Assert.Equal(imported.ObjectID, shop.Store.GetWorkItem(wish.Id).Fields["RequirementID"].Value);
         }
 
         [Fact]
-        public void ShowWorkItemOpensThePublishedWorkItem()
+        public void ExportWithARequiredFieldLeftUnmappedAsksAndWritesNothing()
         {
-            Fixture f = new Fixture();
-            f.Export();
-            string projectUri;
-            int id = Helpers.GetPublishedWorkItem(f.Search, out projectUri);
-            Assert.Equal(f.Project.Uri, projectUri);
+            Shop shop = new Shop(vs, categoryRequired: true);
+            int asked = vs.Vs.UIShell.Messages.Count;
+            Run(Export, ExportAll(false));
 
-            Assert.True(Helpers.ShowWorkItem(id));
-            Form window = Assert.Single(f.Documents.Windows);
-            Assert.Equal(id, ((Microsoft.VisualStudio.TeamFoundation.WorkItemTracking.IWorkItemDocument)window.Tag).Item.Id);
-            window.Close();
-        }
-
-        [Fact]
-        public void UpdateCarriesAChangedRequirementToItsWorkItem()
-        {
-            Fixture f = new Fixture();
-            f.Export();
-            int revision = f.WorkItemOf(f.Search).Rev;
-            f.Search.SetNameAndCode("Product search", "PRODUCT_SEARCH", true);
-            f.Search.SetAttribute("Risk", "Medium");
-
-            f.Update();
-            WorkItem search = f.WorkItemOf(f.Search);
-            Assert.Equal("Product search", search.Title);
-            Assert.Equal("Medium", search.Fields["Risk"].Value);
-            Assert.Equal(revision + 1, search.Rev);
-            Assert.Equal(3, f.Store.Query("SELECT [Title] FROM workitems").Count);
-        }
-
-        [Fact]
-        public void UpdateReportsAValueTheWorkItemTypeDoesNotAllowAndWritesNothing()
-        {
-            Fixture f = new Fixture();
-            OutputWindow output = OutputWindow.Attach();
-            f.Export();
-            int revision = f.WorkItemOf(f.Card).Rev;
-            f.Card.SetAttribute("Risk", "Severe");
-            f.Card.SetNameAndCode("Card payment", "CARD_PAYMENT", true);
-
-            f.Update();
-            WorkItem card = f.WorkItemOf(f.Card);
-            Assert.Equal(revision, card.Rev);
-            Assert.Equal("Medium", card.Fields["Risk"].Value);
-            Assert.Equal("Payment by card", card.Title);
-            Assert.Contains("Requirement 'Card payment': the work item field 'Risk' is not valid (InvalidListValue)", output.AllText);
+            Assert.Equal(0, shop.Store.Query("SELECT [Title] FROM workitems").Count);
+            Assert.Equal(3, vs.Vs.UIShell.Messages.Count - asked);
+            Assert.Contains("the fields 'Category' have values its work item type does not allow", vs.Vs.UIShell.Messages.Last());
+            Assert.Contains(shop.Card.TitleAndID + "...[Failed]", vs.Host.Output.ActivePane.Text.ToString());
+            Assert.Null(shop.WorkItemOf(shop.Card));
         }
     }
 }

@@ -85,7 +85,7 @@ namespace VsWorkspace.Tests
         {
             string dir = Studio.NewFolder("Refused");
             string orders = studio.ModelFile(dir, "Orders"), stock = studio.ModelFile(dir, "Stock");
-            studio.Solution.Open(SolutionWith(dir, orders));
+            studio.Solution.Open(SolutionWith(dir, orders, stock));
             studio.OpenModel(orders);
             studio.OpenModel(stock);
 

@@ -1,6 +1,6 @@
 // Stands in for Visual Studio's solution (SVsSolution), which is also the root of the solution's
-// hierarchy: its folder and file, the projects added to it, and the listeners of solution,
-// hierarchy and project-document events (SVsTrackProjectDocuments).
+// hierarchy: its folder and file, the projects added to it and the shell's virtual ones, and the
+// listeners of solution, hierarchy and project-document events (SVsTrackProjectDocuments).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,6 +14,8 @@ namespace VisualStudioHost
         private uint lastCookie;
         public string Directory, File;
         public readonly List<IVsHierarchy> Projects = new List<IVsHierarchy>();
+        /// <summary>The shell's own projects (such as Miscellaneous Files), by their ids: found by id, not listed with the solution's projects.</summary>
+        public readonly Dictionary<Guid, IVsHierarchy> VirtualProjects = new Dictionary<Guid, IVsHierarchy>();
         public readonly Dictionary<uint, IVsSolutionEvents> SolutionSinks = new Dictionary<uint, IVsSolutionEvents>();
         public readonly Dictionary<uint, IVsHierarchyEvents> HierarchySinks = new Dictionary<uint, IVsHierarchyEvents>();
         /// <summary>The project factories installed, by project type (GetProjectFactory, CreateProject).</summary>
@@ -81,7 +83,15 @@ namespace VisualStudioHost
         {
             Guid id = rguidProjectID;
             ppHierarchy = Projects.FirstOrDefault(p => { Guid g; return ErrorHandler.Succeeded(p.GetGuidProperty(VSConstants.VSITEMID_ROOT, (int)__VSHPROPID.VSHPROPID_ProjectIDGuid, out g)) && g == id; });
+            if (ppHierarchy == null)
+                VirtualProjects.TryGetValue(id, out ppHierarchy);
             return ppHierarchy == null ? VSConstants.E_INVALIDARG : VSConstants.S_OK;
+        }
+
+        public int AddVirtualProjectEx(IVsHierarchy pHierarchy, uint grfAddVPFlags, ref Guid rguidProjectID)
+        {
+            VirtualProjects[rguidProjectID] = pHierarchy;
+            return VSConstants.S_OK;
         }
 
         public int GetGuidOfProject(IVsHierarchy pHierarchy, out Guid pguidProjectID)
@@ -141,7 +151,6 @@ namespace VisualStudioHost
         }
         public int GetProjectTypeGuid(uint dwReserved, string pszMkProject, out Guid pguidProjectType) { pguidProjectType = default(Guid); return VSConstants.E_NOTIMPL; }
         public int OpenSolutionViaDlg(string pszStartDirectory, int fDefaultToAllProjectsFilter) { return VSConstants.E_NOTIMPL; }
-        public int AddVirtualProjectEx(IVsHierarchy pHierarchy, uint grfAddVPFlags, ref Guid rguidProjectID) { return VSConstants.E_NOTIMPL; }
         public int QueryRenameProject(IVsProject pProject, string pszMkOldName, string pszMkNewName, uint dwReserved, out int pfRenameCanContinue) { pfRenameCanContinue = default(int); return VSConstants.E_NOTIMPL; }
         public int OnAfterRenameProject(IVsProject pProject, string pszMkOldName, string pszMkNewName, uint dwReserved) { return VSConstants.E_NOTIMPL; }
         public int RemoveVirtualProject(IVsHierarchy pHierarchy, uint grfRemoveVPFlags) { return VSConstants.E_NOTIMPL; }

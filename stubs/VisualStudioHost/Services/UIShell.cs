@@ -1,6 +1,7 @@
 // Stands in for the Visual Studio shell's user interface (SVsUIShell): the main window that owns
-// dialogs, tool windows made and found by their persistence slot, the document windows, message
-// boxes (kept, answered OK) and the Properties window it refreshes.
+// dialogs, tool windows made and found by their persistence slot (the Output window's frame over the
+// output window service), the document windows, message boxes (kept, answered OK) and the Properties
+// window it refreshes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -71,9 +72,16 @@ namespace VisualStudioHost
             return VSConstants.S_OK;
         }
 
+        /// <summary>The Output window's persistence slot (ToolWindowGuids80.Outputwindow).</summary>
+        public static readonly Guid OutputWindowSlot = new Guid("34E76E81-EE4A-11D0-AE2E-00A0C90FFFC3");
+
         public int FindToolWindow(uint grfFTW, ref Guid rguidPersistenceSlot, out IVsWindowFrame ppWindowFrame)
         {
-            ppWindowFrame = ToolWindow(rguidPersistenceSlot);
+            WindowFrame frame = ToolWindow(rguidPersistenceSlot);
+            // the shell always has the Output window: its frame shows the output window service
+            if (frame == null && rguidPersistenceSlot == OutputWindowSlot)
+                frame = AddFrame(Services.GetService(typeof(SVsOutputWindow)), "Output", OutputWindowSlot, null, null);
+            ppWindowFrame = frame;
             return ppWindowFrame != null ? VSConstants.S_OK : VSConstants.S_FALSE;
         }
 

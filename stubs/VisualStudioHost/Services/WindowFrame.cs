@@ -19,6 +19,7 @@ namespace VisualStudioHost
         private bool created;
         private uint lastSink;
         private readonly Dictionary<uint, IVsWindowFrameNotify> sinks = new Dictionary<uint, IVsWindowFrameNotify>();
+        private static long shows;
 
         /// <summary>The frame's window.</summary>
         public readonly Form Form = new Form { Width = 640, Height = 480, ShowInTaskbar = false };
@@ -43,6 +44,9 @@ namespace VisualStudioHost
         }
 
         public bool Visible { get { return Form.Visible; } }
+
+        /// <summary>When the frame was last shown, counted over the shell's shows: the frame shown last is the active one.</summary>
+        public long ShownAt { get; private set; }
 
         /// <summary>
         /// Sites the pane and has it make its window in the frame's. Where the pane's own way to
@@ -79,6 +83,7 @@ namespace VisualStudioHost
                 return VSConstants.E_UNEXPECTED;
             Create();
             Form.Show();
+            ShownAt = ++shows;
             Notify(__FRAMESHOW.FRAMESHOW_WinShown);
             shell.OnShow(this);
             return VSConstants.S_OK;

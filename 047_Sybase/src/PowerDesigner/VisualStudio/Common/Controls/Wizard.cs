@@ -126,7 +126,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
             set { this.headerTitleFont = value; Invalidate(true); }
         }
 
-        /// <summary>Whether Next may be pressed (it never may on the last page).</summary>
+        /// <summary>Whether Next may be pressed on the page shown (it never may on the last page).</summary>
         [DefaultValue(true)]
         public bool NextEnabled
         {
@@ -134,6 +134,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
             set { this.nextEnabled = value; UpdateButtons(); }
         }
 
+        /// <summary>Whether Finish may be pressed on the page shown.</summary>
         [DefaultValue(true)]
         public bool FinishEnabled
         {
@@ -188,6 +189,9 @@ namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
                 this.selectedPage.Visible = false;
             }
             this.selectedPage = page;
+            // Next and Finish belong to the page shown: each page starts with both on, and its
+            // own activate handlers may turn them off.
+            this.nextEnabled = this.finishEnabled = true;
             if (page != null)
             {
                 page.Visible = true;
