@@ -109,7 +109,9 @@ namespace Sybase.Modeling.NMap.Garmeno
 					// many-valued one appends through the container collection.
 					if (!reference.Role.Cardinality.IsMany)
 					{					
-						Sybase.Modeling.Garmeno.IModelElement newElement = element.Create(reference.Id, metaClass);
+						// Create takes the id the reference has in the element's own class, not in the
+						// class that declares it (lowerValue of a Property, declared in MultiplicityElement).
+						Sybase.Modeling.Garmeno.IModelElement newElement = element.Create(element.MetaClass.GetFeatureId(element.GetFeature(reference.Name)), metaClass);
 						element.Set(reference, newElement);
 						
 						result = childConcept.CreateInstance(parent, this, newElement);

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.NMap.Runtime
       ContextSnapshot = contextSnapshot;
       // Only an instance that carries a context snapshot starts out rollbackable; one without a
       // snapshot becomes rollbackable only by being attached to a rollbackable parent.
-      rollbackable = contextSnapshot == null;
+      rollbackable = contextSnapshot != null;
       alternativeIndex = 0;
     }
 

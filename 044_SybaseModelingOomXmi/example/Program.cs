@@ -1,7 +1,8 @@
 // Plays the modeling application's part for the XMI import and export (044): it creates an object
 // model in the application stand-in and calls ModelTransformation with the pointers and callbacks
-// that host hands over, then lists what was imported and exports the model back to XMI.
-// Usage: OomXmiHost [file.xmi [out.uml]]
+// that host hands over, then lists what was imported and exports the model back to XMI, as many
+// times as asked (each time into a new model).
+// Usage: OomXmiHost [file.xmi [out.uml [runs]]]
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -21,9 +22,9 @@ namespace OomXmiHost
             string baseDir = AppDomain.CurrentDomain.BaseDirectory;
             string xmi = args.Length > 0 ? Path.GetFullPath(args[0]) : Path.Combine(baseDir, "shop.xmi");
             string uml = args.Length > 1 ? Path.GetFullPath(args[1]) : Path.Combine(Path.GetTempPath(), "shop-export.uml");
+            int runs = args.Length > 2 ? int.Parse(args[2]) : 1;
 
             PdCommon.Application app = new PdCommon.Application();
-            BaseModel model = (BaseModel)app.CreateModel(OomModelKind, "|NAME=Imported", OpenModelFlags.Default);
 
             // The host hands native function pointers; the delegates must stay alive for the call.
             // The outcome message (not indented like the progress lines) comes from the worker
@@ -40,17 +41,21 @@ namespace OomXmiHost
             PDPostProcessCallBack postProcess = m => Console.WriteLine("post-process callback");
             IntPtr pProgress = Marshal.GetFunctionPointerForDelegate(progress);
             IntPtr pPostProcess = Marshal.GetFunctionPointerForDelegate(postProcess);
-            IntPtr pModel = Marshal.GetIUnknownForObject(model);
             IntPtr pApp = Marshal.GetIUnknownForObject(app);
 
             File.Delete(uml);
             using (ModelTransformation transformation = new ModelTransformation())
             {
-                transformation.ImportUML2PD(xmi, pModel, pApp, pProgress, pPostProcess);
-                finished.WaitOne(TimeSpan.FromSeconds(30));
-                Print(model, "");
-                transformation.ExportPD2UML(uml, pModel, pApp, pProgress);
-                finished.WaitOne(TimeSpan.FromSeconds(30));
+                for (int run = 0; run < runs; run++)
+                {
+                    BaseModel model = (BaseModel)app.CreateModel(OomModelKind, "|NAME=Imported", OpenModelFlags.Default);
+                    IntPtr pModel = Marshal.GetIUnknownForObject(model);
+                    transformation.ImportUML2PD(xmi, pModel, pApp, pProgress, pPostProcess);
+                    finished.WaitOne(TimeSpan.FromSeconds(30));
+                    Print(model, "");
+                    transformation.ExportPD2UML(uml, pModel, pApp, pProgress);
+                    finished.WaitOne(TimeSpan.FromSeconds(30));
+                }
             }
             GC.KeepAlive(progress);
             GC.KeepAlive(postProcess);
@@ -62,7 +67,7 @@ namespace OomXmiHost
         {
             NamedObject named = obj as NamedObject;
             string extra = "";
-            foreach (string attribute in new[] { "DataType", "ReturnType", "RoleAName", "RoleBName" })
+            foreach (string attribute in new[] { "DataType", "ReturnType", "RoleAName", "RoleBName", "RoleAMultiplicity", "RoleBMultiplicity" })
             {
                 if (obj.HasAttribute(attribute) && !string.IsNullOrEmpty(obj.GetAttributeText(attribute))) extra += " " + attribute + "=" + obj.GetAttributeText(attribute);
             }

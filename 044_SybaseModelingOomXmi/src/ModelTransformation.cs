@@ -101,7 +101,7 @@ namespace Sybase.Modeling.Oom.Xmi
                     invoker.EndInvoke(ar);
 
                     //Post import processing
-                    String msg = "   " + Resources.MSG_001;
+                    String msg = "   " + String.Format(Resources.MSG_001, nameof(PDXmiImportUtil.PostProcess));
                     up(msg.ToCharArray());
                     PDXmiImportUtil.PostProcess(oomModel);
 

@@ -5,6 +5,9 @@ using System.IO;
 using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.NMap.Runtime;
 using Sybase.Modeling.Oom.Xmi;
+using org.eclipse.emf.common.util;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.util;
 
 namespace Sybase.Modeling.Pd.Oom.Xmi
 {
@@ -93,6 +96,7 @@ namespace Sybase.Modeling.Pd.Oom.Xmi
 							}
 						}
 
+						Complete(((Sybase.Modeling.Garmeno.Emf.EmfModelElement)((Sybase.Modeling.Garmeno.Internal.ModelElementProxy)umlModel.RootElement).InnerModelElement).EObject);
 						umlModel.Save(filePath);
 					}
 					finally
@@ -118,6 +122,60 @@ namespace Sybase.Modeling.Pd.Oom.Xmi
 				// The caller reports the failure (MSG_008) once the thread has ended.
 				Terminate();
 			}
+		}
+
+		/// <summary>
+		/// What the map cannot write: a feature typed by a primitive type named like a class or
+		/// interface of the model refers to that classifier (the first of the name) and the
+		/// primitive type goes; each association lists its owned ends as member ends.
+		/// </summary>
+		private static void Complete(EObject root)
+		{
+			Dictionary<string, EObject> classifiers = new Dictionary<string, EObject>();
+			List<EObject> replaced = new List<EObject>();
+			foreach (EObject o in EcoreUtil.getAllContents(root, false))
+			{
+				string name = Name(o);
+				if ((o.eClass().getName() == "Class" || o.eClass().getName() == "Interface") && name != null && !classifiers.ContainsKey(name))
+				{
+					classifiers.Add(name, o);
+				}
+			}
+			foreach (EObject o in EcoreUtil.getAllContents(root, false))
+			{
+				EStructuralFeature type = o.eClass().getEStructuralFeature("type");
+				EObject primitive = type == null ? null : o.eGet(type) as EObject;
+				EObject classifier;
+				if (primitive != null && primitive.eClass().getName() == "PrimitiveType" && classifiers.TryGetValue(Name(primitive), out classifier))
+				{
+					o.eSet(type, classifier);
+					if (!replaced.Contains(primitive))
+					{
+						replaced.Add(primitive);
+					}
+				}
+				if (o.eClass().getName() == "Association")
+				{
+					EList memberEnd = (EList)o.eGet(o.eClass().getEStructuralFeature("memberEnd"));
+					foreach (object end in (EList)o.eGet(o.eClass().getEStructuralFeature("ownedEnd")))
+					{
+						if (!memberEnd.contains(end))
+						{
+							memberEnd.add(end);
+						}
+					}
+				}
+			}
+			foreach (EObject primitive in replaced)
+			{
+				EcoreUtil.delete(primitive);
+			}
+		}
+
+		private static string Name(EObject o)
+		{
+			EStructuralFeature name = o.eClass().getEStructuralFeature("name");
+			return name == null ? null : o.eGet(name) as string;
 		}
 
 		/// <summary>

@@ -52,6 +52,10 @@ namespace Sybase.Modeling.Pd.Oom.Xmi
 			this.Controls.Add(progressBar);
 			this.Controls.Add(cancelButton);
 			this.CancelButton = cancelButton;
+
+			// The handle exists from the start, so a worker that ends before ShowDialog is reached
+			// still sees InvokeRequired and closes the dialog on this thread.
+			this.CreateHandle();
 		}
 
 		/// <summary>

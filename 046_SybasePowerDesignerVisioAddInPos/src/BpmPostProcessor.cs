@@ -376,8 +376,8 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                 foreach (PdCommon.BaseSymbol sym in allSymbols)
                 {
                     // Swimlane group symbols are skipped so a group is never nested inside one of
-                    // its own lanes.
-                    if (sym is PdCommon.SwimlaneGroupSymbol)
+                    // its own lanes, and lanes so a lane is never nested inside itself.
+                    if (sym is PdCommon.SwimlaneGroupSymbol || sym is PdBPM.SwimlaneSymbol)
                     {
                         continue;
                     }

@@ -19,7 +19,8 @@ namespace PdCommon {
 
         public bool CanAttachObject(object Object, bool Link, out int Violation) {
             PdObject o = Obj(Object);
-            Violation = o == null || o.Deleted ? 1 : o.ModelObject != ModelObject ? 2 : o.Class.SymbolClass == null ? 3 : 0;
+            // a process hierarchy diagram shows how processes decompose, not the flows between them
+            Violation = o == null || o.Deleted ? 1 : o.ModelObject != ModelObject ? 2 : o.Class.SymbolClass == null ? 3 : o.IsA("Flow") && IsA("ProcessHierarchyDiagram") ? 4 : 0;
             return Violation == 0;
         }
 

@@ -146,6 +146,8 @@ namespace PdCommon {
             if (a.ReadOnly) return "The attribute " + a.PublicName + " is read-only.";
             string message;
             object v = Coerce(a, value, out message);
+            // a link joins two objects: neither end can be set to nothing
+            if (message == null && v == null && IsLink(this) && (a.StorageName == "Object1" || a.StorageName == "Object2")) return "A link needs an object at each end.";
             if (message == null && App.ValidationMode && a.PublicName == "Code" && Owner != null) {
                 foreach (PdObject sibling in Owner.StoredList(OwnerCollection)) {
                     if (sibling != this && sibling.Class == Class && String.Equals(sibling.Str("Code"), (string)v, StringComparison.OrdinalIgnoreCase)) {
@@ -253,8 +255,11 @@ namespace PdCommon {
         internal void ListInsert(string name, int index, PdObject o) {
             List<PdObject> l = StoredList(name);
             if (index < 0 || index > l.Count) index = l.Count;
-            l.Insert(index, o);
-            App.Record(() => l.Remove(o));
+            // a collection holds an object once
+            if (!l.Contains(o)) {
+                l.Insert(index, o);
+                App.Record(() => l.Remove(o));
+            }
             // an object taken out of its owner's collection belongs to the one it is put in
             if (o.Owner != null && o.Owner != this && !o.Owner.StoredList(o.OwnerCollection).Contains(o)) {
                 PdObject oldOwner = o.Owner;
@@ -310,7 +315,6 @@ namespace PdCommon {
                     }
                     return children;
                 case "ParentGeneralizations": return ModelObject.AllObjects().FindAll(o => o.IsA("Generalization") && o.Get("ChildObject") == this);
-                case "SubOrganizations": return ModelObject.AllObjects().FindAll(o => o.Class == Class && o.Class.FindAttribute("Manager") != null && o.Get("Manager") == this);
             }
             return new List<PdObject>();
         }
@@ -396,7 +400,8 @@ namespace PdCommon {
                 Set("Name", Class.PublicName + "_" + n);
                 Set("Code", Class.PublicName.ToUpperInvariant() + "_" + n);
             }
-            if (IsA("BaseDiagram")) Set("DisplayPreferences", "Line style=2\nELnkShowStrn=Yes\nELnkShowName=Yes\n");
+            // an organization chart also shows its tree horizontally or vertically
+            if (IsA("BaseDiagram")) Set("DisplayPreferences", "Line style=2\nELnkShowStrn=Yes\nELnkShowName=Yes\n" + (IsA("OrganizationChartDiagram") ? "TreeVert=No\n" : String.Empty));
         }
 
         public void delete() {

@@ -35,10 +35,23 @@ namespace Microsoft.Office.Interop.Visio
 
         internal CellData FindCell(string name)
         {
+            CellData data = SetCell(name);
+            // Visio's default pin is the shape's centre: LocPinX = Width*0.5, LocPinY = Height*0.5
+            if (data == null && type != (short)VisShapeTypes.visTypePage && (name == "LocPinX" || name == "LocPinY"))
+            {
+                string size = name == "LocPinX" ? "Width" : "Height";
+                data = new CellData { Value = Number(size) / 2, Formula = size + "*0.5" };
+            }
+            return data;
+        }
+
+        /// <summary>The cell as the drawing sets it, on the shape or on its master's shape.</summary>
+        private CellData SetCell(string name)
+        {
             CellData data;
             if (cells.TryGetValue(name, out data))
                 return data;
-            return masterShape != null ? masterShape.FindCell(name) : null;
+            return masterShape != null ? masterShape.SetCell(name) : null;
         }
 
         internal SectionData FindSection(short index, bool anywhere)

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Resources;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Xml;
 using PdCommon;
@@ -27,8 +29,50 @@ namespace OomXmi.Tests
 
         bool Progress(char[] msg)
         {
-            if (msg != null) messages.Add(new string(msg));
+            if (msg != null) lock (messages) messages.Add(new string(msg));
             return true;
+        }
+
+        // One of the import's and export's messages, as the dialog's resources word it.
+        static string Msg(string name, params object[] args)
+        {
+            return string.Format(new ResourceManager("Sybase.Modeling.Oom.Xmi.Properties.Resources", typeof(ModelTransformation).Assembly).GetString(name), args);
+        }
+
+        // The outcome message comes from the worker after the dialog has closed.
+        void WaitFor(string message, int count)
+        {
+            Assert.True(SpinWait.SpinUntil(() => { lock (messages) return messages.Count(m => m == message) >= count; }, TimeSpan.FromSeconds(30)), message);
+        }
+
+        // The import and export as the host calls them: COM pointers to the model and the
+        // application, function pointers for the callbacks (kept alive by the test's fields).
+        UpdateProgressCallBack progress;
+        PDPostProcessCallBack postProcess = m => { };
+
+        void Import(ModelTransformation transformation, string xmi, BaseModel model, PdCommon.Application app)
+        {
+            progress = Progress;
+            transformation.ImportUML2PD(xmi, Marshal.GetIUnknownForObject(model), Marshal.GetIUnknownForObject(app),
+                Marshal.GetFunctionPointerForDelegate(progress), Marshal.GetFunctionPointerForDelegate(postProcess));
+        }
+
+        void Export(ModelTransformation transformation, string uml, BaseModel model, PdCommon.Application app)
+        {
+            progress = Progress;
+            transformation.ExportPD2UML(uml, Marshal.GetIUnknownForObject(model), Marshal.GetIUnknownForObject(app), Marshal.GetFunctionPointerForDelegate(progress));
+        }
+
+        BaseModel Import(string xmi)
+        {
+            PdCommon.Application app = new PdCommon.Application();
+            BaseModel model = NewModel(app);
+            using (ModelTransformation transformation = new ModelTransformation())
+            {
+                Import(transformation, xmi, model, app);
+                WaitFor(Msg("MSG_002", xmi), 1);
+            }
+            return model;
         }
 
         static BaseModel NewModel(PdCommon.Application app)
@@ -46,7 +90,7 @@ namespace OomXmi.Tests
                 foreach (BaseObject child in obj.GetCollection(collection))
                 {
                     string line = child.ClassName + " " + (obj is BaseModel ? "" : ((NamedObject)obj).name) + "/" + ((NamedObject)child).name;
-                    foreach (string a in new[] { "DataType", "ReturnType", "RoleAName", "RoleBName", "ParentObject", "ChildObject", "ClassA", "ClassB" })
+                    foreach (string a in new[] { "DataType", "ReturnType", "RoleAName", "RoleBName", "RoleAMultiplicity", "RoleBMultiplicity", "ParentObject", "ChildObject", "ClassA", "ClassB" })
                     {
                         if (child.HasAttribute(a) && !string.IsNullOrEmpty(child.GetAttributeText(a))) line += " " + a + "=" + child.GetAttributeText(a);
                     }
@@ -89,7 +133,7 @@ namespace OomXmi.Tests
                 "Class orders/RushOrder",
                 "Attribute RushOrder/deadline DataType=String",
                 "Generalization orders/Order ParentObject=Order ChildObject=RushOrder",
-                "Association orders/lines RoleAName=order RoleBName=line ClassA=Order ClassB=OrderLine",
+                "Association orders/lines RoleAName=order RoleBName=line RoleBMultiplicity=1..* ClassA=Order ClassB=OrderLine",
                 "Package /customers",
                 "Class customers/Customer",
                 "Attribute Customer/name DataType=String",
@@ -137,6 +181,74 @@ namespace OomXmi.Tests
 
             Assert.True(aborted);
             Assert.Equal(new[] { "[Class] is not found. Ignored." }, messages);
+        }
+
+        // An attribute, a parameter or a return without a type imports without a data type, in its
+        // place among the others, and the model after it still imports.
+        [Fact]
+        public void UntypedFeaturesImportWithoutDataType()
+        {
+            List<string> lines = Describe(Import(Path.Combine(Here, "features.xmi")));
+
+            Assert.Equal(new[] { "Attribute Order/note", "Operation Order/add ReturnType=Integer", "Parameter add/what", "Parameter add/line DataType=Line", "Operation Order/clear" },
+                lines.Where(l => l.Contains(" Order/") || l.Contains(" add/")));
+            Assert.Equal(new[] { "Package /later", "Class later/Late" }, lines.Take(2));
+        }
+
+        // An end a class owns gives the association its class and role (and multiplicity), and no
+        // attribute.
+        [Fact]
+        public void EndOwnedByAClassBelongsToTheAssociation()
+        {
+            List<string> lines = Describe(Import(Path.Combine(Here, "features.xmi")));
+
+            Assert.Contains("Association /has RoleAName=order RoleBName=lines RoleAMultiplicity=1..1 RoleBMultiplicity=0..* ClassA=Order ClassB=Line", lines);
+            Assert.DoesNotContain(lines, l => l.StartsWith("Attribute Order/lines"));
+        }
+
+        // A feature typed by a class refers to that class (no primitive type of its name), and the
+        // file imports back to the same object model: ends with their multiplicities, member ends.
+        [Fact]
+        public void ExportRefersToClassesAndImportsBack()
+        {
+            PdCommon.Application app = new PdCommon.Application();
+            BaseModel source = Import(Path.Combine(Here, "features.xmi"));
+            string uml = Path.Combine(dir, "features.uml");
+            using (ModelTransformation transformation = new ModelTransformation())
+            {
+                Export(transformation, uml, source, app);
+                WaitFor(Msg("MSG_004", uml), 1);
+            }
+
+            XmlDocument doc = new XmlDocument();
+            doc.Load(uml);
+            string lineClass = ((XmlElement)doc.SelectSingleNode("//packagedElement[@name='Line']")).GetAttribute("id", "http://www.omg.org/XMI");
+            Assert.Equal(lineClass, ((XmlElement)doc.SelectSingleNode("//ownedParameter[@name='line']")).GetAttribute("type"));
+            Assert.Null(doc.SelectSingleNode("//nestedClassifier[@name='Line']"));
+            Assert.Equal(Describe(source), Describe(Import(uml)));
+        }
+
+        // Ten imports of a bad file and ten exports to a bad path through one transformation, as a
+        // host makes them: each ends with its failure message, none throws or hangs, however soon
+        // the worker ends.
+        [Fact]
+        public void RepeatedFailuresEachEndWithTheFailureMessage()
+        {
+            string bad = Path.Combine(dir, "bad.xmi");
+            File.WriteAllText(bad, "<not xml");
+            string badPath = Path.Combine(dir, "missing", "out.uml");
+            PdCommon.Application app = new PdCommon.Application();
+            using (ModelTransformation transformation = new ModelTransformation())
+            {
+                for (int i = 1; i <= 10; i++)
+                {
+                    BaseModel model = NewModel(app);
+                    Import(transformation, bad, model, app);
+                    WaitFor(Msg("MSG_003", bad), i);
+                    Export(transformation, badPath, model, app);
+                    WaitFor(Msg("MSG_008", badPath), i);
+                }
+            }
         }
 
         string Repair(string body)

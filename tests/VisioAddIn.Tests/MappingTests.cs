@@ -61,8 +61,8 @@ namespace VisioAddIn.Tests
             Assert.Equal("Start", Objects<NamedObject>(model, "ProcessStarts").Single().name);
             Assert.Equal("End", Objects<NamedObject>(model, "ProcessEnds").Single().name);
             Assert.Equal(new[] { "In stock?>Order stock", "Receive order>In stock?", "Ship order>End", "Start>Receive order" },
-                Objects<BaseObject>(model, "SequenceFlows").Select(Describe).OrderBy(d => d, StringComparer.Ordinal));
-            Assert.Equal(new[] { "No", "Shipped" }, Objects<NamedObject>(model, "SequenceFlows").Select(f => f.name).Where(n => !n.StartsWith("SequenceFlow_")).OrderBy(n => n));
+                Objects<BaseObject>(model, "Flows").Select(Describe).OrderBy(d => d, StringComparer.Ordinal));
+            Assert.Equal(new[] { "No", "Shipped" }, Objects<NamedObject>(model, "Flows").Select(f => f.name).Where(n => !n.StartsWith("SequenceFlow_")).OrderBy(n => n));
             BaseDiagram[] diagrams = model.AllDiagrams.Cast<BaseDiagram>().ToArray();
             Assert.Equal("ProcessSymbol:Receive order, ProcessSymbol:Order stock, DecisionSymbol:In stock?, SequenceFlowSymbol:SequenceFlow_2, SequenceFlowSymbol:No, StartSymbol:Start, SequenceFlowSymbol:SequenceFlow_3", Symbols(diagrams[0]));
             Assert.Equal("ProcessSymbol:Ship order, EndSymbol:End, SequenceFlowSymbol:Shipped", Symbols(diagrams[1]));
@@ -81,6 +81,33 @@ namespace VisioAddIn.Tests
                 persons.Select(p => ((NamedObject)p).name + ">" + (p.GetAttribute("Manager") as NamedObject)?.name));
             Assert.Empty(Objects<BaseObject>(model, "BusinessFlows"));
             Assert.Equal("PersonSymbol:Ann Lee Sales Manager, PersonSymbol:Bob Ray Account Executive, PersonSymbol:Cy Dunn Account Executive", Symbols((BaseDiagram)model.DefaultDiagram));
+        }
+
+        // The connector from a process to itself became the process's Loop; the connector with
+        // one end in the air gave no flow.
+        [Fact]
+        public void ProcessConnectedToItselfLoops()
+        {
+            BaseModel model = Export(System.IO.Path.Combine("Drawings", "Loop.xml"), "PdBPM", "BusinessProcessDiagram", "Analysis", "Checks");
+
+            Assert.Equal(new[] { "Check order:True", "Ship order:False" }, Objects<BaseObject>(model, "Processes").Select(p => ((NamedObject)p).name + ":" + p.GetAttribute("Loop")));
+            Assert.Equal(new[] { "Check order>Ship order" }, Objects<BaseObject>(model, "Flows").Select(Describe));
+        }
+
+        // Each band became a unit holding the processes drawn in it; the team frame at a
+        // connector's begin became a sub-organization of the one at its end, and the report left
+        // of her manager made the chart vertical.
+        [Fact]
+        public void BandsAndTeamFramesBecomeOrganizationUnits()
+        {
+            BaseModel lanes = Export("Swimlanes.xml", "PdBPM", "BusinessProcessDiagram", "Analysis", "Fulfilment");
+            BaseModel teams = Export("Teams.xml", "PdEAM", "OrganizationChartDiagram", null, "Teams");
+
+            Assert.Equal(new[] { "Take order>Sales", "Check credit>Sales", "Pick items>Warehouse", "Ship>Warehouse" },
+                Objects<BaseObject>(lanes, "Processes").Select(p => ((NamedObject)p).name + ">" + ((NamedObject)p.GetAttribute("OrganizationUnit")).name));
+            Assert.Equal(new[] { "Sales>Europe sales", "Europe sales>" },
+                Objects<BaseObject>(teams, "OrganizationUnits").Select(u => ((NamedObject)u).name + ">" + string.Join(",", Objects<NamedObject>(u, "SubOrganizations").Select(s => s.name))));
+            Assert.Contains("TreeVert=Yes", ((BaseDiagram)teams.DefaultDiagram).DisplayPreferences);
         }
     }
 }

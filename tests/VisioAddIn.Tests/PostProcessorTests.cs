@@ -51,11 +51,10 @@ namespace VisioAddIn.Tests
             Assert.True(begin.IsDeleted());
             BaseObject start = model.GetCollection("ProcessStarts").Cast<BaseObject>().Single();
             Assert.Equal("Begin", ((NamedObject)start).name);
-            Assert.Equal(new[] { "Begin>Work", "Work>Done" }, model.GetCollection("SequenceFlows").Cast<BaseObject>().Where(f => !f.IsDeleted()).Select(MappingTests.Describe).OrderBy(d => d));
+            Assert.Equal(new[] { "Begin>Work", "Work>Done" }, model.GetCollection("Flows").Cast<BaseObject>().Where(f => !f.IsDeleted()).Select(MappingTests.Describe).OrderBy(d => d));
             Assert.Equal(new[] { "Done" }, model.GetCollection("ProcessEnds").Cast<NamedObject>().Select(e => e.name));
             Assert.Equal(100, ((BaseSymbol)diagram.FindSymbol(start, false)).rect.Left);
             Assert.Equal(true, work.GetAttribute("Loop"));
-            Assert.Empty(model.GetCollection("Flows"));
         }
     }
 }
