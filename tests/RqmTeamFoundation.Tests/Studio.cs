@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Xml;
 using Microsoft.TeamFoundation.Client;
 using Microsoft.TeamFoundation.Common;
@@ -9,76 +8,23 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.TeamFoundation;
 using Microsoft.VisualStudio.TeamFoundation.WorkItemTracking;
-using PdPlugout;
-using Sybase.PowerDesigner.VisualStudio;
-using Sybase.PowerDesigner.VisualStudio.UI;
-using VisualStudioHost;
 
 namespace RqmTeamFoundation.Tests
 {
     /// <summary>
-    /// Visual Studio with the core package sited and connected to a stand-in engine as StartAppServer
-    /// would leave it (the engine's own licence check refuses, so the engine object is handed in), a
-    /// solution with a modeling project, and Team Explorer's work item documents. One per run: the
-    /// packages keep process-wide singletons, as in Visual Studio.
+    /// Visual Studio with the core package connected, a solution with a modeling project, and Team
+    /// Explorer's work item documents.
     /// </summary>
-    public sealed class Studio : IDisposable
+    public sealed class Studio : Shared.ConnectedPackage
     {
-        public static readonly Guid Core = new Guid("3FFC6253-8A3F-40E6-A897-730719A949CA");
         public static readonly Guid TeamFoundation = new Guid("e20c77ff-1262-4b87-96da-9fd30cf71048");
-        public readonly Host Host = new Host();
-        public readonly DocumentServices Vs;
-        public readonly SolutionFile Solution;
         public readonly IVsProject Project;
-        public readonly PlugoutEngine Engine = new PlugoutEngine(new PdCommon.ApplicationClass());
-        public readonly DocumentService WorkItemDocuments = new DocumentService();
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "RqmTeamFoundation.Tests." + Guid.NewGuid().ToString("N"));
 
         public Studio()
         {
-            Directory.CreateDirectory(Folder);
-            Vs = new DocumentServices(Host);
-            Solution = new SolutionFile(Host, Vs.Solution);
-            Host.Services.Add(typeof(DocumentService), WorkItemDocuments);
-            Host.Shell.AddPackages(Path.GetDirectoryName(typeof(Studio).Assembly.Location));
-            Connect((PowerDesignerPackage)Host.Load(Core));
+            Host.Services.Add(typeof(DocumentService), new DocumentService());
             Solution.Create(Path.Combine(Folder, "Shop.sln"));
             Project = (IVsProject)Solution.AddProject(Path.Combine(Folder, "Models.pdproj"));
-        }
-
-        public PdCommon.Application App { get { return (PdCommon.Application)Engine.Application; } }
-
-        /// <summary>OnDemandPlug's steps, with the engine object handed in where StartAppServer would create it.</summary>
-        private void Connect(PowerDesignerPackage package)
-        {
-            Call(package, "RegisterContextSensitiveCommands");
-            Call(package, "RegisterJobHandlers");
-            IntPtr hWnd;
-            ErrorHandler.ThrowOnFailure(Vs.UIShell.GetDialogOwnerHwnd(out hWnd));
-            Engine.Connect(DocViewManager.Instance, hWnd.ToInt32(), InProcFlags.PUMP_THREAD | InProcFlags.SILENT_FLAGS,
-                StatusManager.Instance, StatusManager.Instance, OutputManager.Instance);
-            Set(package, "m_oPlugout", Engine);
-            Set(package, "m_oPdApp", Engine.Application);
-            Set(package, "m_bConnected", true);
-            Call(package, "StartManagers");
-        }
-
-        // The package offers no other way in: these are its own private steps and fields.
-        private static void Call(PowerDesignerPackage package, string method)
-        {
-            typeof(PowerDesignerPackage).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(package, null);
-        }
-
-        private static void Set(PowerDesignerPackage package, string field, object value)
-        {
-            typeof(PowerDesignerPackage).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(package, value);
-        }
-
-        public void Dispose()
-        {
-            Host.Shell.ClosePackage(TeamFoundation);
-            Host.Shell.ClosePackage(Core);
-            try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
     }
 

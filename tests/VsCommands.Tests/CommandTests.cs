@@ -3,6 +3,7 @@ using System.Linq;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.OLE.Interop;
 using PdPlugout;
+using Shared;
 using Sybase.PowerDesigner.VisualStudio.UI;
 using VisualStudioHost;
 using Xunit;
@@ -52,7 +53,7 @@ namespace VsCommands.Tests
             vs.Engine.Layout.SetMenu("Tools", CustomizeCommands);
 
             // the layout manager posted its refresh (command 257) when the package started its managers
-            Assert.True(vs.UIShell.RunPostedCommands() > 0);
+            Assert.True(vs.Vs.UIShell.RunPostedCommands() > 0);
             Assert.Equal("Customize Toolbars...", Sybase.PowerDesigner.VisualStudio.CommandManager.MenuCmd.Map[CustomizeCommands].Text);
         }
 
@@ -63,17 +64,17 @@ namespace VsCommands.Tests
             IntPtr unknown;
             EditorPane editor = EditorPane.GetEditorPaneForView(new DiagramView(), out unknown);
             System.Runtime.InteropServices.Marshal.Release(unknown);
-            Assert.Equal(VSConstants.S_OK, vs.Statusbar.Activate(editor));
+            Assert.Equal(VSConstants.S_OK, vs.Host.Statusbar.Activate(editor));
 
             Assert.True(vs.Engine.RunJob("Shell.Flush", "", "Saving model", "Model saved"));
 
-            OutputWindowPane general = vs.Output.Panes.Values.Single(p => p.Name.EndsWith(" General"));
+            OutputWindowPane general = vs.Host.Output.Panes.Values.Single(p => p.Name.EndsWith(" General"));
             Assert.Equal("Saving model" + Environment.NewLine + "Model saved" + Environment.NewLine, general.Text.ToString());
             // the two steps on a 0..16000 bar, then the bar switched off
-            Assert.Contains(Tuple.Create("Shell.Flush", 8000u, 16000u), vs.Statusbar.ProgressShown);
-            Assert.Contains(Tuple.Create("Shell.Flush", 16000u, 16000u), vs.Statusbar.ProgressShown);
-            Assert.False(vs.Statusbar.InProgress);
-            Assert.Equal("Ready", vs.Statusbar.Text);
+            Assert.Contains(Tuple.Create("Shell.Flush", 8000u, 16000u), vs.Host.Statusbar.ProgressShown);
+            Assert.Contains(Tuple.Create("Shell.Flush", 16000u, 16000u), vs.Host.Statusbar.ProgressShown);
+            Assert.False(vs.Host.Statusbar.InProgress);
+            Assert.Equal("Ready", vs.Host.Statusbar.Text);
         }
     }
 

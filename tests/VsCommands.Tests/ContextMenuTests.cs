@@ -41,9 +41,9 @@ namespace VsCommands.Tests
                 string menu = vs.Engine.AddIn.ContextMenu("BrowserNode", node);
                 Assert.Contains("<Command Name=\"Find in Solution Explorer\" Caption=\"Find in Solution Explorer\" />", menu);
                 Assert.True(vs.Engine.AddIn.Choose("BrowserNode", node, "Find in Solution Explorer"));
-                Assert.Same(project, vs.Services.SolutionExplorer.SelectedHierarchy);
-                Assert.Equal(project.FindChild(file).ID, vs.Services.SolutionExplorer.SelectedItem);
-                Assert.True(vs.Services.SolutionExplorer.Frame.Visible);
+                Assert.Same(project, vs.Vs.SolutionExplorer.SelectedHierarchy);
+                Assert.Equal(project.FindChild(file).ID, vs.Vs.SolutionExplorer.SelectedItem);
+                Assert.True(vs.Vs.SolutionExplorer.Frame.Visible);
 
                 // a model outside the solution gets no such item
                 Assert.True(vs.Solution.Close());

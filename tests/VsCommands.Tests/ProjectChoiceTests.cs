@@ -26,7 +26,7 @@ namespace VsCommands.Tests
             FieldInfo plugout = typeof(PowerDesignerPackage).GetField("m_oPlugout", BindingFlags.Instance | BindingFlags.NonPublic);
             NotingEngine engine = new NotingEngine();
             plugout.SetValue(vs.Package, engine);
-            SolutionExplorer explorer = vs.Services.SolutionExplorer;
+            SolutionExplorer explorer = vs.Vs.SolutionExplorer;
             Guid group = WspFixed;
             try
             {
@@ -42,7 +42,7 @@ namespace VsCommands.Tests
 
                 Assert.Equal(2, engine.Noting.Done.Count);
                 Assert.Same(project, engine.Noting.Projects[0]);
-                Assert.Same(vs.Services.Miscellaneous, engine.Noting.Projects[1]);
+                Assert.Same(vs.Vs.Miscellaneous, engine.Noting.Projects[1]);
                 Assert.Equal(Path.GetTempPath(), engine.Noting.Folders[1]);
             }
             finally

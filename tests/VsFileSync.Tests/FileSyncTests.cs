@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CodeModel;
-using Sybase.PowerDesigner.VisualStudio;
 using Sybase.PowerDesigner.VisualStudio.Common;
 using Sybase.PowerDesigner.VisualStudio.Events;
 using Sybase.PowerDesigner.VisualStudio.FileSync;
@@ -15,44 +14,24 @@ using Xunit;
 namespace VsFileSync.Tests
 {
     /// <summary>
-    /// Visual Studio with the core package loaded and, behind the licence check, the state the
-    /// package has once StartAppServer has connected an engine: a solution holding a C# project
-    /// with an object-oriented model file, the model open in the engine.
+    /// Visual Studio with the core package connected, a solution holding a C# project with an
+    /// object-oriented model file, the model open in the engine.
     /// </summary>
-    public sealed class ConnectedShell : IDisposable
+    public sealed class ConnectedShell : Shared.ConnectedPackage
     {
-        public static readonly Guid Core = new Guid("3FFC6253-8A3F-40E6-A897-730719A949CA");
-        public readonly Host Host = new Host();
-        public readonly Solution Solution = new Solution();
-        public readonly PdPlugout.PlugoutEngine Engine = new PdPlugout.PlugoutEngine(new PdCommon.ApplicationClass());
-        public PdCommon.Application App { get { return (PdCommon.Application)Engine.Application; } }
         public readonly CSharpProject Project;
         public readonly PdCommon.BaseModel Model;
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "vsfilesync-" + Guid.NewGuid().ToString("N"));
 
         public ConnectedShell()
         {
-            // The shell services file synchronization meets: the UI shell, the selection monitor, the solution.
-            Host.Services.Add(typeof(Microsoft.VisualStudio.Shell.Interop.SVsUIShell), new UIShell(Host.Services));
-            Host.Services.Add(typeof(Microsoft.VisualStudio.Shell.Interop.SVsShellMonitorSelection), new MonitorSelection());
-            Host.Services.Add(typeof(Microsoft.VisualStudio.Shell.Interop.SVsSolution), Solution);
             CodeModelHost codeModel = new CodeModelHost(VisualStudioHost.LocalRegistry.Root);
             Microsoft.VisualStudio.Shell.Interop.IVsProjectFactory csharp;
             codeModel.Solution.GetProjectFactory(0, new[] { CodeModelHost.CSharpProjectKind }, null, out csharp);
-            Solution.ProjectFactories.Add(CodeModelHost.CSharpProjectKind, csharp);
+            Vs.Solution.ProjectFactories.Add(CodeModelHost.CSharpProjectKind, csharp);
             Directory.CreateDirectory(Path.Combine(Folder, "Shop"));
-            Solution.Directory = Folder;
-            Project = new CSharpProject(Path.Combine(Folder, "Shop", "Shop.csproj"), Solution);
-            Solution.Projects.Add(Project);
-
-            Host.Shell.AddPackages(Path.GetDirectoryName(typeof(ConnectedShell).Assembly.Location));
-            Host.Load(Core);
-            PowerDesignerPackage package = PowerDesignerPackage.Instance;
-            // StartAppServer's outcome, had the licence check passed: the engine and its application.
-            Set(package, "m_oPlugout", Engine);
-            Set(package, "m_oPdApp", Engine.Application);
-            Set(package, "m_bConnected", true);
-            typeof(PowerDesignerPackage).GetMethod("StartManagers", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(package, null);
+            Vs.Solution.Directory = Folder;
+            Project = new CSharpProject(Path.Combine(Folder, "Shop", "Shop.csproj"), Vs.Solution);
+            Vs.Solution.Projects.Add(Project);
 
             // The engine opens the model kept in the project.
             string modelFile = Path.Combine(Folder, "Shop", "Shop.oom");
@@ -61,11 +40,6 @@ namespace VsFileSync.Tests
             created.Close(false);
             Project.Project.ProjectItems.AddFromFile(modelFile);
             Model = (PdCommon.BaseModel)App.OpenModel(modelFile, 0);
-        }
-
-        private static void Set(object o, string field, object value)
-        {
-            typeof(PowerDesignerPackage).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
         }
 
         public PdCommon.NamedObject NewClass(string name, params string[] attributes)
@@ -79,12 +53,6 @@ namespace VsFileSync.Tests
                 ((PdCommon.BaseObject)a).SetAttribute("DataType", "string");
             }
             return cls;
-        }
-
-        public void Dispose()
-        {
-            Host.Shell.ClosePackage(Core);
-            try { Directory.Delete(Folder, true); } catch { }
         }
     }
 

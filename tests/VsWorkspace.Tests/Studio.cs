@@ -1,63 +1,22 @@
 using System;
 using System.IO;
-using System.Reflection;
-using Microsoft.VisualStudio.Shell.Interop;
-using Sybase.PowerDesigner.VisualStudio;
-using Sybase.PowerDesigner.VisualStudio.Events;
-using Sybase.PowerDesigner.VisualStudio.UI;
-using VisualStudioHost;
 
 namespace VsWorkspace.Tests
 {
-    /// <summary>
-    /// Visual Studio with the core package loaded and, behind the engine's licence check (which
-    /// always refuses), handed the connected state StartAppServer would leave: a stand-in engine and
-    /// its application; then the package starts its managers, as it does next. One for all tests:
-    /// the package keeps process-wide singletons, as in Visual Studio.
-    /// </summary>
-    public sealed class Studio : IDisposable
+    /// <summary>Visual Studio with the core package connected, and the engine's workspace and model files.</summary>
+    public sealed class Studio : Shared.ConnectedPackage
     {
         public const int OomModel = 403775584;
-        public readonly Host Host = new Host();
-        public readonly DocumentServices Services;
-        public readonly SolutionFile Solution;
-        public readonly PowerDesignerPackage Package;
-        public readonly PdCommon.ApplicationClass App = new PdCommon.ApplicationClass();
-
-        public Studio()
-        {
-            Services = new DocumentServices(Host);
-            Solution = new SolutionFile(Host, Services.Solution);
-            Host.Shell.AddPackages(typeof(PowerDesignerPackage).Assembly);
-            Package = (PowerDesignerPackage)Host.Load(typeof(PowerDesignerPackage).GUID);
-            // what StartAppServer does past the licence check: the engine connected to the package's call-backs
-            PdPlugout.PlugoutEngine engine = new PdPlugout.PlugoutEngine(App);
-            IntPtr hwnd;
-            Package.UIShell.GetDialogOwnerHwnd(out hwnd);
-            engine.Connect(DocViewManager.Instance, hwnd.ToInt32(), PdPlugout.InProcFlags.PUMP_THREAD | PdPlugout.InProcFlags.SILENT_FLAGS,
-                StatusManager.Instance, StatusManager.Instance, OutputManager.Instance);
-            Set("m_oPlugout", engine);
-            Set("m_oPdApp", App);
-            Set("m_bConnected", true);
-            typeof(PowerDesignerPackage).GetMethod("StartManagers", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Package, null);
-        }
-
-        private void Set(string field, object value)
-        {
-            typeof(PowerDesignerPackage).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Package, value);
-        }
 
         public PdWSP.Workspace Workspace
         {
             get { return (PdWSP.Workspace)App.ActiveWorkspace; }
         }
 
-        private static readonly string Root = Path.Combine(Path.GetTempPath(), "VsWorkspace.Tests." + Guid.NewGuid().ToString("N"));
-
         /// <summary>A folder of its own for a test's solution.</summary>
-        public static string NewFolder(string name)
+        public string NewFolder(string name)
         {
-            string dir = Path.Combine(Root, name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            string dir = Path.Combine(Folder, name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(dir);
             return dir;
         }
@@ -83,12 +42,6 @@ namespace VsWorkspace.Tests
         {
             PdCommon.IdentifiedObject model = (PdCommon.IdentifiedObject)App.OpenModel(file, PdCommon.OpenModelFlags.ofDefault);
             return model;
-        }
-
-        public void Dispose()
-        {
-            Host.Shell.ClosePackage(typeof(PowerDesignerPackage).GUID);
-            try { Directory.Delete(Root, true); } catch (IOException) { }
         }
     }
 }

@@ -54,7 +54,7 @@ namespace VsWorkspace.Tests
         [Fact]
         public void WorkspaceFollowsTheSolutionItsRenamesAndComesBackWithIt()
         {
-            string dir = Studio.NewFolder("Workspace");
+            string dir = studio.NewFolder("Workspace");
             string orders = studio.ModelFile(dir, "Orders"), stock = studio.ModelFile(dir, "Stock");
             string sln = SolutionWith(dir, orders, stock);
 
@@ -83,7 +83,7 @@ namespace VsWorkspace.Tests
         [Fact]
         public void RenameToAFileAnotherModelHasIsRefused()
         {
-            string dir = Studio.NewFolder("Refused");
+            string dir = studio.NewFolder("Refused");
             string orders = studio.ModelFile(dir, "Orders"), stock = studio.ModelFile(dir, "Stock");
             studio.Solution.Open(SolutionWith(dir, orders, stock));
             studio.OpenModel(orders);
@@ -98,7 +98,7 @@ namespace VsWorkspace.Tests
         [Fact]
         public void ModelingProjectKeepsAddedAndRemovedFilesAcrossReopening()
         {
-            string dir = Studio.NewFolder("Project");
+            string dir = studio.NewFolder("Project");
             string orders = studio.ModelFile(dir, "Orders"), stock = studio.ModelFile(dir, "Stock"), prices = studio.ModelFile(dir, "Prices");
             studio.Solution.Open(SolutionWith(dir, orders, stock));
             studio.OpenModel(stock);
