@@ -53,9 +53,11 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation
                 if (fileObj.Stereotype == "Team Project" && fileObj.LocationType == 2)
                 {
                     // TryParse sets workItemId to 0 on failure, so a link with a non-numeric
-                    // bookmark yields 0 instead of -1 and stops the search in the caller.
+                    // bookmark is reset to -1 and the search in the caller continues.
                     if (Int32.TryParse(link.Bookmark, out workItemId))
                         projectURI = fileObj.Location;
+                    else
+                        workItemId = -1;
                 }
             }
             return workItemId;
@@ -90,10 +92,11 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation
                                     string reqTitle = workItem.Fields[Constants.Field_RequirementTitleID[1]].Value.ToString();
                                     string parentReqTitle = parentWorkItem.Fields[Constants.Field_RequirementTitleID[1]].Value.ToString();
                                     // The requirement has a remote link to the parent, and there no other locally linked parent
-                                    if (parentReqTitle.Length > 0 && reqTitle.StartsWith(parentReqTitle) && reqTitle.Substring(parentReqTitle.Length + 1).IndexOf('.') == -1)
+                                    if (parentReqTitle.Length > 0 && reqTitle.StartsWith(parentReqTitle + ".") && reqTitle.Substring(parentReqTitle.Length + 1).IndexOf('.') == -1)
                                     {
                                         // Remove the remote link
                                         workItem.Links.Remove(link);
+                                        workItem.Save();
                                         // Stop after one removal; the Links collection was just
                                         // changed, so iterating further would be invalid.
                                         break;
@@ -236,9 +239,11 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation
             }
             else
             {
+                bool saved = false;
                 try
                 {
                     workItem.Save();
+                    saved = true;
                     // The traceability link is only created after the first successful save,
                     // because the work item id used as bookmark is assigned by the server on save.
                     if (isNew)
@@ -261,6 +266,8 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation
                 }
                 catch
                 {
+                    if (!saved)
+                        return -1;
                 }
             }
             // For an unsaved new work item this id is not a server id, so callers treat values
