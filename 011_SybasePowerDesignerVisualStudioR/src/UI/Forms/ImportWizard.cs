@@ -1101,7 +1101,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms {
                       string text = item.Fields[Constants.Field_RequirementTitleID[1]].Value.ToString();
                       string parentText = relatedItem.Fields[Constants.Field_RequirementTitleID[1]].Value.ToString();
                       // Protecting against WIT's where this field is not defined ...
-                      if (parentText.Length > 0 && text.StartsWith(parentText) && text.Substring(parentText.Length + 1).IndexOf('.') == -1) {
+                      if (parentText.Length > 0 && text.StartsWith(parentText + ".") && text.Substring(parentText.Length + 1).IndexOf('.') == -1) {
                         parentNodes = parentNode.Nodes;
                         break;
                       }
