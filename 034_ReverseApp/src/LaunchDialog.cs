@@ -533,7 +533,7 @@ namespace ReverseApp
 				index = items.IndexOf(selName);
 				// Items are handled top to bottom and an item at index 0 stays put. With A, B, C
 				// and B, C selected, the result is B, C, A.
-				if (index > 0)
+				if (index > 0 && !arrFiles.Contains(items[index-1]))
 				{
 					items.RemoveAt(index);
 					items.Insert(index-1, selName);
@@ -574,7 +574,7 @@ namespace ReverseApp
 				// Walks the selection from the last selected item upward, so each lower item moves
 				// before the one above it. An item already at the end of the list stays where it
 				// is.
-				if (index < items.Count-1)
+				if (index < items.Count-1 && !arrFiles.Contains(items[index+1]))
 				{
 					items.RemoveAt(index);
 					items.Insert(index+1, libName);
