@@ -57,10 +57,13 @@ namespace Sybase.Core.Platform
                 }
             }
 
-            // Reads until the end of the stream, so elements after the descriptor are also matched
-            // against property names.
-            while (reader.Read())
+            // Reads until the descriptor's own end element; when not started on an element, reads
+            // until the end of the stream.
+            int depth = reader.NodeType == XmlNodeType.Element ? reader.Depth : -1;
+            bool advanced = false;
+            while ((advanced || reader.Read()) && reader.Depth > depth)
             {
+                advanced = false;
                 PropertyInfo property;
                 if (reader.NodeType == XmlNodeType.Element && properties.TryGetValue(reader.Name, out property))
                 {
@@ -70,18 +73,19 @@ namespace Sybase.Core.Platform
                     {
                         //read toString value
                         property.SetValue(this, Convert.ChangeType(reader.ReadElementContentAsObject(), property.PropertyType), null);
+                        advanced = true;
                         continue;
                     }
                     //complex object or list
                     Type elementType = property.PropertyType;
-                    // List properties deserialize their items with the first generic argument; a
-                    // non-generic list would fail here.
-                    if (typeof(IList).IsAssignableFrom(property.PropertyType))
+                    // Generic list properties deserialize their items with the first generic
+                    // argument; non-generic lists are read as plain objects.
+                    if (typeof(IList).IsAssignableFrom(property.PropertyType) && property.PropertyType.IsGenericType)
                     {
                         elementType = property.PropertyType.GetGenericArguments()[0];
                     }
-                    XmlSerializer serializer = new XmlSerializer(elementType);
-                    if (typeof(IList).IsAssignableFrom(property.PropertyType))
+                    XmlSerializer serializer = elementType == property.PropertyType ? new XmlSerializer(elementType, new XmlRootAttribute(property.Name)) : new XmlSerializer(elementType);
+                    if (typeof(IList).IsAssignableFrom(property.PropertyType) && property.PropertyType.IsGenericType)
                     {
                         var value = property.GetValue(this, null) as IList;
                         // A null list is created only when the property has a setter; a read-only
@@ -109,12 +113,17 @@ namespace Sybase.Core.Platform
                     }
                     else //plain object type
                     {
-                        // Non-list complex values are deserialized with XmlSerializer directly
-                        // from the current element.
+                        // Other complex values, including non-generic lists, are deserialized with
+                        // XmlSerializer directly from the current element.
                         object value = serializer.Deserialize(reader);
                         property.SetValue(this, value, null);
+                        advanced = true;
                     }
                 }
+            }
+            if (reader.NodeType == XmlNodeType.EndElement && reader.Depth == depth)
+            {
+                reader.Read();
             }
         }
 
@@ -174,14 +183,14 @@ namespace Sybase.Core.Platform
                         {
                             continue;
                         }
-                        XmlSerializer serializer = new XmlSerializer(elementType);
+                        XmlSerializer serializer = elementType == property.PropertyType ? new XmlSerializer(elementType, new XmlRootAttribute(property.Name)) : new XmlSerializer(elementType);
                         XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
                         // An empty prefix mapping stops XmlSerializer adding xsi and xsd namespace
                         // declarations to each item.
                         namespaces.Add("", "");
-                        // Enumerables are wrapped in an element named after the property, matching
+                        // Generic lists are wrapped in an element named after the property, matching
                         // the wrapper skipped when reading.
-                        if (value is IEnumerable)
+                        if (value is IEnumerable && elementType != property.PropertyType)
                         {
                             writer.WriteStartElement(property.Name);
                             foreach (object element in (value as IEnumerable))
