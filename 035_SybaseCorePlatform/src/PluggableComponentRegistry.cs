@@ -144,8 +144,10 @@ namespace Sybase.Core.Platform
                 // Indexer assignment so a port type listed twice does not throw.
                 portNameToTypeMap[portName] = portType;
             }
-            while (reader.Read())
+            bool positioned = false;
+            while (positioned || reader.Read())
             {
+                positioned = false;
                 if (reader.NodeType == XmlNodeType.Element &&
                     reader.Name == PortElementName)
                 {
@@ -185,6 +187,8 @@ namespace Sybase.Core.Platform
 
                         // Store this info to speed up lazy initialization.
                         string serializedRegistry = reader.ReadOuterXml();
+                        // ReadOuterXml has already moved the reader onto the next node.
+                        positioned = true;
                         List<string> descriptors = null;
                         if (!serializedRegistries.TryGetValue(
                                 portName, out descriptors))
@@ -200,8 +204,8 @@ namespace Sybase.Core.Platform
         }
 
         /// <summary>
-        /// Writes only registries that were created and are non-empty; raw XML still waiting in
-        /// serializedRegistries is not written.
+        /// Writes only registries that were created and are non-empty, then raw XML still waiting in
+        /// serializedRegistries as it was read.
         /// </summary>
         public void WriteXml(XmlWriter writer)
         {
@@ -220,6 +224,20 @@ namespace Sybase.Core.Platform
                             typedRegistry.Key.FullName);
                         ((IXmlSerializable)xmlSerializable).WriteXml(writer);
                         writer.WriteEndElement();
+                    }
+                }
+            }
+            if (serializedRegistries != null)
+            {
+                foreach (List<string> serializedDescriptors in serializedRegistries.Values)
+                {
+                    foreach (string serializedDescriptor in serializedDescriptors)
+                    {
+                        using (StringReader sr = new StringReader(serializedDescriptor))
+                        using (XmlReader xr = XmlReader.Create(sr))
+                        {
+                            writer.WriteNode(xr, false);
+                        }
                     }
                 }
             }
