@@ -954,17 +954,17 @@ namespace Sybase.Core.Collections
       }
 
       /// <summary>
-      /// l is replaced as soon as this pass starts, but hash is stored only after the last item has
-      /// been yielded.
+      /// l and hash are both stored only after the last item has been yielded.
       /// </summary>
       private IEnumerator<T> GetEnumeratorAndCache(H newhash) {
-        l = new List<T>();
+        List<T> list = new List<T>();
         if (e != null) {
           foreach (T t in e) {
-            l.Add(t);
+            list.Add(t);
             yield return t;
           }
         }
+        l = list;
         hash = newhash;
       }
     }
