@@ -67,7 +67,7 @@ namespace Sybase.Core.Collections {
             }
             // The copy needs Count free slots starting at arrayIndex; for example, with Length 5
             // and Count 3, an arrayIndex of 3 is rejected.
-            if(array.Rank > 1 || arrayIndex >= array.Length || arrayIndex + Count > array.Length) {
+            if(array.Rank > 1 || arrayIndex > array.Length || arrayIndex + Count > array.Length) {
                 throw new System.ArgumentException("arrayIndex");
             }
             var index = arrayIndex;
