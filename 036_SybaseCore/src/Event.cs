@@ -66,9 +66,11 @@ namespace Sybase.Core
         /// <param name="e">The event data.</param>
         public override void Raise(object sender, EventArgs e)
         {
-            // Throws when no handler is attached, because event_ is then null. A wrong EventArgs
-            // type fails on the cast.
-            event_(sender, (T)e);
+            // Does nothing when no handler is attached. A wrong EventArgs type fails on the cast
+            // when a handler is attached.
+            EventHandler<T> handler = event_;
+            if (handler != null)
+                handler(sender, (T)e);
         }
 
         /// <summary>
