@@ -334,9 +334,8 @@ namespace Sybase.Core
             Type rootAdapterType = null;
             if (registeredAdapterTypeToRootAdapterType != null)
             {
-                // The indexer throws KeyNotFoundException for a type that was never registered;
-                // null is returned only when nothing at all is registered.
-                rootAdapterType = registeredAdapterTypeToRootAdapterType[adapterType];
+                // A type that was never registered has no root and yields null.
+                registeredAdapterTypeToRootAdapterType.TryGetValue(adapterType, out rootAdapterType);
             }
             return rootAdapterType;
         }
@@ -461,17 +460,18 @@ namespace Sybase.Core
                 if (adaptableRankToAdapter.TryGetValue(adaptableRank, out adaptableHashToAdapter))
                 {
                     object adaptableHash = null;
-                    // Only the first entry of the rank's dictionary is examined. A collision list
-                    // that still has members after the removal keeps its entry; otherwise that
-                    // first entry's key is removed.
+                    // The entry holding this adapter is located. A collision list that still has
+                    // members after the removal keeps its entry; otherwise that entry's key is
+                    // removed.
                     foreach (KeyValuePair<object, object> entry in adaptableHashToAdapter)
                     {
                         List<IAdapter> collisions = entry.Value as List<IAdapter>;
                         if (collisions != null)
                         {
-                            collisions.Remove(adapter);
+                            if (!collisions.Remove(adapter)) continue;
                             if (collisions.Count > 0) break;
                         }
+                        else if (!ReferenceEquals(entry.Value, adapter)) continue;
                         adaptableHash = entry.Key;
                         break;
                     }
@@ -580,9 +580,8 @@ namespace Sybase.Core
 
                         customAttribs = baseType.GetCustomAttributes(
                             typeof(Adapter.RootAttribute), false);
-                        // GetCustomAttributes returns an empty array rather than null, so this
-                        // stops after the first base type examined.
-                        if ((customAttribs != null)) break;
+                        // Stops at the first base type marked as root.
+                        if ((customAttribs != null) && (customAttribs.Length == 1)) break;
                     }
                 }
             }
@@ -712,7 +711,8 @@ namespace Sybase.Core
                 Type rootAdapterType = GetRootAdapterType(adapterType);
                 Dictionary<int, Dictionary<object, object>> dictAdaptableIndexToAdapter
                     = null;
-                if (rootAdapterTypeToAdaptableRankToAdaptableHashToAdapter.TryGetValue(
+                if ((rootAdapterType != null) &&
+                    rootAdapterTypeToAdaptableRankToAdaptableHashToAdapter.TryGetValue(
                     rootAdapterType, out dictAdaptableIndexToAdapter))
                 {
                     int adaptableRank;
@@ -925,7 +925,7 @@ namespace Sybase.Core
         {
             // Only returns the specialized type when the argument itself is a specialization; any
             // other type comes back unchanged.
-            if (typeof(AdaptableTypeSpecialization).IsInstanceOfType(adaptableType))
+            if (typeof(AdaptableTypeSpecialization).IsAssignableFrom(adaptableType))
             {
                 AdaptableTypeSpecialization specializer = (AdaptableTypeSpecialization)
                     Activator.CreateInstance(adaptableType);
