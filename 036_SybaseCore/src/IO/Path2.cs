@@ -52,6 +52,8 @@ namespace Sybase.Core.IO
                     longestCommonDir = Path.GetDirectoryName(longestCommonDir);
                 }
 
+                longestCommonDir = longestCommonDir.TrimEnd(Path.DirectorySeparatorChar);
+
                 // Climbs one directory at a time, adding "..", until absolutePath lies under the
                 // candidate. Example: base c:\dir1\dir3 climbs to c:\dir1 and gives
                 // ..\dir2\file.ext.
@@ -63,8 +65,8 @@ namespace Sybase.Core.IO
 
                 // Keeps only the part below the common directory.
                 absolutePath = absolutePath.Substring(longestCommonDir.Length);
-                // At the root, the root string already ends in a separator, so the path may not
-                // start with one here. In that case nothing is stripped.
+                // The common directory, even the root, has no trailing separator, so the path starts
+                // with one here and it is stripped.
                 if (absolutePath[0] == Path.DirectorySeparatorChar)
                 {
                     absolutePath = absolutePath.Substring(1);
