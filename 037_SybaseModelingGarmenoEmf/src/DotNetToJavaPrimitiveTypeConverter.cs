@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using java.lang;
 using java.math;
 
@@ -32,7 +33,7 @@ namespace Sybase.Modeling.Garmeno.Emf {
             Type dotNetObjectType = dotNetObject.GetType();
             Type javaObjectType = null;
             if(primitiveTypes.TryGetValue(dotNetObjectType, out javaObjectType)) {
-                var parameter = dotNetObject.ToString();
+                var parameter = System.Convert.ToString(dotNetObject, CultureInfo.InvariantCulture);
                 var method = javaObjectType.GetMethod("valueOf", new Type[] { typeof(string) });
                 var result = method.Invoke(null, new object[] { parameter });
                 return result;
