@@ -75,9 +75,10 @@ namespace Sybase.Modeling.Garmeno.Emf {
         }
 
         /// <summary>
-        /// Creates an instance and assigns it through eSet. If metaClass is a Class, the type is
-        /// looked up again by namespace URI and name in the resource set's package registry;
-        /// otherwise the reference's declared type is used. Abstract types throw.
+        /// Creates an instance and adds it to a many-valued reference or assigns it through eSet.
+        /// If metaClass is a Class, the type is looked up again by namespace URI and name in the
+        /// resource set's package registry; otherwise the reference's declared type is used.
+        /// Abstract types throw.
         /// </summary>
         public override EmfModelElement Create(int embeddingReferenceId, IClass metaClass) {
             IFeature feature = this.MetaClass.GetFeatureById(embeddingReferenceId);
@@ -101,7 +102,12 @@ namespace Sybase.Modeling.Garmeno.Emf {
                 throw new Exception("meta class is abstract");
             }
             EObject eObject = instanceClass.getEPackage().getEFactoryInstance().create(instanceClass);
-            this.EObject.eSet(eReference, eObject);
+            if (eReference.isMany()) {
+                ((org.eclipse.emf.common.util.EList)this.EObject.eGet(eReference)).add(eObject);
+            }
+            else {
+                this.EObject.eSet(eReference, eObject);
+            }
             return new EmfModelElement(eObject);
         }
 
