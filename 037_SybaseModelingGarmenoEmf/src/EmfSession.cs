@@ -212,7 +212,10 @@ namespace Sybase.Modeling.Garmeno.Emf
                 emfModel = new EmfModel(resource, this, modelType);
             }
 
-            emfModels.Add(emfModel);
+            if (emfModel != null)
+            {
+                emfModels.Add(emfModel);
+            }
             // The session switches to the wrapped resource's resource set. The static map still
             // points at the previous set, and the model list keeps entries from both.
             resourceSet = resource.getResourceSet();
