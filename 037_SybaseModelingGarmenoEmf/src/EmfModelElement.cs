@@ -173,7 +173,7 @@ namespace Sybase.Modeling.Garmeno.Emf {
                     }
                     if (eAttribute.getEType() is EEnum && value is string) {
                         java.lang.Enum enumValue = eAttribute.getDefaultValue() as java.lang.Enum;
-                        java.lang.Class enumClass = enumValue.getClass();
+                        java.lang.Class enumClass = enumValue.getDeclaringClass();
                         // A name with no match gives null, which is then stored as the attribute
                         // value.
                         value = Enumerable.Create(enumClass.getEnumConstants()).SelectKindOf<java.lang.Enum>().FirstOrDefault(c => string.Equals(c.toString(), (string)value, StringComparison.InvariantCultureIgnoreCase));

@@ -98,8 +98,14 @@ namespace Sybase.Modeling.Garmeno.Emf
                 // Int32.Parse then gives 42. Boolean's text "true" is read by Boolean.Parse, which
                 // ignores case.
                 string strVal = javaObject.ToString();
-                System.Reflection.MethodInfo netMethod = netType.GetMethod("Parse", new Type[] { typeof(string) });
-                object netObject = netMethod.Invoke(null, new object[] { strVal });
+                if (netType == typeof(System.String))
+                {
+                    return strVal;
+                }
+                System.Reflection.MethodInfo netMethod = netType.GetMethod("Parse", new Type[] { typeof(string), typeof(IFormatProvider) });
+                object netObject = netMethod != null
+                    ? netMethod.Invoke(null, new object[] { strVal, System.Globalization.CultureInfo.InvariantCulture })
+                    : netType.GetMethod("Parse", new Type[] { typeof(string) }).Invoke(null, new object[] { strVal });
                 return netObject;
             }
 
@@ -121,7 +127,7 @@ namespace Sybase.Modeling.Garmeno.Emf
             java.lang.Enum enumVal = javaObject as java.lang.Enum;
             if (enumVal != null)
             {
-                string jenumName = enumVal.getClass().getName();
+                string jenumName = enumVal.getDeclaringClass().getName();
                 Type netEnumType = null;
                 // A .NET enum is generated once for each Java enum class name and cached. Its
                 // literals take the Java constant order, numbered 0, 1, 2 and so on.
@@ -130,7 +136,7 @@ namespace Sybase.Modeling.Garmeno.Emf
                     // build it dynamically!
                     EnumBuilder builder = moduleBuilder.DefineEnum(jenumName, TypeAttributes.Public, typeof(System.Int32));
                     int i = 0;
-                    foreach (object o in enumVal.getClass().getEnumConstants())
+                    foreach (object o in enumVal.getDeclaringClass().getEnumConstants())
                     {
                         builder.DefineLiteral(o.ToString(), i++);
                     }

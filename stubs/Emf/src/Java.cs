@@ -97,6 +97,8 @@ namespace java.lang
     public abstract class Enum
     {
         public abstract Class getClass();
+        /// <summary>The enum's own class; the stand-in's constants have no bodies of their own.</summary>
+        public virtual Class getDeclaringClass() { return getClass(); }
         public abstract string name();
         public abstract int ordinal();
         public virtual string toString() { return name(); }
