@@ -39,13 +39,29 @@ namespace Sybase.Modeling.Garmeno.Internal {
 
         /// <summary>
         /// Static map from every physical session to the compound that owns it. Adding the same
-        /// session to two compounds throws on the duplicate key, and entries are never removed
-        /// here.
+        /// session to two compounds throws on the duplicate key, and entries are removed when the
+        /// owning compound is disposed.
         /// </summary>
         private static Dictionary<Session, CompoundSession> compoundSessions =
             new Dictionary<Session, CompoundSession>();
 
         public void Dispose() {
+            foreach (IList<Session> sessions in this.physicalSessions.Values) {
+                foreach (Session session in sessions) {
+                    if (FromSession(session) == this) {
+                        compoundSessions.Remove(session);
+                    }
+
+                    IDisposable disposable = (object)session as IDisposable;
+                    if (disposable != null) {
+                        disposable.Dispose();
+                    }
+
+                    this.RaiseSessionRemoved(session);
+                }
+            }
+
+            this.physicalSessions.Clear();
         }
 
         /// <summary>
