@@ -43,8 +43,8 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal {
 		}
 
 		public object DefaultValue {
-			// Value types report a boxed int 0 as their default, not a zero of their own type.
-			get { return this.clrType.IsValueType ? (object)0 : null; } 
+			// Value types report a boxed zero of their own type as their default.
+			get { return this.clrType.IsValueType ? Activator.CreateInstance(this.clrType) : null; } 
 		}
 
 
