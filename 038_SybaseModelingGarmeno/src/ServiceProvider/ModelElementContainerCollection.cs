@@ -60,12 +60,15 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider
 		void System.Collections.Generic.ICollection<ModelElement>.CopyTo(ModelElement[] array, int arrayIndex)
 		{
 			// Copies every slot of the target array into a typed array of the same length; null
-			// slots stay null. The typed array is never copied back, so the caller's array is left
-			// unchanged.
+			// and other-typed slots stay null. The copied range is then written back into the
+			// caller's array.
 			TElement[] cArray = new TElement[array.Length];
 			for (int i = 0; i < array.Length; i++)
-				cArray[i] = (TElement) array[i];
+				cArray[i] = array[i] as TElement;
 			CopyTo(cArray, arrayIndex);
+			int count = ((System.Collections.Generic.ICollection<ModelElement>) this).Count;
+			for (int i = arrayIndex; i < arrayIndex + count; i++)
+				array[i] = cArray[i];
 		}
 
 		bool System.Collections.Generic.ICollection<ModelElement>.Remove(ModelElement item)
