@@ -174,14 +174,19 @@ namespace Sybase.Modeling.Garmeno
 		}
 
 		/// <summary>
-		/// This clears Element before calling base.Dispose, so the base sees null and never
-		/// unsubscribes from the CompositeEventController.
+		/// Unsubscribes from the CompositeEventController here and then clears Element, so the
+		/// base Dispose skips a second unsubscribe.
 		/// </summary>
 		public override void Dispose()
 		{
 			IModelElement element = this.Element;
 			if (element != null)
+			{
+				CompositeEventController managedEventController = element.Session.EventController as CompositeEventController;
+				if (managedEventController != null)
+					managedEventController.Unsubscribe<TEventArgs>(this);
 				this.Element = null;
+			}
 	
 			base.Dispose();
 		}
