@@ -42,7 +42,7 @@ namespace Sybase.Modeling.NMap.Language.Ast
             {
                 return Convert.ToString((int) value);
             }
-            return Convert.ToString((float) value);
+            return Convert.ToString((float) value, CultureInfo.InvariantCulture);
         }
     }
 }
