@@ -900,9 +900,11 @@ public partial class NMapParser : Parser {
     	            		}
 
     	            		// objectRefExpression is null if the inner basic reference failed and
-    	            		// recovered. If that recovery does not unwind this rule, this
-    	            		// assignment throws NullReferenceException.
-    	            		objectRefExpression.Reference = r;
+    	            		// recovered. That error was already reported, so the reference is only
+    	            		// attached when an object reference exists.
+    	            		if ( objectRefExpression != null ) {
+    	            		 objectRefExpression.Reference = r;
+    	            		}
     	            		if ( ts != null ) {
     	            		 // The transforms are attached to the trailing reference, not to the
     	            		 // object reference itself.
