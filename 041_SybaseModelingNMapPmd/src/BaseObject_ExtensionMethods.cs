@@ -31,7 +31,7 @@ namespace Sybase.Modeling.NMap.Pmd {
                 obj.SetExtendedAttribute(xattrName, value);
             }
             else {
-                obj.SetExtendedAttribute(xattrName, value as String);
+                obj.SetExtendedAttribute(xattrName, value == null ? null : value.ToString());
             }
         }
 
