@@ -380,9 +380,9 @@ namespace Sybase.Modeling.NMap.Pmd
                         }
                         else
                         {
-                        	// A non-string reference value makes "as String" yield null here. Only
+                        	// The value's text is used here. Only
                         	// a null value becomes the empty string.
-                        	String stringValue = value == null ? String.Empty : value as String;
+                        	String stringValue = value == null ? String.Empty : value.ToString();
                         	
                         	PdCommon.MetaAttribute a = (PdCommon.MetaAttribute)@object.GetMetaClass().GetMetaMemberByPublicName(property);
                         	// A read-only attribute can only take values from its custom value
@@ -443,18 +443,18 @@ namespace Sybase.Modeling.NMap.Pmd
 
 					// A [Flags] enum is split into one Boolean extended attribute per named
 					// constant. Each one is true when all of that constant's bits are set in the
-					// value. The Description attribute supplies its label. The casts to UInt32
-					// assume the enum's underlying type is uint.
+					// value. The Description attribute supplies its label. The values are
+					// compared as UInt32.
 					if (attributes != null && attributes.Length == 1)
 					{
 						foreach (FieldInfo info in type.GetFields())
 						{
 							if (info.IsLiteral)
 							{
-								UInt32 val = (UInt32) info.GetRawConstantValue();
+								UInt32 val = unchecked((UInt32) Convert.ToInt64(info.GetRawConstantValue()));
 								attributes = info.GetCustomAttributes(typeof (DescriptionAttribute), false);
 								label = (attributes != null && attributes.Length == 1) ? ((DescriptionAttribute)attributes[0]).Text : String.Empty;
-								if (!SetExtendedProperty(element, info.Name, ((UInt32)value & val) == val,
+								if (!SetExtendedProperty(element, info.Name, (unchecked((UInt32)Convert.ToInt64(value)) & val) == val,
 								                        flags | SetMemberFlags.Label, label) && (flags & SetMemberFlags.Validate) == SetMemberFlags.Validate)
 								{
 									return false;
