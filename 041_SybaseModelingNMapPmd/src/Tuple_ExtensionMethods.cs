@@ -24,7 +24,7 @@ namespace Sybase.Modeling.NMap.Pmd
                 // reject the whole tuple and null is returned.
                 if (@this.IsTrueForAll(kc => kc.Value is int))
                 {
-                    result = application.newPoint((int)@this[0].Value, (int)@this[1].Value);
+                    result = application.NewPoint((int)@this[0].Value, (int)@this[1].Value);
                 }
             }
             

@@ -128,7 +128,7 @@ namespace PdCommon {
 
         #endregion
 
-        public APoint newPoint(int X, int Y) { return new PointImpl(X, Y); }
+        public APoint NewPoint(int X, int Y) { return new PointImpl(X, Y); }
         public ARect NewRect(int Left, int Top, int Right, int Bottom) { return new RectImpl(Left, Top, Right, Bottom); }
         public PtList NewPtList() { return new PtListImpl(); }
     }

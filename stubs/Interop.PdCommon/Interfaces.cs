@@ -22,7 +22,7 @@ namespace PdCommon {
         void BeginTransaction();
         void EndTransaction();
         void CancelTransaction();
-        APoint newPoint(int X, int Y);
+        APoint NewPoint(int X, int Y);
         ARect NewRect(int Left, int Top, int Right, int Bottom);
         PtList NewPtList();
         object ActiveWorkspace { get; }
