@@ -313,7 +313,8 @@ namespace Sybase.Modeling.NMap.Runtime
                         Console.WriteLine(ce);
                     }
 
-                    domainAssembly = cr.CompiledAssembly;
+                    if (!cr.Errors.HasErrors)
+                        domainAssembly = cr.CompiledAssembly;
                 }
 
                 if (domainAssembly != null)
