@@ -601,12 +601,14 @@ namespace Sybase.Modeling.NMap.Runtime
             if (this.conceptExtensions == null)
                 this.ProcessXData();
             StringBuilder script = new StringBuilder();
+            String qualifier = this.GetMonikerQualifier(adapter);
             // Extensions of all abstract concepts over this moniker come before the concept's own,
             // so its script is appended last.
             foreach (string abstractConcept in ((IDomainExtensionProvider)this).GetAbstractConceptMap(adapter).GetAbstractConceptMonikers(conceptMoniker).Concat(conceptMoniker))
             {
                 string scriptExtension = string.Empty;
-                if (this.conceptExtensions.TryGetValue(abstractConcept, out scriptExtension))
+                if (this.conceptExtensions.TryGetValue(abstractConcept, out scriptExtension)
+                    || this.conceptExtensions.TryGetValue(qualifier + "." + abstractConcept, out scriptExtension))
                     script.AppendLine(scriptExtension);
             }
             return script.ToString();
