@@ -164,7 +164,7 @@ namespace Sybase.Modeling.NMap.Runtime
         {
             // The root element reads through the reader's property reader first; results come back
             // as strings, with null as an empty string.
-            if ((object)Reader.RootElement == this)
+            if (Reader != null && (object)Reader.RootElement == this)
             {
                 try
                 {
@@ -194,7 +194,7 @@ namespace Sybase.Modeling.NMap.Runtime
             {
                 // Other names are translated to the concept class property name before looking up
                 // a public getter.
-                property = ((AbstractDomainAdapter)Reader.DomainAdapter).GetConceptClassPropertyName(property);
+                property = ((AbstractDomainAdapter)GetDomainAdapter()).GetConceptClassPropertyName(property);
                 accessor = GetAccessorDelegate(property, PropertyAccessor.Get);
 
                 if (accessor != null)
