@@ -299,16 +299,15 @@ namespace Sybase.Modeling.NMap.Runtime
                             if (rule.Source is MonikerObjectPattern)
                             {
                                 // With no filter and no condition the rule always applies. The
-                                // filter is checked first; if it fails, the condition can still
-                                // make the rule apply, so the two are OR-ed.
+                                // filter is checked first; the condition must also hold, so the
+                                // two are AND-ed.
                                 if (((MonikerObjectPattern)rule.Source).Filter == null
                                     && ((MonikerObjectPattern)rule.Source).Condition == null)
                                     applicable = true;
-                                else if (((MonikerObjectPattern)rule.Source).Filter != null
-                                    && this.EvaluateFilterExpression(((MonikerObjectPattern)rule.Source).Filter, context))
-                                    applicable = true;
-                                else if (((MonikerObjectPattern)rule.Source).Condition != null
-                                    && this.EvaluateConditionExpression(((MonikerObjectPattern)rule.Source).Condition, context))
+                                else if ((((MonikerObjectPattern)rule.Source).Filter == null
+                                    || this.EvaluateFilterExpression(((MonikerObjectPattern)rule.Source).Filter, context))
+                                    && (((MonikerObjectPattern)rule.Source).Condition == null
+                                    || this.EvaluateConditionExpression(((MonikerObjectPattern)rule.Source).Condition, context)))
                                     applicable = true;
                             }
                             else if (rule.Source is QueryObjectPattern)
