@@ -153,10 +153,11 @@ namespace Sybase.Modeling.NMap.Visio2
                                 }
 
                             }
-                            // An unknown stencil name stops the whole build, and the cache stays
-                            // partly filled.
+                            // An unknown stencil name stops the whole build, and the cache is
+                            // cleared.
                             if (!File.Exists(vssxPath))
                             {
+                                stencils = null;
                                 throw new Exception("Invalid stencil name: " + stencilName);
                             }
                             StencilDocument vssx = null;
