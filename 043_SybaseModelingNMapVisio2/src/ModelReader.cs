@@ -136,7 +136,7 @@ namespace Sybase.Modeling.NMap.Visio2
                 propertyValue = default(T);
 
                 // If the element was contained... 
-                while (shape != null && !allEnumeratedShapes.Contains(shape))
+                while (shape != null && (allEnumeratedShapes == null || !allEnumeratedShapes.Contains(shape)))
                 {
                     shape = shape.ContainingShape;
                 }
