@@ -77,13 +77,13 @@ namespace Sybase.Modeling.NMap.Visio2 {
 			if ( libraries == null ) { // create an cache at the first time
 				libraries = new Dictionary<string, Runtime.IDomainLibrary>();
 				foreach ( var library in this.DomainAdapter.Libraries )
-					libraries.Add( library.Name, library );
+					libraries.Add( library.Name.ToUpper(), library );
 				// A new handler is attached each time the cache is rebuilt, so handlers accumulate
 				// on the static event.
 				Runtime.AbstractDomainAdapter<DomainAdapter>.Disposing += delegate(object sender, Runtime.AbstractDomainAdapter<DomainAdapter>.DisposingEventArgs e) { libraries = null; };
 			}
-			// The lookup name is upper-cased but keys are stored as the library names are given,
-			// so a match needs those names to already be upper case.
+			// The lookup name is upper-cased and keys are stored upper-cased as well, so the match
+			// ignores case.
 			libraries.TryGetValue( name.ToUpper(), out lib );
 			return lib;
 		}
