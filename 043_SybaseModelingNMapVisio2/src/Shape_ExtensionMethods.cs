@@ -118,8 +118,8 @@ namespace Sybase.Modeling.NMap.Visio2 {
 			int height = (int)ReadCoordProperty(@this, SymbolProperty.Height);
 			int width = (int)ReadCoordProperty(@this, SymbolProperty.Width);
 			if (height == 0 && width == 0) {
-				height = (int)ReadCoordProperty(@this, "Scratch.X2");
-				width = (int)ReadCoordProperty(@this, "Scratch.Y2");
+				height = (int)ReadCoordProperty(@this, "Scratch.Y2");
+				width = (int)ReadCoordProperty(@this, "Scratch.X2");
 			}
 			double x1 = ReadCoordProperty(@this, SymbolProperty.PinX) - ReadCoordProperty(@this, SymbolProperty.LocPinX);
 			double y1 = ReadCoordProperty(@this, SymbolProperty.PinY) - ReadCoordProperty(@this, SymbolProperty.LocPinY);
@@ -127,7 +127,7 @@ namespace Sybase.Modeling.NMap.Visio2 {
 			ToAbsolute(@this, ref x1, ref y1);
 
 			// Result order is left, top, right, bottom, matching GetSymbolRect.
-			return new Tuple(new int[] { (int)x1, (int)(y1 + width), (int)(x1 + height), (int)y1 });
+			return new Tuple(new int[] { (int)x1, (int)(y1 + height), (int)(x1 + width), (int)y1 });
 		}
 
 		public static string GetShapeImage(this Visio.Shape @this, ModelReader reader) {
