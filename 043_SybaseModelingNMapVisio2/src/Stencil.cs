@@ -252,6 +252,8 @@ namespace Sybase.Modeling.NMap.Visio2
 						{
 							if (vssFileNameToStencilInfo != null && vssFileNameToStencilInfo.Count != count)
 							{
+                                try
+                                {
                                 using (XmlTextWriter textWriter = new XmlTextWriter(allStencils, Encoding.Default))
                                 {
                                     textWriter.WriteStartDocument();
@@ -266,6 +268,15 @@ namespace Sybase.Modeling.NMap.Visio2
                                     }
                                     textWriter.WriteEndElement();
                                     textWriter.WriteEndDocument();
+                                }
+                                }
+                                catch (IOException)
+                                {
+                                    // The cache file could not be written; it will be rebuilt later
+                                }
+                                catch (UnauthorizedAccessException)
+                                {
+                                    // The cache file could not be written; it will be rebuilt later
                                 }
 							}
 						});
