@@ -55,6 +55,7 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 
 		protected void BringSymbolsWithoutObjectToFront(BaseDiagram diagram){
 			List<LinkSymbol> links = new List<LinkSymbol>();
+			List<BaseSymbol> fronts = new List<BaseSymbol>();
 
 			foreach (BaseSymbol symbol in diagram.Symbols){
 				// Symbols of these kinds are removed and re-added to put them in front, then
@@ -70,11 +71,8 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 							nSymbol.FontColor = (~nSymbol.FillColor) & 0xffffff;
 						}
 					}
-					// force PD to redraw
-					diagram.Symbols.Remove(symbol, false);
-					diagram.Symbols.Add(symbol);
-					symbol.Position.X += 1;
-					symbol.Position.X -= 1;
+					// force PD to redraw (done after the loop)
+					fronts.Add(symbol);
 				}
 				else if (symbol is LinkSymbol){
 					LinkSymbol link = (LinkSymbol)symbol;
@@ -86,6 +84,13 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 						links.Add(link);
 					}
 				}
+			}
+
+			foreach (BaseSymbol symbol in fronts){
+				diagram.Symbols.Remove(symbol, false);
+				diagram.Symbols.Add(symbol);
+				symbol.Position.X += 1;
+				symbol.Position.X -= 1;
 			}
 
 			foreach (LinkSymbol link in links){
