@@ -288,14 +288,17 @@ namespace Sybase.PowerDesigner.VisioAddIn
                     {
                         foreach (int value in ModelToDiagrams[key])
                         {
-                            // Unlike the model list, null local names are not filtered here;
-                            // adding a null item throws.
-                            diagramComboBox.Items.Add(PowerDesignerUtil.GetLocalName(value));
+                            // As in the model list, kinds with no localized name are skipped.
+                            string diagramName = PowerDesignerUtil.GetLocalName(value);
+                            if (diagramName != null)
+                            {
+                                diagramComboBox.Items.Add(diagramName);
+                            }
                         }
                         break;
                     }
                 }
-                // Assumes the matched model has at least one diagram; an empty combo throws here.
+                // Assumes the matched model has at least one named diagram; an empty combo throws here.
                 diagramComboBox.SelectedIndex = 0;
                 diagramComboBox.EndUpdate();
             }
