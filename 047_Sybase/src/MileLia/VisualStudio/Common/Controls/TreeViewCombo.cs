@@ -28,6 +28,15 @@ namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
 			InitializeComponent();
 		}
 
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && formTreeView != null)
+			{
+				formTreeView.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 		private void InitializeComponent()
 		{
 			// Hook up public events.
