@@ -554,6 +554,7 @@ namespace Sybase.PowerDesigner.VisualStudio.FileSync.UI.Forms
             // moves to 1 and up stays enabled, while a node at index 1 moves to 0 and up turns
             // off.
             this.treeViewRevFileTypes.Nodes.Insert(index = (index - 1), node);
+            this.treeViewRevFileTypes.SelectedNode = node;
             this.buttonRevUp.Enabled = (index != 0);
         }
 
@@ -566,6 +567,7 @@ namespace Sybase.PowerDesigner.VisualStudio.FileSync.UI.Forms
             // This handler runs only when the node is not last. For example, index 2 of 4 moves to
             // 3, the last slot, and down turns off.
             this.treeViewRevFileTypes.Nodes.Insert(index = (index + 1), node);
+            this.treeViewRevFileTypes.SelectedNode = node;
             this.buttonRevDown.Enabled = (index != (this.treeViewRevFileTypes.Nodes.Count - 1));
         }
 
