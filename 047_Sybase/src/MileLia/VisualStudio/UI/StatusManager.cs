@@ -37,6 +37,10 @@ namespace Sybase.PowerDesigner.VisualStudio.UI {
             progressID = 0;
             // Status Bar
             statusBar = (IVsStatusbar)Package.GetGlobalService(typeof(SVsStatusbar));
+            // Task stack
+            if (stackProgress == null) {
+                stackProgress = new Stack<Progress>();
+            }
             // Animation
             progressAnimBmpReverse = Sybase.PowerDesigner.VisualStudio.Resources.BuiltInResourcesUS.ProgressingAnimation;
             // The bitmap handle is created once here and used for the Reverse animation. It is
@@ -749,14 +753,16 @@ namespace Sybase.PowerDesigner.VisualStudio.UI {
             if (CanUpdateStatusBar && inProgress != 0) {
                 if (stackProgress.Count == 0) {
                     // Popping the outermost task shows the bar full and resets inProgress to 0 in
-                    // the same call. It only does this when the bar can be updated; otherwise
-                    // inProgress stays nonzero.
+                    // the same call. When the bar cannot be updated, inProgress is still reset
+                    // below.
                     statusBar.Progress(ref progressID, inProgress = 0, finished.taskDesc, finished.timeMax, finished.timeMax);
                 } else {
                     // When a nested task ends, the bar jumps to its end position, which was
                     // already applied to the parent when the task began.
                     statusBar.Progress(ref progressID, inProgress, finished.taskDesc, finished.timeUnits, finished.timeMax);
                 }
+            } else if (stackProgress.Count == 0) {
+                inProgress = 0;
             }
             // Returns true while an outer task is still open.
             return (stackProgress.Count != 0);
