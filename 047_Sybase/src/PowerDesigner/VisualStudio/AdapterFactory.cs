@@ -123,7 +123,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                         // type's root. This keeps a specialised match from crossing into another
                         // adapter hierarchy.
                         if (type.Equals(adapterType)
-                          || (type.IsSubclassOf(adapterType) && rootAdapterType.Equals(GetRootAdapterType(type))))
+                          || (type.IsSubclassOf(adapterType) && rootAdapterType != null && rootAdapterType.Equals(GetRootAdapterType(type))))
                         {
                           // Among matching types at one level, the most derived one wins. Ties
                           // between unrelated subclasses go to whichever comes first in the list.
@@ -664,9 +664,9 @@ namespace Sybase.PowerDesigner.VisualStudio
       {
         adapter.Terminate();
       }
-      // The IsInstanceOf index is only cleaned when the plain index is non-null too, so
-      // specialised entries can outlive the plain ones.
-      if (m_mapAdaptableTypeListOfAdapterType != null)
+      // Each index is cleaned when it is non-null, so specialised entries are removed even when
+      // there are no plain ones.
+      if (m_mapAdaptableTypeListOfAdapterType != null || m_mapAdaptableTypeIsInstanceOfListOfAdapterType != null)
       {
         ArrayList adaptableTypes = new ArrayList();
         if (adapterType.IsSubclassOf(typeof(SimpleAdapter)))
@@ -720,7 +720,7 @@ namespace Sybase.PowerDesigner.VisualStudio
               }
             }
           }
-          else
+          else if (m_mapAdaptableTypeListOfAdapterType != null)
           {
             ArrayList array = (ArrayList)m_mapAdaptableTypeListOfAdapterType[adaptableType];
             if (array != null)
@@ -759,7 +759,7 @@ namespace Sybase.PowerDesigner.VisualStudio
       if (m_mapRootAdapterTypeMapAdaptableRankMapAdaptableHashAdapter != null)
       {
         Type rootAdapterType = GetRootAdapterType(adapterType);
-        Hashtable mapAdaptableRankMapAdaptableHashAdapter = (Hashtable)m_mapRootAdapterTypeMapAdaptableRankMapAdaptableHashAdapter[rootAdapterType];
+        Hashtable mapAdaptableRankMapAdaptableHashAdapter = rootAdapterType == null ? null : (Hashtable)m_mapRootAdapterTypeMapAdaptableRankMapAdaptableHashAdapter[rootAdapterType];
         if (mapAdaptableRankMapAdaptableHashAdapter != null)
         {
           int adaptableRank;
