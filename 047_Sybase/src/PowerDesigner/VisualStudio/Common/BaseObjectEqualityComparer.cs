@@ -54,10 +54,9 @@ namespace Sybase.PowerDesigner.VisualStudio.Common
       try
       {
         unk = Marshal.GetComInterfaceForObject(obj, typeof(BaseObject));
-        // Hashes on the same interface pointer as Equals, so equal objects hash alike. On 64-bit,
-        // ToInt32 throws on a pointer that does not fit, and the hash then falls back to
-        // obj.GetHashCode().
-        return unk.ToInt32();
+        // Hashes on the same interface pointer as Equals, so equal objects hash alike. If the
+        // pointer cannot be obtained, the hash falls back to obj.GetHashCode().
+        return unk.ToInt64().GetHashCode();
       }
       catch { }
       finally
