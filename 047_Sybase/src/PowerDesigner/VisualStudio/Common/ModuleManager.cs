@@ -80,10 +80,10 @@ namespace Sybase.PowerDesigner.VisualStudio.Common
 
         public ModulePackage GetModulePackage(MetaLibrary library)
         {
-            if (library != null)
+            if (library != null && m_listLiveModulePackages != null)
             {
-                // Reads the field directly, so this fails if no module has been added yet; a
-                // module whose application module is unresolved would also fail on this line.
+                // Reads the field directly, so this returns null if no module has been added yet; a
+                // module whose application module is unresolved would fail in this loop.
                 foreach (ModulePackage module in m_listLiveModulePackages)
                 {
                     if (module.ApplicationModule.Library == library)
