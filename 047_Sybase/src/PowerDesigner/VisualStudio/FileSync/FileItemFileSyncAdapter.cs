@@ -738,7 +738,7 @@ namespace Sybase.PowerDesigner.VisualStudio.FileSync
 					{
 						IVsTaskItem[] tasksItem = new IVsTaskItem[1];
 						// Fetch one task at a time; a null item marks the end of the list.
-						while (ErrorHandler.Succeeded(tasks.Next((UInt32)tasksItem.Length, tasksItem, null)))
+						while (tasks.Next((UInt32)tasksItem.Length, tasksItem, null) == VSConstants.S_OK)
 						{
 							IVsTaskItem taskItem = tasksItem[0];
 							if (taskItem == null)
