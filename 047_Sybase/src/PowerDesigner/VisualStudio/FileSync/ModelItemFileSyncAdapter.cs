@@ -178,16 +178,17 @@ namespace Sybase.PowerDesigner.VisualStudio.FileSync
                     this.rootFolderHierarchyInUse != this.RootFolderHierarchy)
                 {
                     // -1 means no root folder was chosen. If the model item has no parent the
-                    // hierarchy root is used; otherwise the model item itself is used.
+                    // hierarchy root is used; otherwise the model item's parent folder is used.
                     if (this.rootFolderItemId == unchecked((uint)(-1)))
                     {
-                        if (WorkspaceManager.GetParentHierarchyItem(this.RootFolderHierarchy, this.HierarchyItem.itemid, out this.rootFolderItemId) == null)
+                        uint parentItemId;
+                        if (WorkspaceManager.GetParentHierarchyItem(this.RootFolderHierarchy, this.HierarchyItem.itemid, out parentItemId) == null)
                         {
                             this.rootFolderItemId = VSConstants.VSITEMID_ROOT;
                         }
                         else
                         {
-                            this.rootFolderItemId = this.HierarchyItem.itemid;
+                            this.rootFolderItemId = parentItemId;
                         }
                     }
 
