@@ -429,7 +429,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         /// <returns>Shell.Interop.VSConstants.S_OK for success</returns>
         public override int OnDropNotify(int fDropped, uint dwEffects)
         {
-            int hr = base.OnDropNotify(fDropped, this.dwEffects);
+            int hr = base.OnDropNotify(fDropped, this.dwEffects != 0 ? this.dwEffects : dwEffects);
             // Reset the effect so a later drop from another source does not report it.
             this.dwEffects = 0;
 
