@@ -192,7 +192,7 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
 		{			
 			string result = "";
 			string groupName = "";
-			string subPartMenu = "";
+			List<string> subPartMenus = new List<string>();
 			if (mapLocationCommands != null)
 			{
 				foreach (KeyValuePair<string, List<AbstractCommand>> location in mapLocationCommands)
@@ -243,9 +243,9 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
 
 							// Skips past the group to read the popup caption that follows it.
 							groupSeparatorIndex += LOCATION_PART_SEPARATOR.Length;
-							// is it the same sub menu as before?
+							// has this sub menu already been emitted?
 							string thisSubPartMenu = key.Substring(0, key.IndexOf(LOCATION_PART_SEPARATOR , groupSeparatorIndex));
-							if (!thisSubPartMenu.Equals(subPartMenu) )
+							if (!subPartMenus.Contains(thisSubPartMenu))
 							{
 								// Recursing with the key prefix up to the popup caption lists only
 								// entries nested under that popup; for example
@@ -262,7 +262,7 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
 									result += subMenuStr;
 									result += "</Popup>";
 								}
-								subPartMenu = thisSubPartMenu;
+								subPartMenus.Add(thisSubPartMenu);
 							}
 						}
 					}
