@@ -1513,9 +1513,12 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
                         // Reports support only when the computed list is non-empty, so an empty
                         // drop-down is never shown.
                         if (exaAttr.HasListOfObjects)
-                            return exaAttr.GetListOfObjects(o).Count != 0;
+                        {
+                            PdCommon.ObjectSet os = exaAttr.GetListOfObjects(o);
+                            return os != null && os.Count != 0;
+                        }
                         else
-                            return exaAttr.GetListOfValues(o).Length != 0;
+                            return !string.IsNullOrEmpty(exaAttr.GetListOfValues(o));
                 }
             }
 
@@ -1734,9 +1737,9 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
                     // The candidate list is taken from the context object, so two objects with the
                     // same attribute can see different lists and need separate maps.
                     PdCommon.ObjectSet os = metaAttr.GetListOfObjects(cached);
+                    map = new Dictionary<string, PdCommon.BaseObject>();
                     if (os != null)
                     {
-                        map = new Dictionary<string, PdCommon.BaseObject>();
                         foreach (PdCommon.BaseObject o in os)
                         {
                             string name = BaseObjectAsText(o);
