@@ -1,3 +1,5 @@
+using System.Reflection;
+
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 
@@ -56,10 +58,10 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
                     windowPane = EditorPane.FindEditorPaneForView(view);
                 else return; // Skip description change event not related to the active Diagram
 
-                // Assumes the diagram is a PackageDiagram; the cast throws for other diagram
-                // types.
-                selected = ((PdCommon.PackageDiagram)selectionProvider).GetObjectSelection();
-                selectable = ((PdCommon.PackageDiagram)selectionProvider).GetSelection();
+                // The selection methods are called late bound so that every diagram type is
+                // handled.
+                selected = InvokeDiagramMethod(selectionProvider, "GetObjectSelection");
+                selectable = InvokeDiagramMethod(selectionProvider, "GetSelection");
             }
             else
                 return;
@@ -67,6 +69,11 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
             // Without a matching pane the event is dropped and the current selection stays.
             if (windowPane == null) return;
             windowPane.SetSelection(selected, selectable);
+        }
+
+        private static PdCommon.ObjectBag InvokeDiagramMethod(PdCommon.BaseObject diagram, string methodName)
+        {
+            return diagram.GetType().InvokeMember(methodName, BindingFlags.InvokeMethod, null, diagram, null) as PdCommon.ObjectBag;
         }
         #endregion
     }
