@@ -310,7 +310,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                 {
                     ParameterInfo[] parameters = method.GetParameters();
                     object[] parameterValues = new object[parameters.Length];
-                    for (int i = 0; i < parameters.Length; i++)
+                    for (int i = 0; parameterValues != null && i < parameters.Length; i++)
                     {
                         ParameterInfo parameterInfo = parameters[i];
                         if (parameterInfo.Name.Equals("Position", StringComparison.InvariantCultureIgnoreCase))
@@ -349,7 +349,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                             if (property == null)
                             {
                                 // Any argument that cannot be filled cancels the API path. The
-                                // loop keeps running, but execution then goes straight to the text
+                                // loop then stops, and execution goes straight to the text
                                 // fallback.
                                 parameterValues = null;
                             }
@@ -674,6 +674,11 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                     bool subCodeElementsAdded = false;
                     CodeElement sourceMember = sourceCodeEnum.Members.Item(i + 1);
                     CodeElement targetMember = AddCodeElement(sourceMember, targetCodeEnum, out subCodeElementsAdded);
+                    if (targetMember != null)
+                    {
+                        mapSourceTargetCodeElement[sourceMember] = targetMember;
+                        mapTargetSourceCodeElement[targetMember] = sourceMember;
+                    }
                     UpdateCodeElement(sourceMember, targetMember);
                 }
             }
