@@ -167,7 +167,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RPT
 
       // Loaded for the UI culture LCID of the current thread, so the same ID can give different
       // text on different threads.
-      int hr = vsResourceManager.LoadResourceString(ref guidPackage, CultureInfo.CurrentCulture.LCID,
+      int hr = vsResourceManager.LoadResourceString(ref guidPackage, CultureInfo.CurrentUICulture.LCID,
                                       resourceName, out strLoadedString);
       // A missing resource throws a COMException rather than returning null or an empty string.
       ErrorHandler.ThrowOnFailure(hr);
