@@ -47,7 +47,7 @@ namespace Sybase.Modeling.Garmeno.Emf
         {
             // Only the start index is checked. If the array has too little room past arrayIndex,
             // the copy throws IndexOutOfRangeException partway through.
-            if (arrayIndex < 0 || arrayIndex >= array.Length)
+            if (arrayIndex < 0 || arrayIndex > array.Length)
             {
                 throw new ArgumentOutOfRangeException("arrayIndex");
             }

@@ -132,7 +132,7 @@ namespace Sybase.Core.Collections {
             if(arrayIndex < 0) {
                 throw new System.ArgumentOutOfRangeException("arrayIndex");
             }
-            if(array.Rank > 1 || arrayIndex >= array.Length || arrayIndex + ((ICollection<T>) this).Count > array.Length) {
+            if(array.Rank > 1 || arrayIndex > array.Length || arrayIndex + ((ICollection<T>) this).Count > array.Length) {
                 throw new System.ArgumentException("arrayIndex");
             }
             var index = arrayIndex;

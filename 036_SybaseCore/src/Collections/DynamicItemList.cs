@@ -244,7 +244,7 @@ namespace Sybase.Core.Collections
 
             // Count calls every delegate once, and the copy loop calls them all again. Results can
             // differ between the two passes.
-            if (array.Rank > 1 || arrayIndex >= array.Length || arrayIndex + this.Count > array.Length)
+            if (array.Rank > 1 || arrayIndex > array.Length || arrayIndex + this.Count > array.Length)
             {
                 throw new ArgumentException("arrayIndex");
             }
