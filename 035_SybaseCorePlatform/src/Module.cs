@@ -140,6 +140,7 @@ namespace Sybase.Core.Platform
                         relativePath = String.Empty;
                         assemblyPath = new Uri(assemblyPath).LocalPath;
                         assemblyPath = assemblyPath.Replace('/', Path.DirectorySeparatorChar);
+                        tmpPath = tmpPath.TrimEnd(Path.DirectorySeparatorChar);
                         //handle only relative to the same root path
                         if (Path.GetPathRoot(assemblyPath).Equals(Path.GetPathRoot(tmpPath), StringComparison.CurrentCultureIgnoreCase))
                         {
