@@ -37,6 +37,14 @@ namespace Core.Tests
         }
 
         [Fact]
+        public void HashCachedSequenceIsReadWholeAfterAPartialPass()
+        {
+            var cached = new[] { 1, 2, 3 }.Cache(() => 0);
+            Assert.Equal(1, cached.FirstOrDefault());
+            Assert.Equal(new List<int> { 1, 2, 3 }, cached.ToList());
+        }
+
+        [Fact]
         public void DynamicDelegatesCallMethodsAndPropertyAccessors()
         {
             var counter = new Counter();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -62,6 +63,36 @@ namespace Core.Tests
             Assert.Single(descriptor, l => l.Contains("Core.Tests.EchoSwitch"));
             var echo = new ModuleRegistry(dir).ExtensionRegistry.GetDescriptors<CommandLineSwitch>().Single(s => s.SwitchName == "Echo");
             Assert.IsType<EchoSwitch>(echo.CreateInstance<ICommandLineSwitchProvider>());
+        }
+
+        private class EchoPorts : IPluggableComponentPortProvider
+        {
+            public IEnumerable<Type> ConfigurationPoints { get { return new Type[0]; } }
+            public IEnumerable<Type> ExtensionPoints { get { return new[] { typeof(CommandLineSwitch) }; } }
+        }
+
+        private const string EchoPort = "<ExtensionPoint Id=\"Sybase.Core.Platform.CommandLineSwitch\"><CommandLineSwitch Class=\"Core.Tests.EchoSwitch\">"
+            + "<SwitchName>Echo</SwitchName><ShortAlias>e</ShortAlias><Syntax>text</Syntax></CommandLineSwitch></ExtensionPoint>";
+
+        private static CommandLineSwitch ReadUnindentedEcho(string ports)
+        {
+            string path = Path.Combine(NewDir(), "Echo.dll.descriptor");
+            File.WriteAllText(path, "<Module Id=\"Echo\"><Extensions>" + ports + "</Extensions></Module>");
+            return Module.CreateFromDescriptor(path, new EchoPorts()).ExtensionRegistry.GetDescriptors<CommandLineSwitch>().Single();
+        }
+
+        [Fact]
+        public void UnindentedDescriptorKeepsEveryProperty()
+        {
+            CommandLineSwitch echo = ReadUnindentedEcho(EchoPort);
+            Assert.Equal(new[] { "Echo", "e", "text" }, new[] { echo.SwitchName, echo.ShortAlias, echo.Syntax });
+        }
+
+        [Fact]
+        public void UnindentedDescriptorKeepsThePortAfterAnUnknownOne()
+        {
+            CommandLineSwitch echo = ReadUnindentedEcho("<ExtensionPoint Id=\"Other.Point\"><Other Class=\"Other.Plugin\" /></ExtensionPoint>" + EchoPort);
+            Assert.Equal("Echo", echo.SwitchName);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using ReverseApp;
 using Xunit;
@@ -50,6 +51,28 @@ namespace Core.Tests
                 Assert.Equal(new[] { "A.oom", "D.oom", "C.oom" }, libs.ToArray());
                 Assert.True(allTypes);
                 Assert.Equal(Recursion.FULL, recur);
+            }
+        }
+
+        [Fact]
+        public void SelectedLibrariesAtEitherEndOfTheListStayInOrder()
+        {
+            using (var dialog = new LaunchDialog("C#", new string[0].GetEnumerator(),
+                new[] { "A.oom", "B.oom", "C.oom" }.GetEnumerator(), true, Recursion.FULL))
+            {
+                dialog.Show();
+                Find<TabControl>(dialog, "tabLaunch").SelectedIndex = 1;
+                var libraries = Find<ListBox>(dialog, "listLibraries");
+                libraries.SetSelected(0, true);
+                libraries.SetSelected(1, true);
+                Find<Button>(dialog, "pbUp").PerformClick();
+                Assert.Equal(new[] { "A.oom", "B.oom", "C.oom" }, libraries.Items.Cast<string>().ToArray());
+                libraries.ClearSelected();
+                libraries.SetSelected(1, true);
+                libraries.SetSelected(2, true);
+                Find<Button>(dialog, "pbDown").PerformClick();
+                Assert.Equal(new[] { "A.oom", "B.oom", "C.oom" }, libraries.Items.Cast<string>().ToArray());
+                Assert.Equal(new[] { "B.oom", "C.oom" }, libraries.SelectedItems.Cast<string>().ToArray());
             }
         }
 

@@ -73,22 +73,24 @@ namespace NMapLanguage.Tests
             Assert.Equal("S::Root => T::Root { S::Class => T::Table(Name = Name); }", model.Rules[0].ToFormattedString());
         }
 
-        [Fact]
-        public void SyntaxError_IsReportedAndParsingEnds()
+        [Theory]
+        [InlineData("S::Root => T::Root { S::Class => T::Table(Name = ) }", "line 1:50")]
+        [InlineData("S::Root => T::Root { S::Class => T::Table(Name = (x).Name); }", "line 1:51")]
+        public void SyntaxError_IsReportedAndParsingEnds(string text, string position)
         {
             TextWriter error = Console.Error;
             StringWriter errors = new StringWriter();
             Console.SetError(errors);
             try
             {
-                Model model = Compiler.BuildASTFromText("S::Root => T::Root { S::Class => T::Table(Name = ) }");
+                Model model = Compiler.BuildASTFromText(text);
                 Assert.Single(model.Rules);
             }
             finally
             {
                 Console.SetError(error);
             }
-            Assert.Contains("line 1:50", errors.ToString());
+            Assert.Contains(position, errors.ToString());
         }
 
         [Fact]

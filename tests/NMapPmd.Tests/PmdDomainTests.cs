@@ -81,5 +81,35 @@ namespace NMapPmd.Tests {
                 Directory.Delete(folder, true);
             }
         }
+
+        [Flags]
+        public enum Access { Read = 1, Write = 2, Run = 4 }
+
+        /// <summary>
+        /// An int-based flags value becomes one Boolean extended attribute per named flag.
+        /// </summary>
+        [Fact]
+        public void WritesAFlagsValueAsOneExtendedAttributePerFlag() {
+            string folder = Path.Combine(Path.GetTempPath(), "pmd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, "flags.bpm");
+            try {
+                using (IDomainAdapter adapter = Adapter(folder)) {
+                    using (IModelWriter writer = adapter.CreateModelWriter(path, null)) {
+                        IModelElement order = Create(writer, writer.RootElement, "Process");
+                        Assert.True(order.SetProperty("Name", "Order", true));
+                        Assert.True(order.SetProperty("Access+", Access.Read | Access.Run, true));
+                    }
+
+                    using (IModelReader reader = adapter.CreateModelReader(path)) {
+                        IModelElement order = reader.GetElements(new ModelElementContainer(reader.RootElement, null), "Process").Single();
+                        Assert.Equal(new object[] { true, false, true }, new[] { "Read+", "Write+", "Run+" }.Select(p => order.GetProperty(p)));
+                    }
+                }
+            }
+            finally {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }

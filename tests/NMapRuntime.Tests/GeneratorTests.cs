@@ -82,6 +82,29 @@ namespace NMapRuntime.Tests
             Assert.Same(group, beta["Group"]);
         }
 
+        // A class extension of an abstract concept reaches the concepts that specialize it.
+        [Fact]
+        public void ProcessModel_ExtendsConceptsThroughTheirAbstractConcept()
+        {
+            string map = Write("map.nmap",
+                "using S = mem;\n" +
+                "using T = mem;\n" +
+                "S => T {\n" +
+                "  S::Class => T::Table(Name = Name, Title = Title);\n" +
+                "}\n" +
+                "concept memlib::Named super 'memlib.Lib.Class';\n" +
+                "class memlib::Named {{ public string Title { get { return Name + \"!\"; } } }}\n");
+            MemNode target = new MemNode("Root");
+            using (Generator generator = new Generator(map))
+            {
+                MemDomainAdapter adapter = new MemLibraryDomainAdapter();
+                adapter.Initialize(null, generator, null);
+                generator.ProcessModel(adapter.CreateModelReader(Source()), new[] { adapter.CreateModelWriter(target) }, null);
+            }
+
+            Assert.Equal(new[] { "alpha!", "beta!", "gamma!" }, target.Children.Select(c => c["Title"]));
+        }
+
         // A try alternative whose target cannot be created is rolled back with nothing mapped, and
         // once its only alternative is used up the instance is dropped; later rules still run.
         [Fact]

@@ -94,5 +94,18 @@ namespace NMapVisio2.Tests
                 Assert.Equal("In stock?", Text(shape));
             }
         }
+
+        [Fact]
+        public void UnknownStencilNameFailsEveryRead()
+        {
+            // one name found, one misspelt: no read may hand out the stencils found so far
+            using (var adapter = DomainAdapterRegistry.Instance.CreateAdapter("visio2"))
+            {
+                adapter.Initialize(null, null, new Dictionary<string, object> { { "Stencils", new Tuple(new[] { "BASFLO_U", "BASFLOW_U" }) } });
+                var libraries = (IDomainAdapter2)adapter;
+                Assert.Contains("BASFLOW_U", Assert.ThrowsAny<Exception>(() => libraries.Libraries.ToList()).Message);
+                Assert.Contains("BASFLOW_U", Assert.ThrowsAny<Exception>(() => libraries.Libraries.ToList()).Message);
+            }
+        }
     }
 }

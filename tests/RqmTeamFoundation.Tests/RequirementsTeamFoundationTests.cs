@@ -162,6 +162,37 @@ namespace RqmTeamFoundation.Tests
         }
 
         [Fact]
+        public void UpdateRelinksAMovedRequirementToItsNewParentOnly()
+        {
+            Shop shop = new Shop(vs);
+            Run(Export, ExportAll(true));
+            // the user moves Payment by card from Checkout to Search
+            shop.Checkout.Requirements.Remove(shop.Card, false);
+            shop.Search.Requirements.Add(shop.Card);
+
+            Assert.Equal(VSConstants.S_OK, Host.Exec(TeamFoundationPackage, new CommandID(CmdSet, Update)));
+            RelatedLink link = Assert.IsType<RelatedLink>(Assert.Single(shop.WorkItemOf(shop.Card).Links));
+            Assert.Equal(shop.WorkItemOf(shop.Search).Id, link.RelatedWorkItemId);
+        }
+
+        [Fact]
+        public void ExportPublishesARequirementWhoseBookmarkWasCleared()
+        {
+            Shop shop = new Shop(vs);
+            Run(Export, ExportAll(true));
+            foreach (PdRQM.TraceabilityLink cleared in shop.Card.TraceabilityLinks)
+                cleared.Bookmark = "";
+
+            Run(Export, ExportAll(true));
+            Assert.Equal(4, shop.Store.Query("SELECT [Title] FROM workitems").Count);
+            PdRQM.TraceabilityLink published = shop.Card.TraceabilityLinks.Cast<PdRQM.TraceabilityLink>().Last();
+            WorkItem card = shop.Store.GetWorkItem(int.Parse(published.Bookmark));
+            Assert.Equal("Payment by card", card.Title);
+            RelatedLink link = Assert.IsType<RelatedLink>(Assert.Single(card.Links));
+            Assert.Equal(shop.WorkItemOf(shop.Checkout).Id, link.RelatedWorkItemId);
+        }
+
+        [Fact]
         public void ImportBringsANewWorkItemBackAsARequirementLinkedToIt()
         {
             Shop shop = new Shop(vs);

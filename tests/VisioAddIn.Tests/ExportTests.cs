@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -6,6 +7,7 @@ using System.Windows.Forms;
 using Extensibility;
 using Microsoft.Office.Interop.Visio;
 using Microsoft.Win32;
+using Sybase.PowerDesigner.VisioAddIn;
 using Sybase.PowerDesigner.UIFramework.Wizard;
 using Xunit;
 using Connect = Sybase.PowerDesigner.VisioAddIn.Connect;
@@ -88,6 +90,20 @@ namespace VisioAddIn.Tests
             {
                 if (Directory.Exists(away))
                     Directory.Move(away, rules);
+            }
+        }
+
+        // A diagram the decision data names but the installed module lacks has no local name: the
+        // page leaves it out of the list and opens on the model's other diagram.
+        [Fact]
+        public void DiagramWithoutALocalNameIsLeftOutOfThePage()
+        {
+            int model = PowerDesignerUtil.GetClassKind("PdBPM");
+            DiagramInfo named = new DiagramInfo(model, PowerDesignerUtil.GetClassKind("BusinessProcessDiagram"), "Analysis");
+            DiagramInfos infos = new DiagramInfos { new DiagramInfo(model, PowerDesignerUtil.GetClassKind("DataFlowDiagram"), "Analysis"), named };
+            using (ExportSettingPage page = new ExportSettingPage(new List<DiagramInfos> { infos }))
+            {
+                Assert.Same(named, page.SelectionResult);
             }
         }
     }
