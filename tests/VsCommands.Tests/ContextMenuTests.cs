@@ -4,6 +4,7 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Package;
 using Microsoft.VisualStudio.Shell.Interop;
 using Sybase.PowerDesigner.VisualStudio.Events;
+using Sybase.PowerDesigner.VisualStudio.UI;
 using Xunit;
 
 namespace VsCommands.Tests
@@ -52,6 +53,34 @@ namespace VsCommands.Tests
             finally
             {
                 try { Directory.Delete(dir, true); } catch (IOException) { }
+            }
+        }
+
+        [Fact]
+        public void CommandsOfOnePopupRegisteredAroundAnotherPopupShowItOnce()
+        {
+            AddInMenuProvider.MenuGroup diagram = new AddInMenuProvider.MenuGroup("Diagram", "1");
+            AddInMenuProvider.MenuGroup[] tools = { diagram, new AddInMenuProvider.MenuGroup("Tools", "1") };
+            AddInMenuProvider.MenuGroup[] layout = { diagram, new AddInMenuProvider.MenuGroup("Layout", "1") };
+            AddInMenuProvider.MenuGroup[] toolsExport = { diagram, new AddInMenuProvider.MenuGroup("Tools", "2") };
+            AddInMenuProvider.Command compare = new AddInMenuProvider.Command("Compare", null);
+            AddInMenuProvider.Command align = new AddInMenuProvider.Command("Align", null);
+            AddInMenuProvider.Command export = new AddInMenuProvider.Command("Export", null);
+            AddInMenuProvider menus = AddInMenuProvider.Instance;
+            menus.RegisterCommand(compare, tools);
+            menus.RegisterCommand(align, layout);
+            menus.RegisterCommand(export, toolsExport);
+            try
+            {
+                string menu = vs.Engine.AddIn.ContextMenu("Diagram", null);
+                Assert.Equal("<Menu><Popup Caption=\"Tools\" ><Command Name=\"Compare\" Caption=\"Compare\" /><Separator/><Command Name=\"Export\" Caption=\"Export\" /></Popup>"
+                    + "<Popup Caption=\"Layout\" ><Command Name=\"Align\" Caption=\"Align\" /></Popup></Menu>", menu);
+            }
+            finally
+            {
+                menus.UnregisterCommand(compare, tools);
+                menus.UnregisterCommand(align, layout);
+                menus.UnregisterCommand(export, toolsExport);
             }
         }
     }
