@@ -131,9 +131,9 @@ namespace Sybase.PowerDesigner.VisualStudio.LDM
             // so the resource names must exist in that package's resources.
             Guid pkgGuid = typeof(PowerDesignerPackage).GUID;
             IVsResourceManager resMgr = (IVsResourceManager)Microsoft.VisualStudio.Shell.Package.GetGlobalService(typeof(SVsResourceManager));
-            // Uses the LCID of the calling thread's current culture, so the same name can give
+            // Uses the LCID of the calling thread's current UI culture, so the same name can give
             // different text on differently localized threads.
-            int hr = resMgr.LoadResourceString(ref pkgGuid, System.Globalization.CultureInfo.CurrentCulture.LCID, resourceName, out retVal);
+            int hr = resMgr.LoadResourceString(ref pkgGuid, System.Globalization.CultureInfo.CurrentUICulture.LCID, resourceName, out retVal);
             // A failing HRESULT becomes an exception. Callers never get an empty or null string
             // back for a missing resource; they get the exception instead.
             ErrorHandler.ThrowOnFailure(hr);

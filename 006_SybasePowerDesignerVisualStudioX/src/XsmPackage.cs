@@ -157,7 +157,7 @@ namespace Sybase.PowerDesigner.VisualStudio.XSM
 			// The lookup is keyed by the GUID of PowerDesignerPackage, not of this package, so the
 			// names resolve against that package's resource table, in the culture of the calling
 			// thread.
-			int hr = resourceManager.LoadResourceString(ref packageGuid, System.Globalization.CultureInfo.CurrentCulture.LCID,
+			int hr = resourceManager.LoadResourceString(ref packageGuid, System.Globalization.CultureInfo.CurrentUICulture.LCID,
 				resourceName, out resourceValue);
 			// A failing HRESULT becomes an exception, so callers never see a null or partial
 			// string from a failed lookup.

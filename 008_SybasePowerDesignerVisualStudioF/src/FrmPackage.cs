@@ -144,9 +144,9 @@ namespace Sybase.PowerDesigner.VisualStudio.FRM
 			Guid guid = typeof(PowerDesignerPackage).GUID;
 			IVsResourceManager resourceManager = Package.GetGlobalService(typeof(SVsResourceManager)) as IVsResourceManager;
 
-			// The culture passed is CultureInfo.CurrentCulture, the thread's formatting culture,
+			// The culture passed is CultureInfo.CurrentUICulture, the thread's UI culture,
 			// so the language returned follows that LCID.
-			Int32 hr = resourceManager.LoadResourceString(ref guid, CultureInfo.CurrentCulture.LCID, resourceName, out buf);
+			Int32 hr = resourceManager.LoadResourceString(ref guid, CultureInfo.CurrentUICulture.LCID, resourceName, out buf);
 
 			Microsoft.VisualStudio.ErrorHandler.ThrowOnFailure(hr);
 

@@ -140,7 +140,7 @@ namespace Sybase.PowerDesigner.VisualStudio.ILM
 			IVsResourceManager resourceManager = 
 					(IVsResourceManager)GetGlobalService(typeof(SVsResourceManager));
 			int hr = resourceManager.LoadResourceString(ref guid,
-					System.Globalization.CultureInfo.CurrentCulture.LCID, resourceName, out Result);
+					System.Globalization.CultureInfo.CurrentUICulture.LCID, resourceName, out Result);
 			// A failing HRESULT from the resource manager is turned into an exception, so callers
 			// never receive a failure code here.
 			Microsoft.VisualStudio.ErrorHandler.ThrowOnFailure(hr);

@@ -164,7 +164,7 @@ namespace Sybase.PowerDesigner.VisualStudio.CDM
 			// This requires the shell's resource manager service to be reachable from the global
 			// service provider. The method is static, so it does not depend on Instance being set.
 			IVsResourceManager resourceManager = (IVsResourceManager)Package.GetGlobalService(typeof(SVsResourceManager));
-			int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentCulture.LCID, resourceName, out resourceValue);
+			int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentUICulture.LCID, resourceName, out resourceValue);
 			// A failed lookup throws a COM-based exception instead of returning null or an empty
 			// string. Callers that need a fallback must catch it.
 			ErrorHandler.ThrowOnFailure(hr);

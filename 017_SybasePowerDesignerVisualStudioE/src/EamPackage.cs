@@ -177,7 +177,7 @@ namespace Sybase.PowerDesigner.VisualStudio.EAM
             // string for that culture, the outcome is left to the resource manager and surfaces
             // only through hr.
             int hr = resourceManager.LoadResourceString(ref pkgGuid,
-              System.Globalization.CultureInfo.CurrentCulture.LCID, resourceName, out mystring);
+              System.Globalization.CultureInfo.CurrentUICulture.LCID, resourceName, out mystring);
             // A failing HRESULT is turned into an exception here, so callers never receive a null
             // or partial string silently. They must be ready for the throw.
             ErrorHandler.ThrowOnFailure(hr);

@@ -120,10 +120,10 @@ namespace Sybase.PowerDesigner.VisualStudio.PDM
       Guid packageResourceGuid = typeof(PowerDesignerPackage).GUID;
       // call IVsResourceManager to retrieve the localized resource string
       IVsResourceManager manager = (IVsResourceManager)Package.GetGlobalService(typeof(SVsResourceManager));
-      // The lookup uses the current thread culture's LCID. The same name can return different text
+      // The lookup uses the current thread UI culture's LCID. The same name can return different text
       // depending on the UI culture in effect at the call.
       int retVal = manager.LoadResourceString(ref packageResourceGuid, 
-                                              System.Globalization.CultureInfo.CurrentCulture.LCID,
+                                              System.Globalization.CultureInfo.CurrentUICulture.LCID,
                                               resourceName, 
                                               out str2);
       // A failed HRESULT from the resource manager becomes an exception. This method never returns

@@ -184,10 +184,10 @@ namespace Sybase.PowerDesigner.VisualStudio.BPM
             Guid pguid = typeof(PowerDesignerPackage).GUID;
             IVsResourceManager resourceManager = (IVsResourceManager)
                 Package.GetGlobalService(typeof(SVsResourceManager));
-            // Uses the current culture's LCID. For example, a German UI gives LCID 1031 and the
+            // Uses the current UI culture's LCID. For example, a German UI gives LCID 1031 and the
             // German resource is requested; the manager decides any fallback.
             int result = resourceManager.LoadResourceString(ref pguid
-                ,System.Globalization.CultureInfo.CurrentCulture.LCID, resourceName, out resourceValue);
+                ,System.Globalization.CultureInfo.CurrentUICulture.LCID, resourceName, out resourceValue);
             // Turns a failed lookup into an exception here. A missing resource therefore surfaces
             // at the caller instead of as a null string.
             ErrorHandler.ThrowOnFailure(result);// this method will throw an exception if hr indicates failure

@@ -159,7 +159,7 @@ namespace Sybase.PowerDesigner.VisualStudio.MMR
 			Guid packageGuid = typeof(PowerDesignerPackage).GUID;
 			IVsResourceManager resourceManager = (IVsResourceManager)Package.GetGlobalService(typeof(SVsResourceManager));
 			// Uses the current UI culture of the thread.
-			int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentCulture.LCID, resourceName, out localBuffer);
+			int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentUICulture.LCID, resourceName, out localBuffer);
 			// A failed lookup throws instead of returning null.
 			ErrorHandler.ThrowOnFailure(hr);
 			return localBuffer;

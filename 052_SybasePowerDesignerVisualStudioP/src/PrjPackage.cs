@@ -245,7 +245,7 @@ namespace Sybase.PowerDesigner.VisualStudio.PRJ
             IVsResourceManager resManager = (IVsResourceManager)GetGlobalService(typeof(SVsResourceManager));
             // The lookup uses the UI thread's current culture LCID, so the same key can return
             // different text when the culture changes.
-            int resReturnObj = resManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentCulture.LCID, resourceName, out sReturnValue);
+            int resReturnObj = resManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentUICulture.LCID, resourceName, out sReturnValue);
             ErrorHandler.ThrowOnFailure(resReturnObj);
             return sReturnValue;
         }

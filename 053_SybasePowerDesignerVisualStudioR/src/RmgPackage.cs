@@ -149,7 +149,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RMG
             // being set.
             IVsResourceManager resourceManager = (IVsResourceManager)Package.GetGlobalService(typeof(SVsResourceManager));
 
-            int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentCulture.LCID, resourceName, out resourceValue);
+            int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentUICulture.LCID, resourceName, out resourceValue);
             ErrorHandler.ThrowOnFailure(hr);
             return resourceValue;
         }

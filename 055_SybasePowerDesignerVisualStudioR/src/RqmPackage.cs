@@ -232,7 +232,7 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM
 	        string resourceValue;
 	        Guid packageGuid = typeof(PowerDesignerPackage).GUID;
 	        IVsResourceManager resourceManager = (IVsResourceManager)GetGlobalService ( typeof ( SVsResourceManager ) );
-	        int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentCulture.LCID, resourceName, out resourceValue);
+	        int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentUICulture.LCID, resourceName, out resourceValue);
 	        ErrorHandler.ThrowOnFailure(hr);
 	        return resourceValue;
         }

@@ -1113,7 +1113,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             // Uses the global service provider, so it works from static code without a package
             // instance. The cast throws if the service is of another type.
             IVsResourceManager rm = (IVsResourceManager)GetGlobalService(typeof(SVsResourceManager));
-            int hr = rm.LoadResourceString(ref pkgGuid, CultureInfo.CurrentCulture.LCID, resourceName, out resource);
+            int hr = rm.LoadResourceString(ref pkgGuid, CultureInfo.CurrentUICulture.LCID, resourceName, out resource);
             ErrorHandler.ThrowOnFailure(hr);
 
             return resource;
