@@ -281,14 +281,14 @@ namespace Sybase.Core
                 }
                 foreach (Type rootAdapterType in rootAdapterTypes)
                 {
-                    Dictionary<int, Dictionary<object, object>> dictAdaptableToAdapter = null;
+                    Dictionary<int, Dictionary<object, object>> adaptableRankToAdapter = null;
                     if (rootAdapterTypeToAdaptableRankToAdaptableHashToAdapter.TryGetValue(
-                        rootAdapterType, out dictAdaptableToAdapter))
+                        rootAdapterType, out adaptableRankToAdapter))
                     {
-                        foreach (Dictionary<object, object> dictAdaptableRankToAdapter
-                            in dictAdaptableToAdapter.Values)
+                        foreach (Dictionary<object, object> adaptableHashToAdapter
+                            in adaptableRankToAdapter.Values)
                         {
-                            foreach (object collisions in dictAdaptableRankToAdapter.Values)
+                            foreach (object collisions in adaptableHashToAdapter.Values)
                             {
                                 // A hash slot holds either a list of adapters, when collisions are
                                 // allowed, or a single adapter; both shapes must be handled.
@@ -848,11 +848,11 @@ namespace Sybase.Core
                 });
             }
             Type adaptableTypeIterator = null;
-            IEnumerator<Type> raptableTypeWalker = adaptableTypes.GetEnumerator();
+            IEnumerator<Type> adaptableTypeWalker = adaptableTypes.GetEnumerator();
             if ((adapterTypeBestMatch == null) && (adaptableTypeToAdapterTypes != null))
             {
-                adaptableTypeIterator = raptableTypeWalker.MoveNext() ?
-                    raptableTypeWalker.Current : adaptableType;
+                adaptableTypeIterator = adaptableTypeWalker.MoveNext() ?
+                    adaptableTypeWalker.Current : adaptableType;
                 while (adaptableTypeIterator != null)
                 {
                     IEnumerable<Type> adapterTypes = null;
@@ -903,8 +903,8 @@ namespace Sybase.Core
                     // order until the list is exhausted.
                     if (adaptableType.IsCOMObject)
                     {
-                        adaptableTypeIterator = raptableTypeWalker.MoveNext() ?
-                            raptableTypeWalker.Current : null;
+                        adaptableTypeIterator = adaptableTypeWalker.MoveNext() ?
+                            adaptableTypeWalker.Current : null;
                     }
                     else
                     {
