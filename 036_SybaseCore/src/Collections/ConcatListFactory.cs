@@ -136,16 +136,13 @@ namespace Sybase.Core.Collections
                         continue;
                     }
 
-                    // Reset for each generator, so the ?? below always builds a new delegate.
-                    Func<T> itemFactory = null;
-
                     Func<object, T> itemGenerator = generator as Func<object, T>;
                     if (itemGenerator != null)
                     {
-                        sequence.Concat(itemFactory ?? (itemFactory = delegate()
+                        sequence.Concat(delegate()
                         {
                             return itemGenerator(owner);
-                        }));
+                        });
                     }
                 }
             }
