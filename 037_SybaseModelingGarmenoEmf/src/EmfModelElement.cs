@@ -92,7 +92,7 @@ namespace Sybase.Modeling.Garmeno.Emf {
             EReference eReference = reference.EReference;
             EClass instanceClass = null;
             if (metaClass is Class) {
-                string ns = ((EClassifier)(metaClass as Class).EClass).getEPackage().getNsURI();
+                string ns = (metaClass as Class).EClass.getEPackage().getNsURI();
                 instanceClass = this.Model.Resource.getResourceSet().getPackageRegistry().getEPackage(ns).getEClassifier(metaClass.Name) as EClass;
             }
             else {

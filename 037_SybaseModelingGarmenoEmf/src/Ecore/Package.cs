@@ -197,11 +197,11 @@ namespace Sybase.Modeling.Garmeno.Emf.Ecore
         {
             get
             {
-                return ((org.eclipse.emf.ecore.ENamedElement)EPackage).getName();
+                return EPackage.getName();
             }
             set
             {
-                ((org.eclipse.emf.ecore.ENamedElement)EPackage).setName(value);
+                EPackage.setName(value);
             }
         }
 
