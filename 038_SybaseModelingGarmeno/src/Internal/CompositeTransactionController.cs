@@ -306,8 +306,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
 			public Guid Id {
 				// The id is created lazily on first read and stays stable afterwards.
 				get {
-					Guid emptyGuid = Guid.Empty;
-					if (emptyGuid.Equals(this.id))
+					if (Guid.Empty.Equals(this.id))
 						this.id = Guid.NewGuid();
 					return (this.id);
 				}

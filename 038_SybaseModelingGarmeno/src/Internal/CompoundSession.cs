@@ -52,7 +52,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
                         compoundSessions.Remove(session);
                     }
 
-                    IDisposable disposable = (object)session as IDisposable;
+                    IDisposable disposable = session as IDisposable;
                     if (disposable != null) {
                         disposable.Dispose();
                     }

@@ -21,9 +21,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
         internal static IModel Create(Model model, CompoundSession session) {
             if (model != null) {
 
-                // The cast to object lets the is-test compile against an interface that Model does
-                // not declare.
-                if ((object)model is IMetamodel) {
+                if (model is IMetamodel) {
                     return new MetadataModelProxy(model, session);
                 }
                 else {
