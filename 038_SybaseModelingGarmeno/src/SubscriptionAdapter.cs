@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno
 			if (subscription is ElementFeatureSubscription_)
 				features = ((ElementFeatureSubscription_) subscription).Features;
 			else
-				features = new int[] { -1 };
+				features = new int[] { Reflection.Features.All };
 
 			return features;
 		}
