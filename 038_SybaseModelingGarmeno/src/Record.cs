@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Sybase.Core.Collections;
 using Sybase.Modeling.Garmeno.Internal;
-using __Framework = Sybase.Modeling.Garmeno.Reflection;
 
 namespace Sybase.Modeling.Garmeno {
 	/// <summary>
@@ -12,7 +11,7 @@ namespace Sybase.Modeling.Garmeno {
 	/// </summary>
 	public class Record : IEnumerable<KeyValuePair<string, object>> {
 
-		private __Framework.IRecordType type;
+		private Reflection.IRecordType type;
 		private Dictionary<string, object> entries;
 
 		/// <summary>
@@ -25,7 +24,7 @@ namespace Sybase.Modeling.Garmeno {
 			}
 
 			List<object> parameters = new List<object>();
-			foreach (__Framework.IRecordTypeEntry e in this.type.Entries) {
+			foreach (Reflection.IRecordTypeEntry e in this.type.Entries) {
 				parameters.Add(this[e.Name]);
 			}
 			return (T)Activator.CreateInstance(typeof(T), parameters.ToArray());
@@ -59,10 +58,10 @@ namespace Sybase.Modeling.Garmeno {
 		/// Entries missing from the dictionary take the entry type's default; a null dictionary
 		/// sets every entry to null instead.
 		/// </summary>
-		public Record(__Framework.IRecordType type, IDictionary<string, object> entries) {
+		public Record(Reflection.IRecordType type, IDictionary<string, object> entries) {
 			this.type = type;
 			this.entries = new Dictionary<string, object>();
-			foreach (__Framework.IRecordTypeEntry e in type.Entries) {
+			foreach (Reflection.IRecordTypeEntry e in type.Entries) {
 				string n = e.Name;
 				object v = null;
 				if (entries != null && !entries.TryGetValue(n, out v)) {
@@ -98,7 +97,7 @@ namespace Sybase.Modeling.Garmeno {
 
 		#region Public Members
 
-		public __Framework.IRecordType Type {
+		public Reflection.IRecordType Type {
 			get {
 				return this.type;
 			}
