@@ -1,4 +1,0 @@
-namespace pd15.PdEAM {
-	public partial interface IEnterpriseArchitectureModelOptions {
-	}
-}
