@@ -14,7 +14,7 @@ namespace OomXmiHost
 {
     static class Program
     {
-        const int OomModelKind = 403775584;
+        const int OomModelKind = PdOOM.PdOOM_Classes.cls_Model;
 
         [STAThread]
         static int Main(string[] args)

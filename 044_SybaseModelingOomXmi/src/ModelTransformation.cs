@@ -47,7 +47,7 @@ namespace Sybase.Modeling.Oom.Xmi
             // A registry home containing "PowerAMC" marks the French edition; the UI culture is
             // set before any dialog or resource string is created so they pick up the right
             // language.
-            if ((app != null) && (app as IApplication).RegistryHome.Contains("PowerAMC"))
+            if ((app != null) && app.RegistryHome.Contains("PowerAMC"))
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr");
             }
@@ -74,12 +74,12 @@ namespace Sybase.Modeling.Oom.Xmi
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
-                NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr((app as IApplication).MainWindowHandle));
+                NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr(app.MainWindowHandle));
             }
             proDiag.Owner = BackgroundForm;
 
             //Show the progress dialog in the center of the main window.
-            Screen myscreen = Screen.FromHandle(new IntPtr((app as IApplication).MainWindowHandle));
+            Screen myscreen = Screen.FromHandle(new IntPtr(app.MainWindowHandle));
             proDiag.StartPosition = FormStartPosition.Manual;
             // TopMost is off so the dialog does not cover other applications.
             proDiag.TopMost = false;
@@ -191,7 +191,7 @@ namespace Sybase.Modeling.Oom.Xmi
             BaseModel oomModel = Marshal.GetObjectForIUnknown(model) as BaseModel;
             PdCommon.Application app = Marshal.GetObjectForIUnknown(pApp) as PdCommon.Application;
 
-            if ((app != null) && (app as IApplication).RegistryHome.Contains("PowerAMC"))
+            if ((app != null) && app.RegistryHome.Contains("PowerAMC"))
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr");
             }
@@ -210,12 +210,12 @@ namespace Sybase.Modeling.Oom.Xmi
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 NativeMethods.SetParent(BackgroundForm.Handle, IntPtr.Zero);
-                NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr((app as IApplication).MainWindowHandle));
+                NativeMethods.SetParent(BackgroundForm.Handle, new IntPtr(app.MainWindowHandle));
             }
             proDiag.Owner = BackgroundForm;
 
             //Show the progress dialog in the center of the main window.
-            Screen myscreen = Screen.FromHandle(new IntPtr((app as IApplication).MainWindowHandle));
+            Screen myscreen = Screen.FromHandle(new IntPtr(app.MainWindowHandle));
             proDiag.StartPosition = FormStartPosition.Manual;
             proDiag.TopMost = false;
             Size diff = myscreen.Bounds.Size - proDiag.Size;
@@ -351,8 +351,8 @@ namespace Sybase.Modeling.Oom.Xmi
                     modelBareName = modelName;
                 }
                 pdApp = new PdCommon.Application();
-                (pdApp as IApplication).Locked = true;
-                BaseModel targetBaseModel = (BaseModel)(pdApp as IApplication).CreateModel(403775584, "|NAME=" + modelBareName, OpenModelFlags.Default);
+                pdApp.Locked = true;
+                BaseModel targetBaseModel = (BaseModel)pdApp.CreateModel(PdOOM.PdOOM_Classes.cls_Model, "|NAME=" + modelBareName, OpenModelFlags.Default);
 
                 IDomainAdapter targetAdapter = DomainAdapterRegistry.Instance.CreateAdapter(PDXmiImportUtil.PDMONIKER);
                 targetAdapter.Initialize(PDXmiImportUtil.PDOOMMONIKER, gen, new Dictionary<string, object>());
@@ -364,7 +364,7 @@ namespace Sybase.Modeling.Oom.Xmi
                 // could be reported.
                 monitor.TaskUpdate += (sender, e) =>
                 {
-                    String kind = ((TaskEventArgs)e).Task.Kind;
+                    String kind = e.Task.Kind;
                     switch (kind)
                     {
                         case "AbstractInterpreter.ProcessRules":

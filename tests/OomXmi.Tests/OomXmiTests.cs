@@ -18,7 +18,7 @@ namespace OomXmi.Tests
 {
     public class OomXmiTests : IDisposable
     {
-        const int OomModelKind = 403775584;
+        const int OomModelKind = PdOOM.PdOOM_Classes.cls_Model;
         static readonly string Here = Path.GetDirectoryName(typeof(OomXmiTests).Assembly.Location);
         readonly string dir = Path.Combine(Path.GetTempPath(), "oomxmi-" + Guid.NewGuid().ToString("N"));
         readonly List<string> messages = new List<string>();
