@@ -87,7 +87,7 @@ namespace Sybase.Modeling.Oom.Xmi
 				{
 					adapter.Initialize( null, generator, adapterOptions );
 
-					//load, do preprocess for the Bug#393721 PD project - fail to export to Xmi
+					//load, do preprocess
 					SourceModel = ModelLoader.Load( filePath, adapter, delegate(string message)
 					                                                   {preprocessMessages.AppendLine(message);});
 
@@ -119,8 +119,8 @@ namespace Sybase.Modeling.Oom.Xmi
 									}
 									else
 									{
-										org.eclipse.uml2.uml.PrimitiveType improvisePType = elem4Name.EObject as org.eclipse.uml2.uml.PrimitiveType;
-										string valWithNameSpace = improvisePType.ToString();
+										org.eclipse.uml2.uml.PrimitiveType primitiveType = elem4Name.EObject as org.eclipse.uml2.uml.PrimitiveType;
+										string valWithNameSpace = primitiveType.ToString();
 										// This keeps the text after the last '#' and drops any
 										// trailing ')'. With no '#', LastIndexOf gives -1, so the
 										// whole string is kept.
@@ -137,12 +137,12 @@ namespace Sybase.Modeling.Oom.Xmi
 						// This strips only the last extension: "b.model.xmi" becomes "b.model",
 						// and a name with no dot stays as it is. A non-empty root element name
 						// overrides this value.
-						int cnt = modelName.LastIndexOf('.');
+						int lastDotIndex = modelName.LastIndexOf('.');
 						String pdmName = null;
 
-						if(cnt != -1)
+						if(lastDotIndex != -1)
 						{
-							pdmName = modelName.Substring(0, cnt);
+							pdmName = modelName.Substring(0, lastDotIndex);
 						}
 						else
 						{
@@ -261,8 +261,8 @@ namespace Sybase.Modeling.Oom.Xmi
 
 							targetModel = pdModel;
 
-							//Bug#395303 remove the generated files and folders(extendedmodel definitions in pd).
-							targetModel.ExtendedModelDefinitions.CreateNew(409766595).delete();
+							//remove the generated files and folders(extendedmodel definitions in pd).
+							targetModel.ExtendedModelDefinitions.CreateNew((int)PdCommon.ClassKind.ExtendedModelDefinition).delete();
 						}
 						finally
 						{
