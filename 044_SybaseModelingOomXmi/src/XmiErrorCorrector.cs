@@ -135,7 +135,7 @@ namespace Sybase.Modeling.Oom.Xmi
 									if(emfReference != null)
 									{
 
-										if(!IsReferenceChangable(emfReference))
+										if(!IsReferenceChangeable(emfReference))
 										{
 											OnAttributeRemoved(attr,RemoveAttributeReason.ReadOnlyAttr);
 											waitToDeleteSet.Add(attr);
@@ -194,7 +194,7 @@ namespace Sybase.Modeling.Oom.Xmi
 						{
 							Reference emfReference =  dr.GarmenoReference as Reference;
 							
-							if(!IsReferenceChangable(emfReference))
+							if(!IsReferenceChangeable(emfReference))
 							{
 								OnAttributeRemoved(attr,RemoveAttributeReason.ReadOnlyAttr);
 								waitToDeleteSet.Add(attr);
@@ -288,7 +288,7 @@ namespace Sybase.Modeling.Oom.Xmi
 							return;
 						}
 						
-						if(!IsReferenceChangable(dr.GarmenoReference as Reference))
+						if(!IsReferenceChangeable(dr.GarmenoReference as Reference))
 						{
 							this.delayDeleteSet.Add(element);
 							return;
@@ -299,23 +299,23 @@ namespace Sybase.Modeling.Oom.Xmi
 				{
 					if(this.id_droppedElement_cache.ContainsKey(idref))
 					{
-							XmlElement dropedElement = this.id_droppedElement_cache[idref];
+							XmlElement droppedElement = this.id_droppedElement_cache[idref];
 							XmlElement newParent = element.ParentNode as XmlElement;
-							OnElementMoving(dropedElement,newParent);
+							OnElementMoving(droppedElement,newParent);
 							// The dropped element is placed again under the parent of the element
 							// that refers to it. If that placement registers its id, it is removed
 							// from the cache.
-							CorrectElementContainmentError(dropedElement,newParent, parentConcept);
+							CorrectElementContainmentError(droppedElement,newParent, parentConcept);
 							
 							if(this.id_droppedElement_cache.ContainsKey(idref))//still unresolved reference
 							{
-								OnElementMoved(dropedElement,newParent,false);
+								OnElementMoved(droppedElement,newParent,false);
 								this.delayDeleteSet.Add(element);
 								return;
 							}
 							else
 							{
-								OnElementMoved(dropedElement,newParent,true);
+								OnElementMoved(droppedElement,newParent,true);
 								
 								// On success this reference element stays, but its children are
 								// not visited.
@@ -363,8 +363,8 @@ namespace Sybase.Modeling.Oom.Xmi
 				if (leftElement.HasAttribute(XmiUmlConstants.XMI_TYPE))// new approach
 				{
 					// 1.direct from xmi:type
-					string mioniker = leftElement.GetAttribute(XmiUmlConstants.XMI_TYPE).Replace(":",".");
-					concept = parentConcept.GetConceptByMoniker(mioniker) as DomainConcept;
+					string moniker = leftElement.GetAttribute(XmiUmlConstants.XMI_TYPE).Replace(":",".");
+					concept = parentConcept.GetConceptByMoniker(moniker) as DomainConcept;
 					if (concept == null)// bad file 
 					{
 						OnElementDropped(leftElement, DropElementReason.ErrorNesting);
@@ -643,7 +643,7 @@ namespace Sybase.Modeling.Oom.Xmi
 				throw new ArgumentNullException("Argument: targetConcept is null");
 			}
 			
-			if(!IsReferenceChangable(reference))
+			if(!IsReferenceChangeable(reference))
 			{
 				return false;
 			}
@@ -663,7 +663,7 @@ namespace Sybase.Modeling.Oom.Xmi
 			return false;
 		}
 		
-		private bool IsReferenceChangable(Reference reference)
+		private bool IsReferenceChangeable(Reference reference)
 		{
 			if(reference==null) return false;
 			return reference.EReference.isChangeable();
@@ -698,8 +698,7 @@ namespace Sybase.Modeling.Oom.Xmi
 			if (element == null) return;
 			
 			XmlElement parent = element.ParentNode as XmlElement;
-			string elementType = element.GetAttribute(XmiUmlConstants.XMI_TYPE);
-			// Both local values are unused; an element with no element parent would throw here.
+			// The local value is unused; an element with no element parent would throw here.
 			string parentType = parent.GetAttribute(XmiUmlConstants.XMI_TYPE);
 			LogMessage(string.Format("{0}\t: drop element '{1}' nested in '{2}'",reason, GetNameAndType(element) ,GetNameAndType(parent)));
 		}
@@ -711,11 +710,11 @@ namespace Sybase.Modeling.Oom.Xmi
 			LogMessage(string.Format("Operation\t: try moving element '{0}' from '{1}' to '{2}'", GetNameAndType(oldElement), GetNameAndType(oldElement.ParentNode as XmlElement),GetNameAndType(newParent)));						
 		}
 		
-		private void OnElementMoved(XmlElement oldElement, XmlElement newParent, bool isSucess)
+		private void OnElementMoved(XmlElement oldElement, XmlElement newParent, bool isSuccess)
 		{
 			if (oldElement == null || newParent == null) return;
 			
-			if(isSucess)
+			if(isSuccess)
 			{
 				LogMessage(string.Format("Operation\t: succeed to move element '{0}'", GetNameAndType(oldElement)));							
 			}
