@@ -230,8 +230,7 @@ namespace Sybase.PowerDesigner.VisioAddIn
             string addProperty = string.Empty;
             if (!string.IsNullOrEmpty(diagramInfo.Language))
             {
-                string value = diagramInfo.Language;
-                addProperty += string.Format("|TARGET={0}", value);
+                addProperty += string.Format("|TARGET={0}", diagramInfo.Language);
             }
 
             // check if PD module exist
@@ -251,7 +250,7 @@ namespace Sybase.PowerDesigner.VisioAddIn
             {
                 // Progress is a fraction from 0 to 1 and is scaled to 0 to 1000 for the progress
                 // bar. This handler runs on the worker thread.
-                exportWizard.UpdateProgress((int)(1000d * e.Progress));
+                exportWizard.UpdateProgress((int)(ExportSettingPage.ProgressMaximum * e.Progress));
             };
 
             // Bind the cancel exporting button in the exporting wizard.
