@@ -101,9 +101,9 @@ namespace Sybase.PowerDesigner.VisioAddIn
                     Hashtable localeConfig = ConfigurationManager.GetSection(locale.ToString()) as Hashtable;
                     // Assumes every locale has a config section with this key; a missing section
                     // throws and aborts the remaining setup.
-                    string key3 = localeConfig[SettingConstants.RegistryHome] as string;
-                    key3 = String.Format(key3, PowerDesignerUtil.MajorVersionNumber);
-                    using (RegistryKey subKey = Registry.LocalMachine.OpenSubKey(key3))
+                    string registryHome = localeConfig[SettingConstants.RegistryHome] as string;
+                    registryHome = String.Format(registryHome, PowerDesignerUtil.MajorVersionNumber);
+                    using (RegistryKey subKey = Registry.LocalMachine.OpenSubKey(registryHome))
                     {
                         if (subKey != null)
                         {
@@ -115,31 +115,31 @@ namespace Sybase.PowerDesigner.VisioAddIn
                 localeUI = localePowerDesigner;
                 #endregion
 
-                string key2 = ConfigurationManager.AppSettings[SettingConstants.VssxCachePath];
-                if (!String.IsNullOrEmpty(key2))
+                string vssxCachePath = ConfigurationManager.AppSettings[SettingConstants.VssxCachePath];
+                if (!String.IsNullOrEmpty(vssxCachePath))
                 {
-                    if (!Path.IsPathRooted(key2))
+                    if (!Path.IsPathRooted(vssxCachePath))
                     {
-                        key2 = Path.Combine(localDirectory, key2);
+                        vssxCachePath = Path.Combine(localDirectory, vssxCachePath);
                     }
                     else
                     {
-                        key2 = Path.GetFullPath(key2);
+                        vssxCachePath = Path.GetFullPath(vssxCachePath);
                     }
-                    Environment.SetEnvironmentVariable(SettingConstants.VssxCachePath, key2);
+                    Environment.SetEnvironmentVariable(SettingConstants.VssxCachePath, vssxCachePath);
                 }
 
-                string key = ConfigurationManager.AppSettings[SettingConstants.LibraryFolder];
+                string libraryFolder = ConfigurationManager.AppSettings[SettingConstants.LibraryFolder];
                 // Changes the process-wide current directory, which affects the host too.
                 Environment.CurrentDirectory = localDirectory;
                 DirectoryInfo libDir = null;
-                if (!Path.IsPathRooted(key))
+                if (!Path.IsPathRooted(libraryFolder))
                 {
-                    libDir = new DirectoryInfo(Path.Combine(localDirectory, key));
+                    libDir = new DirectoryInfo(Path.Combine(localDirectory, libraryFolder));
                 }
                 else
                 {
-                    libDir = new DirectoryInfo(Path.GetFullPath(key));
+                    libDir = new DirectoryInfo(Path.GetFullPath(libraryFolder));
                 }
 
                 className_classID = new Dictionary<string, int>();
@@ -275,9 +275,9 @@ namespace Sybase.PowerDesigner.VisioAddIn
             get
             {
                 Hashtable localeConfig = ConfigurationManager.GetSection(localePowerDesigner.ToString()) as Hashtable;
-                string key3 = localeConfig[SettingConstants.RegistryHome] as string;
-                key3 = String.Format(key3, PowerDesignerUtil.MajorVersionNumber);
-                using (RegistryKey subKey = Registry.LocalMachine.OpenSubKey(key3))
+                string registryHome = localeConfig[SettingConstants.RegistryHome] as string;
+                registryHome = String.Format(registryHome, PowerDesignerUtil.MajorVersionNumber);
+                using (RegistryKey subKey = Registry.LocalMachine.OpenSubKey(registryHome))
                 {
                     if (subKey != null)
                     {
@@ -298,14 +298,14 @@ namespace Sybase.PowerDesigner.VisioAddIn
             string className = GetClassName(modelKind);
 
             Hashtable localeConfig = ConfigurationManager.GetSection(localePowerDesigner.ToString()) as Hashtable;
-            string key3 = localeConfig[SettingConstants.RegistryHome] as string;
-            key3 = String.Format(key3, PowerDesignerUtil.MajorVersionNumber);
+            string registryHome = localeConfig[SettingConstants.RegistryHome] as string;
+            registryHome = String.Format(registryHome, PowerDesignerUtil.MajorVersionNumber);
 
-            string key4 = localeConfig[SettingConstants.ModuleRegistryPrefix + className] as string;
+            string moduleKey = localeConfig[SettingConstants.ModuleRegistryPrefix + className] as string;
 
             // The module key is appended directly to the home key, so the configured value must
             // carry its own separator.
-            using (RegistryKey subKey = Registry.LocalMachine.OpenSubKey(key3 + key4))
+            using (RegistryKey subKey = Registry.LocalMachine.OpenSubKey(registryHome + moduleKey))
             {
                 if (subKey != null)
                 {
