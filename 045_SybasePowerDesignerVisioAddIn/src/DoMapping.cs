@@ -30,7 +30,7 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 
 	internal sealed class DoMapping:IDisposable{
 		private const string _COMMON_ = "__COMMON";
-		private const int ExtendedProfileClassCode = 409766595;
+		private const int ExtendedProfileClassCode = (int)ClassKind.ExtendedModelDefinition;
 		private Thread currentThread;
 
 		public void Terminate() {
@@ -177,7 +177,7 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 		public void Run(){
 		    currentThread = Thread.CurrentThread;
 			PdCommon.Application app = null;
-			BaseModel newMode = null;
+			BaseModel newModel = null;
 			int modelKind = selectionResult.ModelKind;
 			int diagramKind = selectionResult.DiagramKind;
 
@@ -195,11 +195,11 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 				app = new PdCommon.ApplicationClass();
 				app.Locked = true;
 
-				newMode = (BaseModel)app.CreateModel(modelKind, option, 0);
-				newMode.SetNameAndCode(modelName, modelName, true);
+				newModel = (BaseModel)app.CreateModel(modelKind, option, 0);
+				newModel.SetNameAndCode(modelName, modelName, true);
 				// The model's own default diagram is deleted so that every page gets a fresh
 				// diagram, created inside the writer block.
-				newMode.DefaultDiagram.delete();
+				newModel.DefaultDiagram.delete();
 
 				// init the data convertor
 				// init the input adapter with Visio Document
@@ -215,10 +215,10 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 					padapter.Initialize(target, generator, null);
 
 					using(IModelReader reader = vadapter.CreateModelReader(currentDocument))
-					using(IModelWriter writer = padapter.CreateModelWriter(newMode)){
+					using(IModelWriter writer = padapter.CreateModelWriter(newModel)){
 						// create the default diagram
-						BaseDiagram diagram = (BaseDiagram)newMode.CreateObject(diagramKind, "", -1, true);
-						newMode.DefaultDiagram = diagram;
+						BaseDiagram diagram = (BaseDiagram)newModel.CreateObject(diagramKind, "", -1, true);
+						newModel.DefaultDiagram = diagram;
 
 						// mapping from visio document to pd model objects
 						ProgressMonitor monitor = new ProgressMonitor();
@@ -252,11 +252,11 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 
 									// prepare the post processing objects
 									Dictionary<int, List<BaseObject>> objects = new Dictionary<int, List<BaseObject>>();
-									postProcessObjectCol.Add((BaseDiagram)newMode.DefaultDiagram, objects);
+									postProcessObjectCol.Add((BaseDiagram)newModel.DefaultDiagram, objects);
 									// Objects already claimed by earlier pages are skipped, so
 									// each object is post-processed with only one diagram, grouped
 									// by class kind.
-									foreach (BaseObject newObj in newMode.Children)
+									foreach (BaseObject newObj in newModel.Children)
 									{
 										if (processed.Contains(newObj))
 											continue;
@@ -268,9 +268,9 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 									}
 
 									// rename the diagram
-									((PackageDiagram)newMode.DefaultDiagram).SetNameAndCode(visioPage.NameU, visioPage.NameU, true);
+									((PackageDiagram)newModel.DefaultDiagram).SetNameAndCode(visioPage.NameU, visioPage.NameU, true);
 									// create a new default diagram
-									newMode.DefaultDiagram = (BaseDiagram)newMode.CreateObject(diagramKind, "", -1, true);
+									newModel.DefaultDiagram = (BaseDiagram)newModel.CreateObject(diagramKind, "", -1, true);
 								}
 							}
 						};
@@ -284,7 +284,7 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 
                     // Creates the extended model definition with this class code and deletes it
                     // straight away.
-                    newMode.ExtendedModelDefinitions.CreateNew(ExtendedProfileClassCode).delete();
+                    newModel.ExtendedModelDefinitions.CreateNew(ExtendedProfileClassCode).delete();
 				}
 
 				IPostProcess postProcessor = null; 
@@ -313,13 +313,12 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 				}
 				// Off-page references span diagrams, so they are resolved once for the whole
 				// model, after every diagram has been processed.
-				postProcessor.Dispose(newMode);
+				postProcessor.Dispose(newModel);
 
 				// delete the last, unused default diagram
-				newMode.DefaultDiagram.delete();
-				// begin 41932 set the views tab which has visible symbols as the first tab to be visible
-				newMode.DefaultDiagram = newMode.AllDiagrams.Item(0);
-				// end 41932
+				newModel.DefaultDiagram.delete();
+				// set the views tab which has visible symbols as the first tab to be visible
+				newModel.DefaultDiagram = newModel.AllDiagrams.Item(0);
 			}
 			finally{
 				// the thread goes back to the pool: Terminate must no longer abort it
