@@ -7,8 +7,8 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 	[ComVisible(false)]
 	public class CommonPostProcessor:IPostProcess{
 
-		private const int DefaultLinkKind = 868735579;
-		private const int ExtendedObjectKind = -1963867183;
+		private const int DefaultLinkKind = (int)ClassKind.ExtendedLink;
+		private const int ExtendedObjectKind = (int)ClassKind.ExtendedObject;
 
 		public virtual void Process(BaseDiagram diagram, IDictionary<int, List<BaseObject>> objects){
 			// Sets every line style in the display preferences to 0.
@@ -45,7 +45,7 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 							diagram.AttachObject(newObj);
 						}
 					}else{
-						// 3. refresh to adapt desktop pd bug. CU0000204115
+						// 3. refresh to adapt desktop pd bug.
 						symbol.Position.X = symbol.Position.X + 1;
 						symbol.Position.X = symbol.Position.X - 1;
 					}
@@ -61,7 +61,6 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 				// Symbols of these kinds are removed and re-added to put them in front, then
 				// nudged to force a redraw.
 				if (symbol is NoteSymbol || symbol is RectangleSymbol || symbol is PolylineSymbol || symbol is PolygonSymbol)	{
-					// bug 44182
 					NoteSymbol nSymbol = symbol as NoteSymbol;
 					if(nSymbol != null){
 						if(nSymbol.FontColor == nSymbol.FillColor){
@@ -135,16 +134,16 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 		/// unchanged.
 		/// </summary>
 		protected ARect NormalizeARect(ARect rect){
-			ARect ratT = rect.Copy();
-			if (ratT.Left > ratT.Right){
-				ratT.Left = rect.Right;
-				ratT.Right = rect.Left;
+			ARect normalized = rect.Copy();
+			if (normalized.Left > normalized.Right){
+				normalized.Left = rect.Right;
+				normalized.Right = rect.Left;
 			}
-			if (ratT.Top > ratT.Bottom){
-				ratT.Top = rect.Bottom;
-				ratT.Bottom = rect.Top;
+			if (normalized.Top > normalized.Bottom){
+				normalized.Top = rect.Bottom;
+				normalized.Bottom = rect.Top;
 			}
-			return ratT;
+			return normalized;
 		}
 
 		protected virtual BaseObject GuessConnectionType(BaseDiagram diagram, BaseObject object1, BaseObject object2, IDictionary<int, List<BaseObject>> objects)
@@ -187,7 +186,7 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 		{
 			// Connectors are grouped by name. Only a name shared by two or more connectors is
 			// joined; a single connector is left alone.
-			Dictionary<string, List<ExtendedObject>> connOnReferCol = new Dictionary<string, List<ExtendedObject>>();
+			Dictionary<string, List<ExtendedObject>> connectorsByName = new Dictionary<string, List<ExtendedObject>>();
 			List<BaseObject> extObjects;
 			if(objects.TryGetValue(ExtendedObjectKind, out extObjects))
 			{
@@ -196,16 +195,16 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 					if("On-page reference".Equals(extObj.Stereotype)){
 						string name = extObj.name;
 						List<ExtendedObject> conns;
-						if (!connOnReferCol.TryGetValue(name, out conns))
-							connOnReferCol.Add(name, conns = new List<ExtendedObject>());
+						if (!connectorsByName.TryGetValue(name, out conns))
+							connectorsByName.Add(name, conns = new List<ExtendedObject>());
 						conns.Add(extObj);
 					}
 				}
 			}
 
-			foreach (string name in connOnReferCol.Keys)
+			foreach (string name in connectorsByName.Keys)
 			{
-				List<ExtendedObject> conns = connOnReferCol[name];
+				List<ExtendedObject> conns = connectorsByName[name];
 				if (conns.Count > 1)
 				{
 					List<ExtendedLink> outputExtLinks = new List<ExtendedLink>();
@@ -252,8 +251,6 @@ namespace Sybase.PowerDesigner.VisioAddIn{
 							extObj.delete();
 						}
 					}else{
-						BaseModel model = (BaseModel)diagram.model;
-						
 						// ring the connectors on every input link
 						foreach (ExtendedLink inputLink in inputExtLinks)
 						{
