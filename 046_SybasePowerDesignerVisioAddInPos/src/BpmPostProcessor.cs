@@ -149,7 +149,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                         source.SetAttribute("Loop", true);
                         // Deletion is deferred until enumeration of the Flows collection has
                         // finished.
-                        flowsNeedToRemove.Add((PdBPM.BaseObject)flow);
+                        flowsNeedToRemove.Add(flow);
                     }
                 }
             }
@@ -220,7 +220,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
         /// <param name="objects"></param>
         protected void ProcessEndAsStart(PdBPM.BaseDiagram diagram, IDictionary<int, List<PdCommon.BaseObject>> objects)
         {
-            List<PdCommon.BaseObject> symbolsToDelete = new List<PdCommon.BaseObject>();
+            List<PdCommon.BaseObject> endsToDelete = new List<PdCommon.BaseObject>();
             List<PdCommon.BaseObject> endObjs;
             if (objects.TryGetValue((int)PdBPM.ClassKind.ProcessEnd, out endObjs))
             {
@@ -260,10 +260,10 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                         start.SetNameAndCode(name, name, true);
 
                         // place the start symbol where the end symbol was
-                        PdCommon.BaseSymbol oldEndSym = (PdCommon.BaseSymbol)diagram.FindSymbol((PdBPM.BaseObject)end, false);
+                        PdCommon.BaseSymbol oldEndSym = (PdCommon.BaseSymbol)diagram.FindSymbol(end, false);
                         // The start takes over the end's rectangle, so the layout stays the same.
                         // If either symbol is missing, the new symbol keeps its default position.
-                        PdCommon.BaseSymbol startSym = (PdCommon.BaseSymbol)diagram.AttachObject((PdBPM.BaseObject)start);
+                        PdCommon.BaseSymbol startSym = (PdCommon.BaseSymbol)diagram.AttachObject(start);
                         if (oldEndSym != null && startSym != null)
                         {
                             startSym.rect = oldEndSym.rect;
@@ -287,19 +287,19 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                                 o.SetAttribute("Object1", start);
                             }
                         }
-                        symbolsToDelete.Add((PdCommon.BaseObject)end);
+                        endsToDelete.Add((PdCommon.BaseObject)end);
                     }
                 }
 
             }
             // Ends are deleted only after all conversions are done. Each one is removed from its
             // dictionary list first.
-            foreach (PdCommon.BaseObject symbol in symbolsToDelete)
+            foreach (PdCommon.BaseObject endToDelete in endsToDelete)
             {
-                objects[symbol.ClassKind].Remove(symbol);
+                objects[endToDelete.ClassKind].Remove(endToDelete);
 
                 //delete the end object
-                symbol.delete();
+                endToDelete.delete();
             }
         }
 
@@ -313,7 +313,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
             Dictionary<PdBPM.OrganizationUnit, PdBPM.SwimlaneSymbol> orgUnitToSwimlane = new Dictionary<PdBPM.OrganizationUnit, PdBPM.SwimlaneSymbol>();
             foreach (PdBPM.OrganizationUnit o in orgUnits)
             {
-                PdBPM.SwimlaneSymbol symbol = diagram.FindSymbol((PdBPM.BaseObject)o, false) as PdBPM.SwimlaneSymbol;
+                PdBPM.SwimlaneSymbol symbol = diagram.FindSymbol(o, false) as PdBPM.SwimlaneSymbol;
                 if (symbol != null)
                 {
                     orgUnitToSwimlane.Add(o, symbol);
@@ -333,7 +333,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                     // Processes that already have an organization unit keep it.
                     if (process.GetAttribute("OrganizationUnit") == null)
                     {
-                        PdCommon.BaseSymbol symbol = (PdCommon.BaseSymbol)diagram.FindSymbol((PdBPM.BaseObject)process, false);
+                        PdCommon.BaseSymbol symbol = (PdCommon.BaseSymbol)diagram.FindSymbol(process, false);
                         if (symbol != null)
                         {
                             foreach (PdBPM.OrganizationUnit ou in orgUnitToSwimlane.Keys)
@@ -371,7 +371,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
             foreach (PdBPM.SwimlaneSymbol swim in orgUnitToSwimlane.Values)
             {
                 symbols = new List<PdCommon.BaseSymbol>();
-                PdCommon.ARect swim1 = base.NormalizeARect((PdCommon.ARect)swim.Rect);
+                PdCommon.ARect swimlaneRect = base.NormalizeARect((PdCommon.ARect)swim.Rect);
                 PdBPM.ObjectBag allSymbols = diagram.GetCollection("Symbols");
                 foreach (PdCommon.BaseSymbol sym in allSymbols)
                 {
@@ -381,9 +381,9 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                     {
                         continue;
                     }
-                    PdCommon.ARect sym1 = base.NormalizeARect(sym.rect);
-                    if (sym1.Left >= swim1.Left && sym1.Right <= swim1.Right &&
-                        sym1.Top >= swim1.Top && sym1.Bottom <= swim1.Bottom)
+                    PdCommon.ARect symbolRect = base.NormalizeARect(sym.rect);
+                    if (symbolRect.Left >= swimlaneRect.Left && symbolRect.Right <= swimlaneRect.Right &&
+                        symbolRect.Top >= swimlaneRect.Top && symbolRect.Bottom <= swimlaneRect.Bottom)
                     {
                         symbols.Add(sym);
                     }
@@ -443,14 +443,14 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                             else
                             {
                                 conn.SetAttribute("Format", format);
-                                linksToRemove.Add((PdCommon.BaseObject)inLink);
+                                linksToRemove.Add(inLink);
                             }
                         }
                         if (conversionOK)
                         {
-                            linksToRemove.Add((PdCommon.BaseObject)outLink);
+                            linksToRemove.Add(outLink);
                             //remove symbol of message format
-                            PdBPM.BaseObject msgFormatSym = diagram.FindSymbol((PdBPM.BaseObject)format, false);
+                            PdBPM.BaseObject msgFormatSym = diagram.FindSymbol(format, false);
                             if (msgFormatSym != null)
                             {
                                 msgFormatSym.delete();
@@ -489,14 +489,14 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                             else
                             {
                                 conn.SetAttribute("Format", format);
-                                linksToRemove.Add((PdCommon.BaseObject)outLink);
+                                linksToRemove.Add(outLink);
                             }
                         }
                         if (conversionOK)
                         {
-                            linksToRemove.Add((PdCommon.BaseObject)inLink);
+                            linksToRemove.Add(inLink);
                             //remove symbol of message format
-                            PdBPM.BaseObject msgFormatSym = diagram.FindSymbol((PdBPM.BaseObject)format, false);
+                            PdBPM.BaseObject msgFormatSym = diagram.FindSymbol(format, false);
                             if (msgFormatSym != null)
                             {
                                 msgFormatSym.delete();
@@ -510,7 +510,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                     else
                     {
                         // isolate message format / remove the object
-                        PdBPM.BaseObject msgFormatSym = diagram.FindSymbol((PdBPM.BaseObject)format, false);
+                        PdBPM.BaseObject msgFormatSym = diagram.FindSymbol(format, false);
                         if (msgFormatSym != null)
                         {
                             msgFormatSym.delete();
