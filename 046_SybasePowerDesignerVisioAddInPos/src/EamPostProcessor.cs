@@ -54,8 +54,8 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                 // Passing true regenerates the code from the new name as well.
                 target.SetNameAndCode(newName, newName, true); //autoCode to change the code existed before rename
             }
-            PdCommon.ObjectBag subC = area.GetCollection("SubAreas");
-            foreach (PdCommon.BaseObject obj in subC)
+            PdCommon.ObjectBag subAreas = area.GetCollection("SubAreas");
+            foreach (PdCommon.BaseObject obj in subAreas)
             {
                 IterateSubAreaHelper(obj);
             }
@@ -136,7 +136,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                     {
                         if (!conn1.Equals(conn2))
                         {
-                            objNeedDel.Add((PdEAM.BaseObject)bf);
+                            objNeedDel.Add(bf);
                             conn2.SetAttribute("Manager", conn1);
                         }
                     }
@@ -144,7 +144,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                     {
                         if (!conn1.Equals(conn2))
                         {
-                            objNeedDel.Add((PdEAM.BaseObject)bf);
+                            objNeedDel.Add(bf);
                             PdCommon.ObjectBag subs = conn2.GetCollection("SubOrganizations");
                             subs.Add(conn1);
                         }
@@ -178,7 +178,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                 foreach (PdCommon.BaseObject p in persons)
                 {
                     PdEAM.Person person = (PdEAM.Person)p;
-                    PdCommon.SolidSymbol oldSymbol = diagram.FindSymbol((PdEAM.BaseObject)person, false) as PdCommon.SolidSymbol;
+                    PdCommon.SolidSymbol oldSymbol = diagram.FindSymbol(person, false) as PdCommon.SolidSymbol;
                     if (oldSymbol != null)
                     {
                         PdCommon.ARect rect = oldSymbol.rect.Copy();
@@ -215,7 +215,7 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                         // delete the old symbol
                         oldSymbol.delete();
                         // attach person to a visio Shape again
-                        PdCommon.SolidSymbol newSym = (PdCommon.SolidSymbol)diagram.AttachObject((PdEAM.BaseObject)person);
+                        PdCommon.SolidSymbol newSym = (PdCommon.SolidSymbol)diagram.AttachObject(person);
                         // The new symbol takes the saved rectangle, which was copied before the
                         // old symbol was deleted.
                         newSym.rect = rect;
@@ -259,14 +259,14 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                                     // For people, the child is the flow's target. For units
                                     // further down, it is the flow's source, matching how these
                                     // flows are turned into hierarchy links.
-                                    PdCommon.SolidSymbol p1 = (PdCommon.SolidSymbol)diagram.FindSymbol((PdEAM.BaseObject)subPerson, false);
-                                    if (p1 != null)
+                                    PdCommon.SolidSymbol subSymbol = (PdCommon.SolidSymbol)diagram.FindSymbol(subPerson, false);
+                                    if (subSymbol != null)
                                     {
-                                        if (p1.rect.Left < left)
+                                        if (subSymbol.rect.Left < left)
                                         {
                                             leftCount++;
                                         }
-                                        if (p1.rect.Top > up)
+                                        if (subSymbol.rect.Top > up)
                                         {
                                             upCount++;
                                         }
@@ -288,13 +288,13 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                 foreach (PdCommon.BaseObject o in orgs)
                 {
                     PdEAM.OrganizationUnit org = (PdEAM.OrganizationUnit)o;
-                    PdCommon.SolidSymbol oldSym = diagram.FindSymbol((PdEAM.BaseObject)org, false) as PdCommon.SolidSymbol;
+                    PdCommon.SolidSymbol oldSym = diagram.FindSymbol(org, false) as PdCommon.SolidSymbol;
                     if (oldSym != null)
                     {
                         PdCommon.ARect rect = oldSym.rect.Copy();
                         oldSym.delete();
 
-                        PdCommon.SolidSymbol newSym = (PdCommon.SolidSymbol)diagram.AttachObject((PdEAM.BaseObject)org);
+                        PdCommon.SolidSymbol newSym = (PdCommon.SolidSymbol)diagram.AttachObject(org);
                         newSym.rect = rect;
 
                         int left = rect.Left;
@@ -308,14 +308,14 @@ namespace Sybase.PowerDesigner.VisioAddIn.PostProcess
                                 PdEAM.OrganizationUnit subOrg = bf.GetAttribute("Object1") as PdEAM.OrganizationUnit;
                                 if (subOrg != null)
                                 {
-                                    PdCommon.SolidSymbol p1 = (PdCommon.SolidSymbol)diagram.FindSymbol((PdEAM.BaseObject)subOrg, false);
-                                    if (p1 != null)
+                                    PdCommon.SolidSymbol subSymbol = (PdCommon.SolidSymbol)diagram.FindSymbol(subOrg, false);
+                                    if (subSymbol != null)
                                     {
-                                        if (p1.rect.Left < left)
+                                        if (subSymbol.rect.Left < left)
                                         {
                                             leftCount++;
                                         }
-                                        if (p1.rect.Top > up)
+                                        if (subSymbol.rect.Top > up)
                                         {
                                             upCount++;
                                         }
