@@ -143,15 +143,15 @@ namespace PdPlugout {
             public void Unadvise(object baseObject, int memberDispid) { Advised.Remove(new KeyValuePair<object, object>(baseObject, memberDispid)); }
             public void UnadviseByName(object baseObject, string memberName) { Advised.Remove(new KeyValuePair<object, object>(baseObject, memberName)); }
 
-            /// <summary>
-            /// Tells the collection sink, where the owner's collection is advised, that a model's
-            /// workspace node came in (the model opened) or is leaving (the model closes).
-            /// </summary>
             internal void Attribute(object owner, string attribute) {
                 if (AttributeEventSink != null && Advised.Exists(p => ReferenceEquals(p.Key, owner) && attribute.Equals(p.Value))) AttributeEventSink.OnAttributeChangeByName(owner, attribute);
             }
 
-                        internal void Collection(object owner, string collection, object node, bool inserted) {
+            /// <summary>
+            /// Tells the collection sink, where the owner's collection is advised, that a model's
+            /// workspace node came in (the model opened) or is leaving (the model closes).
+            /// </summary>
+            internal void Collection(object owner, string collection, object node, bool inserted) {
                 if (CollectionEventSink == null || !Advised.Exists(p => ReferenceEquals(p.Key, owner) && collection.Equals(p.Value))) return;
                 if (inserted) CollectionEventSink.OnCollectionInsertByName(owner, collection, node, -1);
                 else CollectionEventSink.OnCollectionRemoveByName(owner, collection, node);
