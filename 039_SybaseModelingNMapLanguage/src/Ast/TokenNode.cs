@@ -13,9 +13,9 @@ namespace Sybase.Modeling.NMap.Language.Ast
 
         public override string ToFormattedString()
         {
-            // Tokens of type 38 are written inside single quotes; every other token is written as
+            // CharSequence tokens are written inside single quotes; every other token is written as
             // raw text.
-            if (StartToken!= null && StartToken.Type == 38)
+            if (StartToken!= null && StartToken.Type == NMapParser.CharSequence)
             {
                 return "'" + ToString() + "'";
             }
