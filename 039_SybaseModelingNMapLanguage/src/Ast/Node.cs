@@ -67,13 +67,12 @@ namespace Sybase.Modeling.NMap.Language.Ast
         {
             if (visitor != null)
             {
-                // A true result here means the children should be walked, despite the variable's
-                // name.
-                bool stop = visitor.Visit(this);
+                // A true result here means the children should be walked.
+                bool visitChildren = visitor.Visit(this);
                 // The first result that is set ends the whole walk at once, and Leave is not
                 // called on the nodes left open.
                 if (visitor.Result.HasValue) return visitor.Result.Value;
-                if (stop)
+                if (visitChildren)
                 {
                     foreach (Node child in ChildNodes)
                     {
