@@ -199,7 +199,7 @@ namespace Sybase.Modeling.NMap.Garmeno
         {
             // Monikers are always resolved from the adapter's root, never relative to this
             // concept.
-            return ((AbstractDomainAdapter)this.DomainAdapter).RootConcept.GetConceptByMoniker(moniker);
+            return this.DomainAdapter.RootConcept.GetConceptByMoniker(moniker);
         }
 
         #endregion
