@@ -118,11 +118,11 @@ namespace Sybase.Modeling.NMap.Garmeno
 					}
 					else
 					{
-						IModelElementContainerCollection container2 = element.Get<IModelElementContainerCollection>(reference);
+						IModelElementContainerCollection childCollection = element.Get<IModelElementContainerCollection>(reference);
 						
-						if (container2 != null)
+						if (childCollection != null)
 						{
-							result = childConcept.CreateInstance(parent, this, container2.Create(metaClass));
+							result = childConcept.CreateInstance(parent, this, childCollection.Create(metaClass));
 						}						
 					}
 				}
