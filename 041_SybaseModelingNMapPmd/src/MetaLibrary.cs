@@ -42,7 +42,6 @@ namespace Sybase.Modeling.NMap.Pmd
 			{
 				foreach (PdCommon.MetaClass metaClass in Library.Classes)
 				{
-					string name = metaClass.PublicName;
 					if (!metaClass.Abstract && !metaClass.IsStaticClass() && !metaClass.IsTargetItemClass())
 						yield return MetaClass.GetInstance(adapter, null, null, metaClass);
 				}

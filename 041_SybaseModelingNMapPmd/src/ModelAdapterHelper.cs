@@ -58,7 +58,7 @@ namespace Sybase.Modeling.NMap.Pmd {
                                 return null;
                             }
                             IDomainConcept concept = MetaClass.GetInstance((DomainAdapter)@this.DomainAdapter, null, null, (PdCommon.MetaClass)b.MetaClass);
-                            return (IModelElement)concept.CreateInstance(null, @this, b);
+                            return concept.CreateInstance(null, @this, b);
                         }
                         );
                     }

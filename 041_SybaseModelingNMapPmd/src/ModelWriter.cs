@@ -283,8 +283,7 @@ namespace Sybase.Modeling.NMap.Pmd
 
 					// cConcept is only null when no object was created, and that case returns null
 					// below.
-					IModelElement element = cConcept.CreateInstance(container.Parent, this, childObject);
-					return element;
+					return cConcept.CreateInstance(container.Parent, this, childObject);
 				}
 			}
 
@@ -548,7 +547,7 @@ namespace Sybase.Modeling.NMap.Pmd
 					// CreateShortcutAsNeeded is relied on to accept null.
 					reference = reference.CreateShortcutAsNeeded(@object);
 
-					@object.SetExtendedAttribute(xemPath, (Object)reference);
+					@object.SetExtendedAttribute(xemPath, reference);
 				}
 				else
 				{
