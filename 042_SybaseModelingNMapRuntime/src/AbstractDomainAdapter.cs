@@ -754,7 +754,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 // members the class already inherits.
                 foreach (var b in concept.Bases.Skip(1))
                 {
-                    this.GenerateInterfaceImplemntation(classBuffer, b, excludes);
+                    this.GenerateInterfaceImplementation(classBuffer, b, excludes);
                 }
 
                 //ex.GetConceptClassExtensions
@@ -818,12 +818,12 @@ namespace Sybase.Modeling.NMap.Runtime
         }
 
         /// <summary>
-        /// Generates the interface implemntation.
+        /// Generates the interface implementation.
         /// </summary>
         /// <param name="buffer">The buffer.</param>
         /// <param name="concept">The concept.</param>
         /// <param name="excludes">The excludes.</param>
-        private void GenerateInterfaceImplemntation(StringBuilder buffer, IDomainConcept concept, Set<string> excludes)
+        private void GenerateInterfaceImplementation(StringBuilder buffer, IDomainConcept concept, Set<string> excludes)
         {
             // excludes is updated as members are emitted, so a member reached through several
             // bases is generated only once.
@@ -846,7 +846,7 @@ namespace Sybase.Modeling.NMap.Runtime
 
             foreach (var b in concept.Bases)
             {
-                this.GenerateInterfaceImplemntation(buffer, b, excludes);
+                this.GenerateInterfaceImplementation(buffer, b, excludes);
             }
         }
 
