@@ -169,10 +169,6 @@ namespace Sybase.Modeling.NMap.Runtime
                 progressTask = progressMonitor.BeginTask(Task_ProcessRules, null, rules.Count, false);
             foreach (Rule rule in rules)
             {
-                if (progressTask != null)
-                {
-                    int ticks = progressTask.Work;
-                }
                 try
                 {
                     if (progressTask != null)

@@ -42,8 +42,7 @@ namespace Sybase.Modeling.NMap.Runtime
 
 		public virtual bool AddReference(IModelElement element, string reference, IModelElement value, bool validate)
 		{
-			bool ok = element.AddReference(reference, value, validate);
-			return ok;
+			return element.AddReference(reference, value, validate);
 		}
 
 		#endregion

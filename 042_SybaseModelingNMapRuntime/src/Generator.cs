@@ -198,7 +198,6 @@ namespace Sybase.Modeling.NMap.Runtime
         /// </summary>
         protected override IModelAdapter CreateTargetModelAdapter(IDomainAdapter domainAdapter, IDictionary<string, string> arguments, GeneratorContext context)
         {
-            IModelAdapter targetModelAdapter = default(IModelAdapter);
             string filePath = string.Empty;
 
             Func<string, string> Eval = null;
@@ -245,9 +244,7 @@ namespace Sybase.Modeling.NMap.Runtime
                     filePath = Path.Combine(Path.GetDirectoryName(sourceModelPath), Path.GetFileNameWithoutExtension(sourceModelPath));
                 }
             }
-            targetModelAdapter = domainAdapter.CreateModelWriter(filePath, Eval);
-
-            return targetModelAdapter;
+            return domainAdapter.CreateModelWriter(filePath, Eval);
         }
 
         /// <summary>
@@ -1008,8 +1005,6 @@ namespace Sybase.Modeling.NMap.Runtime
             if (root == null)
                 throw new ArgumentException("No identifier: " + q.Qualifier);
 
-            IModelReader modelReader = context.SourceModelReader;
-
             List<IModelElement> results = null;
             foreach (SelectExpression selectExpression in q.SelectExpressions)
             {
@@ -1066,8 +1061,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 }
                 else if (root is List<IModelElement>)
                 {
-                    List<IModelElement> temp = (List<IModelElement>)root;
-                    root = temp.Map(
+                    root = ((List<IModelElement>)root).Map(
                         delegate(IModelElement element) { return this.EvaluateReferenceExpression(q.RefExpr, element, context); });
                 }
             }
@@ -1232,7 +1226,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 }
                 else
                 {
-                    rules = ((Rule)GetOutermostMapRule(context.ActiveRuleInstance.Rule)).SubRules;
+                    rules = GetOutermostMapRule(context.ActiveRuleInstance.Rule).SubRules;
                     VirtualModelReader vmr = (VirtualModelReader)context.VirtualContext.SourceModelReader;
 
                     foreach (PreprocessedObjectExpressionPart objectExpressionPart in preprocessed_e.Parts)
@@ -1555,11 +1549,11 @@ namespace Sybase.Modeling.NMap.Runtime
                 }
                 else if (i is ConditionalIdentitySet)
                 {
-                    ConditionalIdentitySet conditionalIndentities = (ConditionalIdentitySet)i;
-                    if (this.EvaluateFilterExpression(conditionalIndentities.Filter, context))
-                        this.PreprocessIdentities(preprocessed_part, conditionalIndentities.Identities, context);
+                    ConditionalIdentitySet conditionalIdentities = (ConditionalIdentitySet)i;
+                    if (this.EvaluateFilterExpression(conditionalIdentities.Filter, context))
+                        this.PreprocessIdentities(preprocessed_part, conditionalIdentities.Identities, context);
                     else
-                        this.PreprocessIdentities(preprocessed_part, conditionalIndentities.AltIdentities, context);
+                        this.PreprocessIdentities(preprocessed_part, conditionalIdentities.AltIdentities, context);
                 }
             }
         }
