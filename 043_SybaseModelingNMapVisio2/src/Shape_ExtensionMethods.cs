@@ -68,8 +68,8 @@ namespace Sybase.Modeling.NMap.Visio2 {
 				else {
 					Tuple tuple = VisioUtil.GetPNGImageSize(@this.GetMasterImage());
 					// Export resolution converts the png, 600DPI wide and 500DPI height
-					w = ((int)tuple.Values.GetAt(0)) / 7500.0D;
-					h = ((int)tuple.Values.GetAt(1)) / 7500.0D;
+					w = ((int)tuple.Values.GetAt(0)) / (double)VisioConstants.SCALE_FACTOR;
+					h = ((int)tuple.Values.GetAt(1)) / (double)VisioConstants.SCALE_FACTOR;
 				}
 			}
 
@@ -429,7 +429,7 @@ namespace Sybase.Modeling.NMap.Visio2 {
 			string propVal = string.Empty;
 
 			// Props.Priority.Value or Prop.Priority
-			string propCellName = "Prop." + propName;
+			string propCellName = VisioConstants.CUST_PROP_PREFIX + propName;
 			Visio.Cell vCell = null;
 			if (@this.get_CellExistsU(propCellName, 0) != 0) {
 				vCell = @this.get_CellsU(propCellName);

@@ -18,7 +18,7 @@ namespace Sybase.Modeling.NMap.Visio2
         {
             for (int i = 0; i < xyArray.Length; i++)
             {	 
-                xyArray[i] *= 7500;		 
+                xyArray[i] *= VisioConstants.SCALE_FACTOR;		 
             }
         }
 
@@ -55,7 +55,7 @@ namespace Sybase.Modeling.NMap.Visio2
                     height = b[i + 4] | height << 8;
                 }
 
-                double[] wh = new double[2] { (double)width / (double)NativeMethods.DPI, (double)height / (double)NativeMethods.DPI };
+                double[] wh = new double[2] { (double)width / NativeMethods.DPI, (double)height / NativeMethods.DPI };
                 Scale(wh);
                 return new Tuple(new int[2] { (int)wh[0], (int)wh[1] });
             }
