@@ -1,6 +1,6 @@
 using Sybase.Core.Collections;
 using Sybase.Modeling.NMap.Runtime;
-using B = Microsoft.Office.Interop.Visio;
+using Visio = Microsoft.Office.Interop.Visio;
 
 namespace Sybase.Modeling.NMap.Visio2
 {

@@ -1,13 +1,13 @@
 using Sybase.Core.Collections;
 using Sybase.Modeling.NMap.Runtime;
-using B = Microsoft.Office.Interop.Visio;
+using Visio = Microsoft.Office.Interop.Visio;
 
 namespace Sybase.Modeling.NMap.Visio2
 {
 	/// <summary>
 	/// Implements the <c>Path</c> concept.
 	/// </summary>
-	internal sealed class PathConcept : BaseConceptImplHelper<B.IVPath>
+	internal sealed class PathConcept : BaseConceptImplHelper<Visio.IVPath>
 	{
 		#region Singleton
 

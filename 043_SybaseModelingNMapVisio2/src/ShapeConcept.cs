@@ -1,13 +1,13 @@
 using Sybase.Core.Collections;
 using Sybase.Modeling.NMap.Runtime;
-using B = Microsoft.Office.Interop.Visio;
+using Visio = Microsoft.Office.Interop.Visio;
 
 namespace Sybase.Modeling.NMap.Visio2
 {
 	/// <summary>
 	/// Implements the <c>Shape</c> concept.
 	/// </summary>
-	internal sealed class ShapeConcept : BaseConceptImplHelper<B.IVShape>
+	internal sealed class ShapeConcept : BaseConceptImplHelper<Visio.IVShape>
 	{
 		#region Singleton
 
@@ -186,7 +186,7 @@ namespace Sybase.Modeling.NMap.Visio2
 					case Property.drv_UniqueID:
 						// visGetOrMakeGUID assigns a GUID when the shape has none, so reading this
 						// property can change the document.
-						value = shpObj.get_UniqueID((short)B.VisUniqueIDArgs.visGetOrMakeGUID);
+						value = shpObj.get_UniqueID((short)Visio.VisUniqueIDArgs.visGetOrMakeGUID);
 						break;
 					case Property.drv_IsLink:
 						value = shpObj.IsLink();
@@ -201,7 +201,7 @@ namespace Sybase.Modeling.NMap.Visio2
 						// For a group whose text edit target is not the group itself, the text is
 						// taken from its last member shape; Visio collections are 1-based, so
 						// Shapes[count] is that last member.
-						if (shpObj.Shapes.Count > 0 && shpObj.get_CellsSRC((short)B.VisSectionIndices.visSectionObject, (short)B.VisRowIndices.visRowGroup, (short)B.VisCellIndices.visGroupIsTextEditTarget).ResultIU == 0)
+						if (shpObj.Shapes.Count > 0 && shpObj.get_CellsSRC((short)Visio.VisSectionIndices.visSectionObject, (short)Visio.VisRowIndices.visRowGroup, (short)Visio.VisCellIndices.visGroupIsTextEditTarget).ResultIU == 0)
 						{
 							count = shpObj.Shapes.Count;
 							characters = ((Microsoft.Office.Interop.Visio.Shape)(shpObj.Shapes[count])).Characters;
@@ -240,7 +240,7 @@ namespace Sybase.Modeling.NMap.Visio2
 						selectShape = null;
 						// Uses the same group rule as drv_Text so the font name matches the shape
 						// whose text is reported.
-						if (shpObj.Shapes.Count > 0 && shpObj.get_CellsSRC((short)B.VisSectionIndices.visSectionObject, (short)B.VisRowIndices.visRowGroup, (short)B.VisCellIndices.visGroupIsTextEditTarget).ResultIU == 0)
+						if (shpObj.Shapes.Count > 0 && shpObj.get_CellsSRC((short)Visio.VisSectionIndices.visSectionObject, (short)Visio.VisRowIndices.visRowGroup, (short)Visio.VisCellIndices.visGroupIsTextEditTarget).ResultIU == 0)
 						{
 							selectShape = (Microsoft.Office.Interop.Visio.Shape)(shpObj.Shapes[shpObj.Shapes.Count]);
 						}
@@ -270,7 +270,7 @@ namespace Sybase.Modeling.NMap.Visio2
 		/// </returns>
 		protected override bool CoreGetElements(ModelReader reader, Sybase.Modeling.NMap.Runtime.IModelElement container, Sybase.Modeling.NMap.Runtime.IDomainConcept concept, out System.Collections.Generic.IEnumerable<Sybase.Modeling.NMap.Runtime.IModelElement> elements)
 		{
-			var shape = container.GetHandle() as B.Shape;
+			var shape = container.GetHandle() as Visio.Shape;
 			if (shape == null)
 			{
 				// The container handle must be a Visio Shape; anything else is rejected before any
@@ -283,7 +283,7 @@ namespace Sybase.Modeling.NMap.Visio2
 				// The mapping is lazy, so shapes are turned into elements only while the result is
 				// enumerated.
 				elements = reader.GetShapesOfConcept(shape, concept)
-								 .Map((B.Shape shp) =>
+								 .Map((Visio.Shape shp) =>
 								 {
 									 // An abstract concept such as Shape cannot be instantiated,
 									 // so each shape's own concrete concept is used.
@@ -302,7 +302,7 @@ namespace Sybase.Modeling.NMap.Visio2
 				// incoming first and then outgoing.
 				if (virtconc == null || virtconc.Kind == ConnectKind.From)
 				{
-					foreach (B.Connect connect in shape.FromConnects)
+					foreach (Visio.Connect connect in shape.FromConnects)
 					{
 						retval.Add(concept.CreateInstance(container, reader, connect));
 					}
@@ -312,7 +312,7 @@ namespace Sybase.Modeling.NMap.Visio2
 				{
 					// Unlike the lazy branches above, connections are copied into a list at once,
 					// so the result reflects the document at call time.
-					foreach (B.Connect connect in shape.Connects)
+					foreach (Visio.Connect connect in shape.Connects)
 					{
 						retval.Add(concept.CreateInstance(container, reader, connect));
 					}
@@ -327,9 +327,9 @@ namespace Sybase.Modeling.NMap.Visio2
 				// The COM Paths collection is untyped and must be adapted to a typed sequence
 				// before mapping each path to an element.
 				elements = ((System.Collections.IEnumerable)shape.Paths)
-								.AsIEnumerable<B.Path>()
+								.AsIEnumerable<Visio.Path>()
 								.Create()
-								.Map((B.Path path) => concept.CreateInstance(container, reader, path));
+								.Map((Visio.Path path) => concept.CreateInstance(container, reader, path));
 				return true;
 			}
 			return base.CoreGetElements(reader, container, concept, out elements);
