@@ -197,19 +197,19 @@ namespace Sybase.Modeling.NMap.Visio2
             StencilDocument stencil = null;
             var serializer = new System.Xml.Serialization.XmlSerializer(typeof(StencilDocument));
             var vssxName = System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(vssFilePath), ".vssx");
-            var vssxFolder = Path.Combine(DomainAdapter.VssxCachePath, vssxName);
+            var vssxPath = Path.Combine(DomainAdapter.VssxCachePath, vssxName);
             // A missing cache counts as the oldest possible time, so it is always regenerated.
-            var date = File.Exists(vssxFolder) ?
-                File.GetLastWriteTime(vssxFolder)
+            var date = File.Exists(vssxPath) ?
+                File.GetLastWriteTime(vssxPath)
                 : DateTime.MinValue;
 
             if (File.GetLastWriteTime(vssFilePath) > date)
             {
                 // generate the xml file
                 stencil = new StencilDocument(vssFilePath);
-                stencil.VssxFilePath = vssxFolder;
-                Directory.CreateDirectory(Path.GetDirectoryName(vssxFolder));
-                using (var writer = new StreamWriter(vssxFolder))
+                stencil.VssxFilePath = vssxPath;
+                Directory.CreateDirectory(Path.GetDirectoryName(vssxPath));
+                using (var writer = new StreamWriter(vssxPath))
                 {
                     serializer.Serialize(writer, stencil);
                 }
@@ -217,10 +217,10 @@ namespace Sybase.Modeling.NMap.Visio2
             else
             {
                 // read from xml
-                using (StreamReader reader = new StreamReader(vssxFolder))
+                using (StreamReader reader = new StreamReader(vssxPath))
                 {
                     stencil = (StencilDocument)serializer.Deserialize(reader);
-                    stencil.VssxFilePath = vssxFolder;
+                    stencil.VssxFilePath = vssxPath;
                     // Document is not serialized, so the back-reference must be restored after
                     // reading.
                     foreach (var def in stencil.MasterDefinitions)
