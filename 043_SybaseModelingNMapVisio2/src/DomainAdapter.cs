@@ -228,7 +228,6 @@ namespace Sybase.Modeling.NMap.Visio2
             {
                 if (!String.IsNullOrEmpty(path))
                 {
-                    var p = path;
                     // Bind args for stencil locating delegate
                     if (vss == null)
                     {
@@ -242,7 +241,7 @@ namespace Sybase.Modeling.NMap.Visio2
                         }
                         vss = new FileSystem.Visitor(doVss);
                     }
-                    FileSystem.Traverse(p, vss);
+                    FileSystem.Traverse(path, vss);
                 }
             }
             return availableStencils;

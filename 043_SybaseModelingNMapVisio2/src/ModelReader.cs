@@ -167,7 +167,7 @@ namespace Sybase.Modeling.NMap.Visio2
                     string nameu = property.Substring(4);
                     if (shape.get_CellExistsU(nameu, (short)VisExistsFlags.visExistsAnywhere) != ((byte)VisBool.visFalse))
                     {
-                        return shape.CellsU[nameu].get_ResultStr((object)VisUnitCodes.visNoCast);
+                        return shape.CellsU[nameu].get_ResultStr(VisUnitCodes.visNoCast);
                     }
                 }
 
@@ -213,7 +213,7 @@ namespace Sybase.Modeling.NMap.Visio2
 
                 if (concept != null)
                 {
-                    element = concept.CreateInstance(null, this, (object) shape);
+                    element = concept.CreateInstance(null, this, shape);
                 }
             }
 
