@@ -1,4 +1,4 @@
-// Test-only stand-in for a real domain (pd15, visio2 and garmeno come in their own issues): the
+// Test-only stand-in for a real domain: the
 // "mem" domain keeps a model as a tree of MemNode, saved as XML. It derives from the runtime's
 // AbstractDomainAdapter/AbstractModelReader/AbstractModelWriter, so its element classes are the
 // ones the runtime generates with CodeDom: from the root concept ("mem"), or as a library
