@@ -37,7 +37,7 @@ namespace Sybase.PowerDesigner.VisualStudio
       /// </summary>
       /// <param name="jobId">job id.</param>
       /// <param name="jobParams">job parameters.</param>
-      /// <returns><c>true</c> if a postprocess job must be created for this job.</returns>
+      /// <returns><c>true</c> to block the job.</returns>
       public override bool PreProcessJob(String jobId, String jobParams)
       {
          BaseModel baseModel = ((IApplication)PowerDesignerPackage.Instance.App).ActiveModel as BaseModel;
@@ -130,10 +130,9 @@ namespace Sybase.PowerDesigner.VisualStudio
 
                      Solution solution = null;
                      Project project = null;
-                     Guid salf = typeof(ModelingProjectFactory).GUID;
                      // Generated solution-level items go into the solution only for modeling
                      // projects or solution folders.
-                     if (salf.Equals(guid) || WorkspaceManager.IsSolutionFolderHierarchy(wsm.HierarchyItem.hierarchy))
+                     if (typeof(ModelingProjectFactory).GUID.Equals(guid) || WorkspaceManager.IsSolutionFolderHierarchy(wsm.HierarchyItem.hierarchy))
                      {
                         hr = (Manager<WorkspaceManager>.Instance.SolutionService as IVsHierarchy).GetProperty(VSConstants.VSITEMID_ROOT, (int)__VSHPROPID.VSHPROPID_ExtObject, out propertyValue);
                         if (propertyValue != null)

@@ -78,7 +78,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Common
             /// Overridable called just before processing job.
             /// </summary>
             /// <param name="jobParams">String of job parameters.</param>
-            /// <returns>True if job is handled, false otherwise.</returns>
+            /// <returns>True to block the job, false otherwise.</returns>
             public virtual bool PreProcessJob(string jobParams)
             {
                 return base.PreProcessJob(jobId, jobParams);
