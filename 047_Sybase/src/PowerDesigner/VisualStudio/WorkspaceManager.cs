@@ -255,7 +255,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         {
             // Holds the HRESULT of each advise call. Any failure throws, which aborts start-up
             // before the later subscriptions are made.
-            int hr = (int)0;
+            int hr = VSConstants.S_OK;
 
             // The adapter types must be registered before any event is advised, because the
             // handlers look adapters up through the factory as soon as the first notification
@@ -354,7 +354,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         {
             // Unsubscriptions run in reverse order of OnStart. Each cookie is reset to 0 so that a
             // second OnStop does nothing.
-            int hr = (int)0;
+            int hr = VSConstants.S_OK;
 
 			//
 			// Stop event notifications.
@@ -672,10 +672,10 @@ namespace Sybase.PowerDesigner.VisualStudio
                             // Query-save gives the environment the last word, for example to
                             // refuse writing a file that is still read-only.
                             Microsoft.VisualStudio.Shell.Interop.IVsQueryEditQuerySave2 queryEditQuerySaveService = this.QueryEditQuerySaveService;
-                            uint queryResult = (uint)0;
+                            uint queryResult = 0;
                             // The flags and file info are left at zero and null, so the query-save
                             // runs with default behaviour.
-                            int hr = queryEditQuerySaveService.QuerySaveFile(filename, /*flags*/(uint)0, /*fileInfo*/null, out queryResult);
+                            int hr = queryEditQuerySaveService.QuerySaveFile(filename, /*flags*/0, /*fileInfo*/null, out queryResult);
                             // A failed query is treated as a refusal, so the read-only file is
                             // left as it was.
                             if (ErrorHandler.Failed(hr))
@@ -1432,7 +1432,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             // Cleared so that a later rename notification cannot match the closed solution.
             m_solutionFile = null;
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1444,7 +1444,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnAfterLoadProject(Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pStubHierarchy, Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pRealHierarchy)
         {
             // Loading after a stub needs no action; OnAfterOpenProject does the work.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1501,7 +1501,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             }
 
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1513,7 +1513,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnAfterOpenSolution(Object pUnkReserved, int fNewSolution)
         {
             // Also called by hand from OnStart with null and 0, to set up a solution already open.
-            int hr = (int)0;
+            int hr = VSConstants.S_OK;
 
             string solutionDir, solutionFile, solutionUserOptsFile;
             // Throws if the solution information cannot be read.
@@ -1549,7 +1549,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             }
 
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1669,7 +1669,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             }
 
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1690,7 +1690,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             }
 
             // Returns S_OK.
-            return (int)0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1702,7 +1702,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnBeforeUnloadProject(Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pRealHierarchy, Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pStubHierarchy)
         {
             // Returns S_OK; unloading is handled through close events.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1766,7 +1766,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 }
             }
             // Returns S_OK; the cancellation travels through pfCancel.
-            return (int)0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1778,7 +1778,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnQueryCloseSolution(Object pUnkReserved, ref int pfCancel)
         {
             // Solution close is never cancelled here.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1790,7 +1790,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnQueryUnloadProject(Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pRealHierarchy, ref int pfCancel)
         {
             // Unload is never cancelled here.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         #endregion
@@ -1806,7 +1806,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int LoadUserOptions(Microsoft.VisualStudio.Shell.Interop.IVsSolutionPersistence pPersistence, uint grfLoadOpts)
         {
             // No user options are stored.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1820,7 +1820,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnProjectLoadFailure(Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pStubHierarchy, string pszProjectName, string pszProjectMk, string pszKey)
         {
             // Project load failures are ignored.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1835,7 +1835,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             // SavePackageSolutionProps requested in SaveSolutionProps.
             pqsspSave[0] = Microsoft.VisualStudio.Shell.Interop.VSQUERYSAVESLNPROPS.QSP_HasNoProps;
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1883,7 +1883,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 }
             }
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1894,7 +1894,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         /// <returns>The S_OK value.</returns>
         public int ReadUserOptions(Microsoft.VisualStudio.OLE.Interop.IStream pOptionsStream, string pszKey)
         {
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1921,7 +1921,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 return pPersistence.SavePackageSolutionProps(/*fSave*/1, pHierarchy, this, "PowerDesigner");
             }
             // Per-project calls do nothing.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1932,7 +1932,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int SaveUserOptions(Microsoft.VisualStudio.Shell.Interop.IVsSolutionPersistence pPersistence)
         {
             // No user options are written.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -1988,7 +1988,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 }
             }
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2000,7 +2000,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int WriteUserOptions(Microsoft.VisualStudio.OLE.Interop.IStream pOptionsStream, string pszKey)
         {
             // No user options are written.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         #endregion
@@ -2015,7 +2015,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnInvalidateIcon(IntPtr hicon)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2026,7 +2026,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnInvalidateItems(uint itemidParent)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2051,7 +2051,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 PdCommon.BaseObject modelObject = modelAdapter.Model;
             }
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2062,7 +2062,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnItemDeleted(uint itemid)
         {
             // Returns S_OK; deletions are followed per project by ProjectHierarchyAdapter.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2073,7 +2073,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnItemsAppended(uint itemidParent)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2086,7 +2086,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnPropertyChanged(uint itemid, int propid, uint flags)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         #endregion
@@ -2102,7 +2102,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnAfterAsynchOpenProject(Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pHierarchy, int fAdded)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2113,7 +2113,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnAfterChangeProjectParent(Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pHierarchy)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2132,7 +2132,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             // Non-local projects have no adapter files to move.
             if (nonLocalStorage != null && Equals(true, nonLocalStorage))
             {
-                return (int) 0;
+                return VSConstants.S_OK;
             }
 
             // Projects never opened through this manager have no saved path to move from.
@@ -2168,7 +2168,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 adapter.SavedMkDocument = GetMkDocument(pHierarchy, VSConstants.VSITEMID_ROOT);
             }
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2181,37 +2181,37 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnQueryChangeProjectParent(Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pHierarchy, Microsoft.VisualStudio.Shell.Interop.IVsHierarchy pNewParentHier, ref int pfCancel)
         {
             // Returns S_OK; re-parenting is never refused here.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnAfterAddDirectoriesEx(int cProjects, int cDirectories, Microsoft.VisualStudio.Shell.Interop.IVsProject[] rgpProjects, int[] rgFirstIndices, string[] rgpszMkDocuments, Microsoft.VisualStudio.Shell.Interop.VSADDDIRECTORYFLAGS[] rgFlags)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnAfterAddFilesEx(int cProjects, int cFiles, Microsoft.VisualStudio.Shell.Interop.IVsProject[] rgpProjects, int[] rgFirstIndices, string[] rgpszMkDocuments, Microsoft.VisualStudio.Shell.Interop.VSADDFILEFLAGS[] rgFlags)
         {
             // Returns S_OK; new model files are bound through hierarchy events.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnAfterRemoveDirectories(int cProjects, int cDirectories, Microsoft.VisualStudio.Shell.Interop.IVsProject[] rgpProjects, int[] rgFirstIndices, string[] rgpszMkDocuments, Microsoft.VisualStudio.Shell.Interop.VSREMOVEDIRECTORYFLAGS[] rgFlags)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnAfterRemoveFiles(int cProjects, int cFiles, Microsoft.VisualStudio.Shell.Interop.IVsProject[] rgpProjects, int[] rgFirstIndices, string[] rgpszMkDocuments, Microsoft.VisualStudio.Shell.Interop.VSREMOVEFILEFLAGS[] rgFlags)
         {
             // Returns S_OK; removals are handled in OnQueryRemoveFiles.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnAfterRenameDirectories(int cProjects, int cDirs, Microsoft.VisualStudio.Shell.Interop.IVsProject[] rgpProjects, int[] rgFirstIndices, string[] rgszMkOldNames, string[] rgszMkNewNames, Microsoft.VisualStudio.Shell.Interop.VSRENAMEDIRECTORYFLAGS[] rgFlags)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2354,31 +2354,31 @@ namespace Sybase.PowerDesigner.VisualStudio
                 }
             }
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnAfterSccStatusChanged(int cProjects, int cFiles, Microsoft.VisualStudio.Shell.Interop.IVsProject[] rgpProjects, int[] rgFirstIndices, string[] rgpszMkDocuments, uint[] rgdwSccStatus)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnQueryAddDirectories(Microsoft.VisualStudio.Shell.Interop.IVsProject pProject, int cDirectories, string[] rgpszMkDocuments, Microsoft.VisualStudio.Shell.Interop.VSQUERYADDDIRECTORYFLAGS[] rgFlags, Microsoft.VisualStudio.Shell.Interop.VSQUERYADDDIRECTORYRESULTS[] pSummaryResult, Microsoft.VisualStudio.Shell.Interop.VSQUERYADDDIRECTORYRESULTS[] rgResults)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnQueryAddFiles(Microsoft.VisualStudio.Shell.Interop.IVsProject pProject, int cFiles, string[] rgpszMkDocuments, Microsoft.VisualStudio.Shell.Interop.VSQUERYADDFILEFLAGS[] rgFlags, Microsoft.VisualStudio.Shell.Interop.VSQUERYADDFILERESULTS[] pSummaryResult, Microsoft.VisualStudio.Shell.Interop.VSQUERYADDFILERESULTS[] rgResults)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnQueryRemoveDirectories(Microsoft.VisualStudio.Shell.Interop.IVsProject pProject, int cDirectories, string[] rgpszMkDocuments, Microsoft.VisualStudio.Shell.Interop.VSQUERYREMOVEDIRECTORYFLAGS[] rgFlags, Microsoft.VisualStudio.Shell.Interop.VSQUERYREMOVEDIRECTORYRESULTS[] pSummaryResult, Microsoft.VisualStudio.Shell.Interop.VSQUERYREMOVEDIRECTORYRESULTS[] rgResults)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2493,13 +2493,13 @@ namespace Sybase.PowerDesigner.VisualStudio
                 }
             }
             // Returns S_OK; the refusal travels through pSummaryResult.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnQueryRenameDirectories(Microsoft.VisualStudio.Shell.Interop.IVsProject pProject, int cDirs, string[] rgszMkOldNames, string[] rgszMkNewNames, Microsoft.VisualStudio.Shell.Interop.VSQUERYRENAMEDIRECTORYFLAGS[] rgFlags, Microsoft.VisualStudio.Shell.Interop.VSQUERYRENAMEDIRECTORYRESULTS[] pSummaryResult, Microsoft.VisualStudio.Shell.Interop.VSQUERYRENAMEDIRECTORYRESULTS[] rgResults)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         public int OnQueryRenameFiles(Microsoft.VisualStudio.Shell.Interop.IVsProject pProject, int cFiles, string[] rgszMkOldNames, string[] rgszMkNewNames, Microsoft.VisualStudio.Shell.Interop.VSQUERYRENAMEFILEFLAGS[] rgFlags, Microsoft.VisualStudio.Shell.Interop.VSQUERYRENAMEFILERESULTS[] pSummaryResult, Microsoft.VisualStudio.Shell.Interop.VSQUERYRENAMEFILERESULTS[] rgResults)
@@ -2556,7 +2556,7 @@ namespace Sybase.PowerDesigner.VisualStudio
             }
 
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
         #endregion
 
@@ -2571,7 +2571,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnAfterAttributeChange(uint docCookie, uint grfAttribs)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2583,7 +2583,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnAfterDocumentWindowHide(uint docCookie, Microsoft.VisualStudio.Shell.Interop.IVsWindowFrame pFrame)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2597,7 +2597,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnAfterFirstDocumentLock(uint docCookie, uint dwRDTLockType, uint dwReadLocksRemaining, uint dwEditLocksRemaining)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2709,7 +2709,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 }
             }
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2722,7 +2722,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnBeforeDocumentWindowShow(uint docCookie, int fFirstShow, Microsoft.VisualStudio.Shell.Interop.IVsWindowFrame pFrame)
         {
             // Returns S_OK.
-            return (int)0;
+            return VSConstants.S_OK;
         }
 
         /// <summary>
@@ -2736,7 +2736,7 @@ namespace Sybase.PowerDesigner.VisualStudio
         public int OnBeforeLastDocumentUnlock(uint docCookie, uint dwRDTLockType, uint dwReadLocksRemaining, uint dwEditLocksRemaining)
         {
             // Returns S_OK.
-            return (int) 0;
+            return VSConstants.S_OK;
         }
 
         #endregion
@@ -6245,7 +6245,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                         // The query result.
                         uint iQueryResult;
                         // Queries the model document path.
-                        int hr = queryEditQuerySaveService.QuerySaveFile(this.ModelDocumentPath, /*flags*/(uint) 0, /*fileInfo*/null, out iQueryResult);
+                        int hr = queryEditQuerySaveService.QuerySaveFile(this.ModelDocumentPath, /*flags*/0, /*fileInfo*/null, out iQueryResult);
 						// A failure is passed back.
 						if(ErrorHandler.Failed(hr))
 						{
@@ -6722,13 +6722,13 @@ namespace Sybase.PowerDesigner.VisualStudio
             public int OnInvalidateIcon(IntPtr hicon)
             {
                 // Returns S_OK.
-                return 0;
+                return VSConstants.S_OK;
             }
 
             public int OnInvalidateItems(uint itemidParent)
             {
                 // Returns S_OK.
-                return 0;
+                return VSConstants.S_OK;
             }
 
             /// <summary>
@@ -6794,7 +6794,7 @@ namespace Sybase.PowerDesigner.VisualStudio
                 }
 
                 // Returns S_OK.
-                return 0;
+                return VSConstants.S_OK;
             }
 
             /// <summary>
@@ -6863,19 +6863,19 @@ namespace Sybase.PowerDesigner.VisualStudio
                     }
 				}
                 // Returns S_OK.
-                return 0;
+                return VSConstants.S_OK;
             }
 
             public int OnItemsAppended(uint itemidParent)
             {
                 // Returns S_OK.
-                return 0;
+                return VSConstants.S_OK;
             }
 
             public int OnPropertyChanged(uint itemid, int propid, uint flags)
             {
                 // Returns S_OK.
-                return 0;
+                return VSConstants.S_OK;
             }
             #endregion
         }
