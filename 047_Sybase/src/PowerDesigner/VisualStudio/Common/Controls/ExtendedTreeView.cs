@@ -146,7 +146,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Common.Controls
             try
             {
                 this.BeginUpdate();
-                CheckTreeNode node = (CheckTreeNode) ((CheckTreeNode) e.Node);
+                CheckTreeNode node = (CheckTreeNode) e.Node;
                 if (node.InChangeableState)
                 {
                     if (!this.cutUpPropagation)
