@@ -88,9 +88,6 @@ namespace Sybase.Modeling.Oom.Xmi
             Size diff = myscreen.Bounds.Size - proDiag.Size;
             proDiag.Location = new Point(myscreen.Bounds.X + diff.Width / 2, myscreen.Bounds.Y + diff.Height / 2);
 
-            // The handle is created here so the callback always marshals the dispose to this
-            // thread, where it can only run once ShowDialog below is pumping messages.
-            IntPtr dialogHandle = proDiag.Handle;
             MethodInvoker invoker = new MethodInvoker(doTransform.Run);
             // Run executes on a thread-pool thread while ShowDialog below blocks this thread in a
             // modal loop; the callback must close the dialog or the call never returns.
@@ -221,9 +218,6 @@ namespace Sybase.Modeling.Oom.Xmi
             Size diff = myscreen.Bounds.Size - proDiag.Size;
             proDiag.Location = new Point(myscreen.Bounds.X + diff.Width / 2, myscreen.Bounds.Y + diff.Height / 2);
 
-            // The handle is created here so the callback always marshals the dispose to this
-            // thread, where it can only run once ShowDialog below is pumping messages.
-            IntPtr dialogHandle = proDiag.Handle;
             MethodInvoker invoker = new MethodInvoker(doPD2UMLTransform.Run);
             invoker.BeginInvoke(ar =>
             {
