@@ -2052,10 +2052,10 @@ namespace Sybase.PowerDesigner.VisualStudio.RQM.TeamFoundation.UI.Forms
                         catch { } // Ok here...
                     }
                     // Use a single 'default' state/transition if no possible statuses
-                    if (listOfStatusPropertyValues == null)
+                    if (listOfStatusPropertyValues == null || listOfStatusPropertyValues.Length == 0)
                     {
-                        // A failed or missing lookup leaves the list null, and a single "Active"
-                        // state is used.
+                        // A failed or missing lookup, or an empty list of values, leaves no status,
+                        // and a single "Active" state is used.
                         listOfStatusPropertyValues = new string[] { "Active" };
                     }
 
