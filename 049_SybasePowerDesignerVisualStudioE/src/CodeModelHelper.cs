@@ -18,6 +18,7 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
         #region Private Fields
 
         private const uint CreateProjectFlags = 0xAA;
+        private const int ParseWaitSteps = 1000;
 
         /// <summary>
         /// Static, so every helper instance shares the same projects; the key is the project
@@ -393,8 +394,10 @@ namespace Sybase.PowerDesigner.VisualStudio.Extensibility.FileSync
                 FileCodeModel2 fileCodeModel2 = fileCodeModel as FileCodeModel2;
                 if (fileCodeModel2 != null)
                 {
-                    // Waits with no timeout; if parsing never finishes, this loop never returns.
-                    while (fileCodeModel2.ParseStatus != vsCMParseStatus.vsCMParseStatusComplete)
+                    // Waits for parsing to complete, at most ParseWaitSteps times 10 ms; content that
+                    // fails to parse never completes.
+                    int waitSteps = 0;
+                    while (fileCodeModel2.ParseStatus != vsCMParseStatus.vsCMParseStatusComplete && waitSteps++ < ParseWaitSteps)
                     {
                         System.Threading.Thread.Sleep(10);
                     }
