@@ -20,8 +20,8 @@ namespace Sybase.Core {
             var dynamicMethod = new DynamicMethod(string.Empty, typeof(object), new Type[] { typeof(object), typeof(object[]) }, methodInfo.DeclaringType.Module);
             var il = dynamicMethod.GetILGenerator();
             var parameterTypes = methodInfo.GetParameters().Map(p => p.ParameterType).ToArray();
-            // The arguments are unpacked into locals first, so the target can then be pushed ahead
-            // of them in call order.
+            // The arguments are unpacked into locals first, so the target of an instance method can
+            // then be pushed ahead of them in call order; a static method takes no target.
             var locals = parameterTypes.Map(t => il.DeclareLocal(t)).ToArray();
             for(var i = 0; i < parameterTypes.Length; i++) {
                 // load parameters vector from argument
@@ -32,7 +32,9 @@ namespace Sybase.Core {
                 il.EmitCastToReference(parameterTypes[i]);
                 il.Emit(OpCodes.Stloc, locals[i]);
             }
-            il.Emit(OpCodes.Ldarg_0);
+            if(!methodInfo.IsStatic) {
+                il.Emit(OpCodes.Ldarg_0);
+            }
             for(var i = 0; i < parameterTypes.Length; i++) {
                 il.Emit(OpCodes.Ldloc, locals[i]);
             }

@@ -187,7 +187,7 @@ namespace Sybase.Core {
                 }
                 // Stack enumeration goes from top to bottom, so this takes every task nested above
                 // the given one, plus that task, innermost first. Each is popped in turn.
-                var activeTasks = stackTasks.TakeWhile(t => t != task).Concat(task);
+                var activeTasks = stackTasks.TakeWhile(t => t != task).Concat(task).ToList();
                 foreach(Task activeTask in activeTasks) {
                     // A nested task that is not cancelable is still popped, but is not marked
                     // canceled and raises no event.

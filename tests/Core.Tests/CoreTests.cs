@@ -57,6 +57,24 @@ namespace Core.Tests
         }
 
         [Fact]
+        public void DynamicDelegateCallsAStaticMethod()
+        {
+            DynamicDelegate max = Dynamic.CreateDelegate(typeof(Math).GetMethod("Max", new[] { typeof(int), typeof(int) }));
+            Assert.Equal(3, max(null, new object[] { 2, 3 }));
+        }
+
+        [Fact]
+        public void CancelingATaskCancelsTheTasksNestedInIt()
+        {
+            var monitor = new ProgressMonitor();
+            IProgressTask outer = monitor.BeginTask("job", "outer", 1, true);
+            IProgressTask inner = monitor.BeginTask("job", "inner", 1, true);
+            outer.Cancel();
+            Assert.True(inner.Canceled && outer.Canceled);
+            Assert.Null(monitor.ActiveTask);
+        }
+
+        [Fact]
         public void ProfilerAddsUpRunsOfTasksWithTheSameId()
         {
             string id = "Core.Tests." + Guid.NewGuid();
