@@ -91,7 +91,7 @@ namespace Sybase.Core.Platform
                 {
                     return String.Empty;
                 }
-                return assembly.GetName().CodeBase;
+                return assembly.GetName().EscapedCodeBase;
             }
             set
             {
@@ -128,7 +128,8 @@ namespace Sybase.Core.Platform
             get
             {
                 // Computed lazily from CodeBase and DescriptorPath and then cached, so later
-                // changes to those paths are not picked up.
+                // changes to those paths are not picked up; WriteDescriptor recomputes it for its
+                // own path when the code base is known.
                 if (String.IsNullOrEmpty(relativePath))
                 {
                     string assemblyPath = CodeBase;
@@ -364,12 +365,17 @@ namespace Sybase.Core.Platform
         public void WriteDescriptor(string path)
         {
             // DescriptorPath is switched to the output path only while writing so RelativePath
-            // uses it, then restored even on failure.
+            // uses it, then restored, with RelativePath, even on failure.
             string tmpPath = descriptorPath;
+            string tmpRelativePath = relativePath;
             try
             {
                 //used by WriteXml method to calculate relative path to module assembly
                 descriptorPath = path;
+                if (!String.IsNullOrEmpty(CodeBase))
+                {
+                    relativePath = null;
+                }
                 //write descriptor
                 XmlWriterSettings settings = new XmlWriterSettings();
                 settings.Indent = true;
@@ -388,6 +394,7 @@ namespace Sybase.Core.Platform
             finally
             {
                 descriptorPath = tmpPath;
+                relativePath = tmpRelativePath;
             }
         }
 

@@ -65,6 +65,29 @@ namespace Core.Tests
             Assert.IsType<EchoSwitch>(echo.CreateInstance<ICommandLineSwitchProvider>());
         }
 
+        [Fact]
+        public void RegisterKeepsAHashInTheFolderName()
+        {
+            string dir = Path.Combine(NewDir(), "C#");
+            Directory.CreateDirectory(dir);
+            string copy = Path.Combine(dir, "Core.Tests.dll");
+            File.Copy(typeof(EchoSwitch).Assembly.Location, copy);
+            int exitCode;
+            Run(dir, out exitCode, "/register", copy, dir);
+            Assert.Contains("  <RelativePath>Core.Tests.dll</RelativePath>", File.ReadAllLines(Path.Combine(dir, "Core.Tests.dll.descriptor")));
+        }
+
+        [Fact]
+        public void DescriptorWrittenToASecondFolderPointsAtTheAssembly()
+        {
+            Module module = Module.CreateFromAssembly(typeof(EchoSwitch).Assembly, new EchoPorts());
+            string dir = NewDir();
+            module.WriteDescriptor(Path.Combine(dir, "Core.Tests.dll.descriptor"));
+            string path = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "sub")).FullName, "Core.Tests.dll.descriptor");
+            module.WriteDescriptor(path);
+            Assert.Equal(typeof(EchoSwitch).Assembly.Location, Path.GetFullPath(Module.CreateFromDescriptor(path, new EchoPorts()).AbsolutePath));
+        }
+
         private class EchoPorts : IPluggableComponentPortProvider
         {
             public IEnumerable<Type> ConfigurationPoints { get { return new Type[0]; } }
