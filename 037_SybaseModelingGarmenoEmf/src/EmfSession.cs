@@ -145,8 +145,8 @@ namespace Sybase.Modeling.Garmeno.Emf
                 try
                 {
                     resource = this.resourceSet.getResource(fileURI, true);
-                    // Any load failure, or an empty resource, is swallowed. If the resource was
-                    // created, a model is still returned; otherwise the result is null.
+                    // Any load failure, or an empty resource, gives a null result, which the
+                    // caller reports as a model that could not be loaded.
                     object o = resource.getContents().get(0);
                     org.eclipse.emf.ecore.EObject eObject = o as org.eclipse.emf.ecore.EObject;
                     org.eclipse.emf.ecore.EPackage ePackage = eObject.eClass().getEPackage();
@@ -159,6 +159,7 @@ namespace Sybase.Modeling.Garmeno.Emf
                 }
                 catch (Exception) 
                 { 
+                    resource = null;
                 }
                 if (resource != null)
                 {
