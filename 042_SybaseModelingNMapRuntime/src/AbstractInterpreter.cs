@@ -271,9 +271,9 @@ namespace Sybase.Modeling.NMap.Runtime
                     srcDomainAdapter = context.SourceModelReader.DomainAdapter;
                 else 
                     srcDomainAdapter = this.GetDomainAdapterFromMoniker(rootMonikerObjectPattern.Moniker);
-                // A null result tells the caller no adapter could be found, unlike the empty set
-                // returned when the source model does not belong to this adapter.
-                if (srcDomainAdapter == null) return null;
+                // No adapter for the named domain fails the run, unlike the empty set returned
+                // when the source model does not belong to this adapter.
+                if (srcDomainAdapter == null) throw new DomainAdapterInitFailedException("No domain adapter for " + rootMonikerObjectPattern.Moniker.ToFormattedString());
                 if (srcDomainAdapter is AbstractDomainAdapter)
                    ((AbstractDomainAdapter)srcDomainAdapter).GetDomainAssembly(progressMonitor);
                 // In some cases, we may just pass the model [i.e. Java] file without specifying the main source
@@ -301,7 +301,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 else
                     targetDomainAdapter = GetDomainAdapterFromMoniker(target.Parts[0].Moniker);
                 if (targetDomainAdapter == null)
-                    return null;
+                    throw new DomainAdapterInitFailedException("No domain adapter for " + target.Parts[0].Moniker.ToFormattedString());
                 if (targetDomainAdapter is AbstractDomainAdapter)
                     ((AbstractDomainAdapter)targetDomainAdapter).GetDomainAssembly(progressMonitor);
                 Dictionary<String, String> parameters = new Dictionary<String, String>();

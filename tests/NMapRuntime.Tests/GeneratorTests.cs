@@ -150,5 +150,17 @@ namespace NMapRuntime.Tests
             Assert.Equal(new[] { targetPath }, written[0]);
             Assert.Equal(new[] { "alpha", "beta", "gamma" }, MemNode.Load(targetPath).Children.Select(c => c["Name"]));
         }
+
+        // A root map whose domain no adapter serves fails the run with the domain's name.
+        [Fact]
+        public void ProcessModels_FailsForADomainWithoutAdapter()
+        {
+            string sourcePath = Path.Combine(folder, "model.mem");
+            Source().Save(sourcePath);
+            string map = Write("map.nmap", "using T = mem;\nNoSuch => T {\n  NoSuch::Class => T::Table(Name = Name);\n}\n");
+
+            using (Generator generator = new Generator(map))
+                Assert.Contains("NoSuch", Assert.Throws<DomainAdapterInitFailedException>(() => generator.ProcessModels(new[] { sourcePath })).Message);
+        }
     }
 }
