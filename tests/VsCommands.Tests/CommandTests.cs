@@ -1,9 +1,13 @@
 using System;
+using System.ComponentModel.Design;
 using System.Linq;
+using System.Reflection;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.OLE.Interop;
+using Microsoft.VisualStudio.Shell;
 using PdPlugout;
 using Shared;
+using Sybase.PowerDesigner.VisualStudio;
 using Sybase.PowerDesigner.VisualStudio.UI;
 using VisualStudioHost;
 using Xunit;
@@ -55,6 +59,51 @@ namespace VsCommands.Tests
             // the layout manager posted its refresh (command 257) when the package started its managers
             Assert.True(vs.Vs.UIShell.RunPostedCommands() > 0);
             Assert.Equal("Customize Toolbars...", Sybase.PowerDesigner.VisualStudio.CommandManager.MenuCmd.Map[CustomizeCommands].Text);
+        }
+
+        [Fact]
+        public void EngineReenablesACommandItHadDisabled()
+        {
+            vs.Engine.Layout.SetCommand(EditRunScript, "Edit/Run Script...", CommandStatus.CMDSTAT_AVAILABLE);
+            Assert.False(CommandManager.MenuCmd.Map[EditRunScript].Enabled);
+            vs.Engine.Layout.SetCommand(EditRunScript, "Edit/Run Script...", CommandStatus.CMDSTAT_AVAILABLE | CommandStatus.CMDSTAT_ENABLED);
+            Assert.True(CommandManager.MenuCmd.Map[EditRunScript].Enabled);
+        }
+
+        [Fact]
+        public void CommandStateWithAnAttributeTheHostDoesNotKnowStillUpdatesTheCommand()
+        {
+            vs.Engine.Layout.SetCommand(CustomizeCommands, "Customize Commands...", CommandStatus.CMDSTAT_AVAILABLE);
+            vs.Engine.Layout.LayoutManager.RefreshCommandState("<Command Bitmap=\"12\" StaticID=\"" + CustomizeCommands + "\" Caption=\"Customize Menus...\"/>");
+            Assert.Equal("Customize Menus...", CommandManager.MenuCmd.Map[CustomizeCommands].Text);
+        }
+
+        [Fact]
+        public void DynamicMenuThatEmptiesHidesAllItsItems()
+        {
+            // an engine menu whose items change while it runs: two targets, then none
+            OleMenuCommandService menu = (OleMenuCommandService)vs.Package.GetPackageService(typeof(IMenuCommandService));
+            Guid group = new Guid("5C1F6C61-2B8E-4C6A-9F0E-7A7D3E1B2C40");
+            const string Targets = "256:{5C1F6C61-2B8E-4C6A-9F0E-7A7D3E1B2C40}", Java = "257:{5C1F6C61-2B8E-4C6A-9F0E-7A7D3E1B2C40}", CSharp = "258:{5C1F6C61-2B8E-4C6A-9F0E-7A7D3E1B2C40}";
+            var set = CommandManager.DynamicCmdSet.Register(menu, new CommandID(group, 256), Targets, CtxtBits.Permanent, "Targets");
+            // the refresh the idle pass runs for each dynamic set
+            MethodInfo refresh = set.GetType().GetMethod("Refresh", BindingFlags.Instance | BindingFlags.NonPublic);
+            try
+            {
+                vs.Engine.Layout.SetCommand(Java, "Java", CommandStatus.CMDSTAT_AVAILABLE | CommandStatus.CMDSTAT_ENABLED);
+                vs.Engine.Layout.SetCommand(CSharp, "C#", CommandStatus.CMDSTAT_AVAILABLE | CommandStatus.CMDSTAT_ENABLED);
+                vs.Engine.Layout.SetMenu(":Targets", Java, CSharp);
+                refresh.Invoke(set, new object[] { vs.Engine.Layout, menu });
+                Assert.Equal(OLECMDF.OLECMDF_SUPPORTED | OLECMDF.OLECMDF_ENABLED, QueryStatus(group, 258));
+
+                vs.Engine.Layout.SetMenu(":Targets");
+                refresh.Invoke(set, new object[] { vs.Engine.Layout, menu });
+                Assert.Equal(OLECMDF.OLECMDF_SUPPORTED | OLECMDF.OLECMDF_INVISIBLE, QueryStatus(group, 258));
+            }
+            finally
+            {
+                CommandManager.DynamicCmdSet.Unregister(menu, Targets);
+            }
         }
 
         [Fact]

@@ -763,8 +763,11 @@ namespace Sybase.PowerDesigner.VisualStudio
 					else
 					{
 						m_cmdListItemStart.Visible = false;
-						// With no commands at all, the set's own entry (item 0) is also hidden.
+						// With no commands at all, the set's own entry (item 0) is also hidden,
+						// and so are the items after it.
 						this.StaticID = "";
+						for (menuCommandIndex = 1; menuCommandIndex < m_listItems.Count; )
+							m_listItems[menuCommandIndex++].StaticID = "";
 					}
 				}
 				return true;

@@ -230,12 +230,12 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
                         if (!string.IsNullOrEmpty(sCaption))
                             _oMenuCmd.Text = sCaption;
 
-                        // A missing or "1" Enabled only enables the command when Supported was
-                        // absent; with Supported present the enabled state is left unchanged. Any
-                        // other Enabled value always disables.
+                        // A missing or "1" Enabled enables the command unless Supported is "0";
+                        // a hidden command keeps its enabled state. Any other Enabled value always
+                        // disables.
                         if (sEnabled == null || sEnabled == "1")
                         {
-                            if (sVisible == null)
+                            if (sVisible != "0")
                                 _oMenuCmd.Enabled = true;
                         }
                         else
@@ -343,16 +343,14 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
         /// </summary>
         private static void SkipAttribute(CharEnumerator oEnum, ref char ch, ref bool bMore)
         {
-            // Skips the rest of the attribute name. A name with no value, or one followed by
-            // something other than '=', leaves ch on the first character after the name.
+            // Skips the rest of the attribute name and any white space after it. A name with no
+            // value, or one followed by something other than '=', leaves ch on that character.
             while ((bMore = oEnum.MoveNext()) && char.IsLetterOrDigit(ch = oEnum.Current))
             {
             }
             if (!bMore)
                 return;
-            while ((bMore = oEnum.MoveNext()) && char.IsWhiteSpace(ch = oEnum.Current))
-            {
-            }
+            SkipWhiteSpace(oEnum, ref ch, ref bMore);
             string sValue;
             // The '=' must directly follow the name and any white space; the value after it is
             // read only to move past it, and its text is discarded.
@@ -401,13 +399,13 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
             // refresh request.
             if (m_bInRefreshLayout)
                 return;
+            // The pending flag is cleared before any work is done, even when the package is not
+            // connected, so a request arriving after the refresh ends can queue a new one.
+            m_bPendingRefresh = false;
             if (!PowerDesignerPackage.Instance.Connected)
                 return;
 
             m_bInRefreshLayout = true;
-            // The pending flag is cleared before any work is done, so a request arriving after the
-            // refresh ends can queue a new one.
-            m_bPendingRefresh = false;
             try
             {
                 // The flag is set before the call, so a failing first-time step is never tried
