@@ -2,8 +2,10 @@ using System;
 using System.ComponentModel.Design;
 using System.IO;
 using Microsoft.VisualStudio;
+using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.Shell.Interop;
 using Sybase.PowerDesigner.VisualStudio;
+using Sybase.PowerDesigner.VisualStudio.Common;
 using VisualStudioHost;
 using Xunit;
 
@@ -74,5 +76,53 @@ namespace VisualStudio.Tests
             Assert.Equal(before, Registered());
             Assert.Empty(shell.Host.EditorFactories(oom));
         }
+
+        [Fact]
+        public void SolutionPropsAreSavedWhenOneManagerHasChangedOnesAndALaterOneHasNone()
+        {
+            ChangedPropsManager.Instance.Start();
+            NoPropsManager.Instance.Start();
+            try
+            {
+                VSQUERYSAVESLNPROPS[] answer = new VSQUERYSAVESLNPROPS[1];
+                Assert.Equal(VSConstants.S_OK, ((IVsPersistSolutionProps)shell.CorePackage).QuerySaveSolutionProps(null, answer));
+                Assert.Equal(VSQUERYSAVESLNPROPS.QSP_HasDirtyProps, answer[0]);
+            }
+            finally
+            {
+                NoPropsManager.Instance.StopAndRelease();
+                ChangedPropsManager.Instance.StopAndRelease();
+            }
+        }
+    }
+
+    /// <summary>A manager with solution properties; Answer tells whether they changed since they were saved.</summary>
+    public abstract class PropsManager<T> : Manager<T>, IVsPersistSolutionProps where T : PropsManager<T>, new()
+    {
+        protected abstract VSQUERYSAVESLNPROPS Answer { get; }
+
+        public int QuerySaveSolutionProps(IVsHierarchy pHierarchy, VSQUERYSAVESLNPROPS[] pqsspSave)
+        {
+            pqsspSave[0] = Answer;
+            return VSConstants.S_OK;
+        }
+        public int SaveSolutionProps(IVsHierarchy pHierarchy, IVsSolutionPersistence pPersistence) { return VSConstants.S_OK; }
+        public int WriteSolutionProps(IVsHierarchy pHierarchy, string pszKey, IPropertyBag pPropBag) { return VSConstants.S_OK; }
+        public int ReadSolutionProps(IVsHierarchy pHierarchy, string pszProjectName, string pszProjectMk, string pszKey, int fPreLoad, IPropertyBag pPropBag) { return VSConstants.S_OK; }
+        public int OnProjectLoadFailure(IVsHierarchy pStubHierarchy, string pszProjectName, string pszProjectMk, string pszKey) { return VSConstants.S_OK; }
+        public int SaveUserOptions(IVsSolutionPersistence pPersistence) { return VSConstants.S_OK; }
+        public int LoadUserOptions(IVsSolutionPersistence pPersistence, uint grfLoadOpts) { return VSConstants.S_OK; }
+        public int WriteUserOptions(IStream pOptionsStream, string pszKey) { return VSConstants.S_OK; }
+        public int ReadUserOptions(IStream pOptionsStream, string pszKey) { return VSConstants.S_OK; }
+    }
+
+    public sealed class ChangedPropsManager : PropsManager<ChangedPropsManager>
+    {
+        protected override VSQUERYSAVESLNPROPS Answer { get { return VSQUERYSAVESLNPROPS.QSP_HasDirtyProps; } }
+    }
+
+    public sealed class NoPropsManager : PropsManager<NoPropsManager>
+    {
+        protected override VSQUERYSAVESLNPROPS Answer { get { return VSQUERYSAVESLNPROPS.QSP_HasNoProps; } }
     }
 }

@@ -297,9 +297,9 @@ namespace Sybase.PowerDesigner.VisualStudio
                         catch { }
                     }
 
-                    // Also reached when StartAppServer threw after creating the plugout object.
-                    // StopAppServer tolerates half-built state.
-                    if (iStatus >= 3)
+                    // Also reached when StartAppServer threw after creating the plugout object
+                    // (iStatus still 2). StopAppServer tolerates half-built state.
+                    if (iStatus >= 3 || m_oPlugout != null)
                     {
                         try { StopAppServer(); }
                         catch { }
@@ -656,8 +656,8 @@ namespace Sybase.PowerDesigner.VisualStudio
             return hr;
         }
         // Combines all managers' answers into one value for the shell. A failing manager's answer
-        // is ignored; only its error code is kept. "Has no props" from any manager overrides
-        // everything else. "Has dirty props" is used only while nothing has been recorded yet. Any
+        // is ignored; only its error code is kept. "Has dirty props" from any manager overrides
+        // everything else. "Has no props" is used only while nothing has been recorded yet. Any
         // other answer leaves the combined value unchanged.
         public int QuerySaveSolutionProps(IVsHierarchy pHierarchy, VSQUERYSAVESLNPROPS[] pqsspSave)
         {
@@ -682,18 +682,18 @@ namespace Sybase.PowerDesigner.VisualStudio
                     else switch (temp[0])
                         {
                             case VSQUERYSAVESLNPROPS.QSP_HasNoProps:
-                                // Any manager reporting no properties makes the combined answer
-                                // "no properties", even if an earlier manager reported dirty ones.
-                                overall = VSQUERYSAVESLNPROPS.QSP_HasNoProps;
-                                break;
-                            case VSQUERYSAVESLNPROPS.QSP_HasDirtyProps:
-                                // Dirty is recorded only if nothing was recorded before. For
-                                // example, answers of dirty, then no-props, give no-props;
-                                // no-props, then dirty, also give no-props.
+                                // No properties never replaces an answer recorded before. For
+                                // example, answers of dirty, then no-props, give dirty; no-props,
+                                // then dirty, also give dirty.
                                 if(overall == 0)
                                 {
-                                    overall = VSQUERYSAVESLNPROPS.QSP_HasDirtyProps;
+                                    overall = VSQUERYSAVESLNPROPS.QSP_HasNoProps;
                                 }
+                                break;
+                            case VSQUERYSAVESLNPROPS.QSP_HasDirtyProps:
+                                // Any manager reporting dirty properties makes the combined answer
+                                // "dirty", even if an earlier manager reported none.
+                                overall = VSQUERYSAVESLNPROPS.QSP_HasDirtyProps;
                                 break;
                         }
                 }
