@@ -44,5 +44,23 @@ namespace VsDocuments.Tests
             properties.SetValue("name", "Store");
             Assert.Equal("Store", ((NamedObject)model).name);
         }
+
+        [Fact]
+        public void ExtendedAttributeIsNamedAfterItsDefinitionsCodeAsTheOptionsSayByDefault()
+        {
+            BaseModel model = (BaseModel)vs.App.CreateModel((int)PdOOM.ClassKind.Model, "|NAME=Depot", OpenModelFlags.ofDefault);
+            BaseObject definition = model.ExtendedModelDefinitions.CreateNew((int)PdCommon.ClassKind.ExtendedModelDefinition);
+            ((NamedObject)definition).SetNameAndCode("Stock Extensions", "STOCK", false);
+            ExtendedAttributeTargetItem shelf = (ExtendedAttributeTargetItem)((GenerationTargetDefinition)definition)
+                .AddMetaExtension(model.ClassKind, (int)PdCommon.ClassKind.ExtendedAttributeTargetItem);
+            ((NamedObject)shelf).name = "Shelf";
+            shelf.DataType = (short)DataItemFormatEnum.dif_String;
+
+            DocViewManager.ShowModelExplorer();
+            PdWSP.Workspace workspace = (PdWSP.Workspace)vs.App.ActiveWorkspace;
+            workspace.SelectObject(workspace.Children.Cast<PdWSP.BaseObject>().Last());
+
+            Assert.Equal("STOCK.Shelf", vs.Vs.UIShell.Properties.Properties.Find("Shelf", false).DisplayName);
+        }
     }
 }

@@ -95,7 +95,7 @@ namespace Sybase.PowerDesigner.VisualStudio.UI
                     {
                         using (OptionsPage options = PowerDesignerPackage.Instance.OptionsPage)
                         {
-                            exaNamesPrefix = (int)options.ModelingObjectPropertiesCategorization;
+                            exaNamesPrefix = (int)options.ModelingObjectExtendedAttributesPropertiesNaming;
                         }
                     }
                 }
