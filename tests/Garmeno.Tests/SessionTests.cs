@@ -91,6 +91,50 @@ namespace Garmeno.Tests
         }
 
         [Fact]
+        public void DisposeOrEndAfterCommitDoesNotCommitAgain()
+        {
+            IModel model = ModelFactory.LoadModel(path);
+            ISession session = model.Session;
+            IModelElement root = model.RootElement;
+            IStructuralFeature name = root.GetFeature<IStructuralFeature>("name");
+            using (ITransaction t = session.BeginTransaction("rename"))
+            {
+                root.Set(name, "renamed");
+                t.Commit();
+                session.UndoRedoController.Undo();
+            }
+            Assert.False(session.UndoRedoController.CanUndo);
+            ITransaction e = session.BeginTransaction("resize");
+            root.Set(root.GetFeature<IStructuralFeature>("size"), 5);
+            e.Commit();
+            session.UndoRedoController.Undo();
+            session.TransactionController.EndTransaction(e);
+            Assert.False(session.UndoRedoController.CanUndo);
+            Assert.Single(session.UndoRedoController.RedoList);
+        }
+
+        [Fact]
+        public void ProviderTransactionIsWrappedOnceOverSeveralSessions()
+        {
+            var own = new TestSession();
+            ISession session = ModelFactory.WrapSession(own);
+            session.LoadModel(path);
+            session.WrapModel(new System.Xml.Linq.XElement("node")); // opens a second provider session
+            var t = own.TransactionController.BeginTransaction("own");
+            Assert.NotNull(session.TransactionController.ActiveTransaction);
+            t.Commit();
+            Assert.Null(session.TransactionController.ActiveTransaction);
+        }
+
+        [Fact]
+        public void ProviderWithoutTransactionsStillBegins()
+        {
+            ISession session = ModelFactory.WrapSession(new TestSession { NoTransactions = true });
+            session.BeginTransaction("t").Commit();
+            Assert.Null(session.TransactionController.ActiveTransaction);
+        }
+
+        [Fact]
         public void UnknownExtensionIsRejected()
         {
             string other = Path.ChangeExtension(path, ".unknown");

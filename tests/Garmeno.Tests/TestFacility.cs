@@ -22,7 +22,7 @@ namespace Garmeno.Tests
         internal readonly TestModelType ModelType = new TestModelType();
         private TestFacility() { }
         public override TestSession CreateSession() { return new TestSession(); }
-        public override TestSession WrapSession(object nativeSession) { return null; }
+        public override TestSession WrapSession(object nativeSession) { return nativeSession as TestSession; }
         public override IEnumerable<TestModelType> GetSupportedModelTypes() { yield return ModelType; }
         public override TestModelType GetModelTypeFromMoniker(Moniker m) { return m != null && m.Name == "gtest" ? ModelType : null; }
         public override bool HandlesNativeModel(object nativeModel) { return nativeModel is XElement; }
@@ -112,11 +112,13 @@ namespace Garmeno.Tests
         internal readonly TestEventController Events = new TestEventController();
         internal readonly Stack<List<Action[]>> UndoStack = new Stack<List<Action[]>>();
         internal readonly Stack<List<Action[]>> RedoStack = new Stack<List<Action[]>>();
+        /// <summary>Stands for a provider without transaction support: its TransactionController getter throws.</summary>
+        internal bool NoTransactions;
         internal TestSession() { transactions = new TestTransactionController(this); undoRedo = new TestUndoRedoController(this); }
         public override TestFacility Facility { get { return TestFacility.Instance; } }
         public override IEnumerable<TestModel> Models { get { return models; } }
         public override EventController EventController { get { return Events; } }
-        public override TransactionController TransactionController { get { return transactions; } }
+        public override TransactionController TransactionController { get { if (NoTransactions) throw new NotImplementedException(); return transactions; } }
         public override UndoRedoController UndoRedoController { get { return undoRedo; } }
         public override bool IsShareable { get { return true; } }
         public override TestModel CreateModel(TestModelType modelType) { return Add(new TestModel(this, modelType, null, new XElement("node"))); }

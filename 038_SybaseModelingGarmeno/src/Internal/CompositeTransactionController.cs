@@ -176,6 +176,9 @@ namespace Sybase.Modeling.Garmeno.Internal {
 			}
 
 			CompoundTransaction t = (CompoundTransaction)transaction;
+			// A transaction already committed or cancelled is not committed again.
+			if (t.ended)
+				return;
 			CompoundTransaction p = t.Parent;
 			try {
 				foreach (CompoundTransaction nestedTransaction in t.NestedTransactions) {
@@ -197,8 +200,8 @@ namespace Sybase.Modeling.Garmeno.Internal {
 		}
 
 		/// <summary>
-		/// Commits and then disposes, which releases the inner provider transactions and detaches
-		/// this transaction from its parent.
+		/// Commits, unless already committed or cancelled, and then disposes, which releases the
+		/// inner provider transactions and detaches this transaction from its parent.
 		/// </summary>
 		public void EndTransaction(ITransaction transaction) {
 			if (transaction == null) {
@@ -236,6 +239,8 @@ namespace Sybase.Modeling.Garmeno.Internal {
 		internal CompoundTransaction WrapTransaction(SP.Transaction transaction) {
 			CompoundTransaction ct = null;
 			ct = new CompoundTransaction(this.activeTransaction, transaction.Name, TransactionFlags.None, this);
+			// Active before the other sessions begin, so their begin events are not wrapped again.
+			this.activeTransaction = ct;
 			IList<SP.Transaction> wrappedTransactions = new List<SP.Transaction>();
 			wrappedTransactions.Add(transaction);
 			ct.InternalBegin(wrappedTransactions);
@@ -257,6 +262,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
 			private CompoundTransaction child;
 			private CompositeTransactionController controller;
 			private IList<SP.Transaction> innerTransactions;
+			internal bool ended;
 
 			internal CompoundTransaction(CompoundTransaction parent, string name, TransactionFlags flags,
 					CompositeTransactionController controller) {
@@ -351,8 +357,8 @@ namespace Sybase.Modeling.Garmeno.Internal {
 			}
 
 			/// <summary>
-			/// Without ManualCommit, disposing commits first; a second dispose does nothing because
-			/// InternalDispose clears the controller.
+			/// Without ManualCommit, disposing commits first unless already committed or cancelled; a
+			/// second dispose does nothing because InternalDispose clears the controller.
 			/// </summary>
 			public void Dispose() {
 				if (controller != null) {
@@ -379,7 +385,13 @@ namespace Sybase.Modeling.Garmeno.Internal {
 				foreach (SP.Session session in controller.Session) {
 					if (!wrappedSessions.Contains(session)) {
 						SP.Transaction innerTra = null;
-						SP.TransactionController trsCtrl = session.TransactionController;
+						SP.TransactionController trsCtrl = null;
+						try {
+							trsCtrl = session.TransactionController;
+						}
+						catch (NotImplementedException) {
+							// Just variable availability support.
+						}
 						if (trsCtrl != null) {
 							innerTra = trsCtrl.BeginTransaction(this.name);
 						}
@@ -395,6 +407,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
 					if (innerTransaction != null)
 						innerTransaction.Commit();
 				}
+				this.ended = true;
 			}
 
 			internal void InternalDispose() {
@@ -416,6 +429,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
 					if (innerTransaction != null)
 						innerTransaction.Cancel();
 				}
+				this.ended = true;
 			}
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
