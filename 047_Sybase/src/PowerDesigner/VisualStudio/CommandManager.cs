@@ -755,20 +755,18 @@ namespace Sybase.PowerDesigner.VisualStudio
 					// DynamicCommand.OleStatus instead of removing them from the service.
 					if (menuCommandIndex != 0)
 					{
-						// Clear the remaining items
 						m_cmdListItemStart.Visible = true;
-						for (; menuCommandIndex < m_listItems.Count; )
-							m_listItems[menuCommandIndex++].StaticID = "";
 					}
 					else
 					{
 						m_cmdListItemStart.Visible = false;
-						// With no commands at all, the set's own entry (item 0) is also hidden,
-						// and so are the items after it.
+						// With no commands at all, the set's own entry (item 0) is also hidden.
 						this.StaticID = "";
-						for (menuCommandIndex = 1; menuCommandIndex < m_listItems.Count; )
-							m_listItems[menuCommandIndex++].StaticID = "";
+						menuCommandIndex = 1;
 					}
+					// Clear the remaining items
+					for (; menuCommandIndex < m_listItems.Count; )
+						m_listItems[menuCommandIndex++].StaticID = "";
 				}
 				return true;
 			}

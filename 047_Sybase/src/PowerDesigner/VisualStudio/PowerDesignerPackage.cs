@@ -657,13 +657,13 @@ namespace Sybase.PowerDesigner.VisualStudio
         }
         // Combines all managers' answers into one value for the shell. A failing manager's answer
         // is ignored; only its error code is kept. "Has dirty props" from any manager overrides
-        // everything else. "Has no props" is used only while nothing has been recorded yet. Any
-        // other answer leaves the combined value unchanged.
+        // everything else; any other answer leaves the combined value unchanged, so dirty, then
+        // no-props, give dirty.
         public int QuerySaveSolutionProps(IVsHierarchy pHierarchy, VSQUERYSAVESLNPROPS[] pqsspSave)
         {
             int hr = Microsoft.VisualStudio.VSConstants.S_OK;
 
-            // 0 stands for "no answer recorded yet"; it is not one of the named answers.
+            // 0 is QSP_HasNoProps, the answer while no manager has dirty properties.
             VSQUERYSAVESLNPROPS overall = 0;
 
             foreach (Manager mgr in Manager.InstantiatedManagers)
@@ -681,15 +681,6 @@ namespace Sybase.PowerDesigner.VisualStudio
                     }
                     else switch (temp[0])
                         {
-                            case VSQUERYSAVESLNPROPS.QSP_HasNoProps:
-                                // No properties never replaces an answer recorded before. For
-                                // example, answers of dirty, then no-props, give dirty; no-props,
-                                // then dirty, also give dirty.
-                                if(overall == 0)
-                                {
-                                    overall = VSQUERYSAVESLNPROPS.QSP_HasNoProps;
-                                }
-                                break;
                             case VSQUERYSAVESLNPROPS.QSP_HasDirtyProps:
                                 // Any manager reporting dirty properties makes the combined answer
                                 // "dirty", even if an earlier manager reported none.
