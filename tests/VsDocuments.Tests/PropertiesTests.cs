@@ -22,6 +22,7 @@ namespace VsDocuments.Tests
         {
             BaseModel model = (BaseModel)vs.App.CreateModel((int)PdOOM.ClassKind.Model, "|NAME=Shop", OpenModelFlags.ofDefault);
             BaseObject definition = model.ExtendedModelDefinitions.CreateNew((int)PdCommon.ClassKind.ExtendedModelDefinition);
+            ((NamedObject)definition).SetNameAndCode("Shop Extensions", "SHOP", false);
             ExtendedAttributeTargetItem owner = (ExtendedAttributeTargetItem)((GenerationTargetDefinition)definition)
                 .AddMetaExtension(model.ClassKind, (int)PdCommon.ClassKind.ExtendedAttributeTargetItem);
             ((NamedObject)owner).name = "Owner";
@@ -35,7 +36,8 @@ namespace VsDocuments.Tests
             object selected = Assert.Single(vs.Vs.UIShell.Properties.SelectedObjects);
             Assert.Equal(model.ObjectID, ((BaseObject)selected).ObjectID);
             PropertiesWindow properties = vs.Vs.UIShell.Properties;
-            Assert.NotNull(properties.Properties.Find("Owner", false));
+            // named after its definition's code, as the options say by default
+            Assert.Equal("SHOP.Owner", properties.Properties.Find("Owner", false).DisplayName);
             properties.SetValue("Owner", "Sales");
             Assert.Equal("Sales", model.GetExtendedAttributeText("Owner"));
             Assert.Equal("Sales", properties.GetValue("Owner"));
@@ -43,24 +45,6 @@ namespace VsDocuments.Tests
             Assert.Equal("Shop", properties.GetValue("name"));
             properties.SetValue("name", "Store");
             Assert.Equal("Store", ((NamedObject)model).name);
-        }
-
-        [Fact]
-        public void ExtendedAttributeIsNamedAfterItsDefinitionsCodeAsTheOptionsSayByDefault()
-        {
-            BaseModel model = (BaseModel)vs.App.CreateModel((int)PdOOM.ClassKind.Model, "|NAME=Depot", OpenModelFlags.ofDefault);
-            BaseObject definition = model.ExtendedModelDefinitions.CreateNew((int)PdCommon.ClassKind.ExtendedModelDefinition);
-            ((NamedObject)definition).SetNameAndCode("Stock Extensions", "STOCK", false);
-            ExtendedAttributeTargetItem shelf = (ExtendedAttributeTargetItem)((GenerationTargetDefinition)definition)
-                .AddMetaExtension(model.ClassKind, (int)PdCommon.ClassKind.ExtendedAttributeTargetItem);
-            ((NamedObject)shelf).name = "Shelf";
-            shelf.DataType = (short)DataItemFormatEnum.dif_String;
-
-            DocViewManager.ShowModelExplorer();
-            PdWSP.Workspace workspace = (PdWSP.Workspace)vs.App.ActiveWorkspace;
-            workspace.SelectObject(workspace.Children.Cast<PdWSP.BaseObject>().Last());
-
-            Assert.Equal("STOCK.Shelf", vs.Vs.UIShell.Properties.Properties.Find("Shelf", false).DisplayName);
         }
     }
 }
