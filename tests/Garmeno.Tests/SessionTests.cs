@@ -130,7 +130,9 @@ namespace Garmeno.Tests
         public void ProviderWithoutTransactionsStillBegins()
         {
             ISession session = ModelFactory.WrapSession(new TestSession { NoTransactions = true });
-            session.BeginTransaction("t").Commit();
+            ITransaction t = session.BeginTransaction("t");
+            Assert.True((bool)t.GetType().GetProperty("Undoable").GetValue(t, null));
+            t.Commit();
             Assert.Null(session.TransactionController.ActiveTransaction);
         }
 

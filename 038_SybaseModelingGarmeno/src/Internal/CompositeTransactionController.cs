@@ -337,10 +337,10 @@ namespace Sybase.Modeling.Garmeno.Internal {
 							return false;
 					}
 
-					// A null inner transaction would throw here, since unlike the commit, cancel
-					// and dispose loops this one does not skip nulls.
+					// A null inner transaction (a session without transactions) is skipped, as in
+					// the commit, cancel and dispose loops.
 					foreach (var ta in this.innerTransactions) {
-						if (!ta.Undoable)
+						if (ta != null && !ta.Undoable)
 							return false;
 					}
 
